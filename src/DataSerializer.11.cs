@@ -1,3 +1,4 @@
+using Data;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;

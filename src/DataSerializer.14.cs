@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Runtime.CompilerServices;
-using VS;
 
 public sealed partial class DataSerializer : TypeModel
 {

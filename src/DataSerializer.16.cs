@@ -1,5 +1,4 @@
 using Data;
-using BriviDex.Credentials;
 using BriviDex.Models;
 using BriviDex.Packets.Requests;
 using BriviDex.Packets.Responses;

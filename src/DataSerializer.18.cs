@@ -41,7 +41,7 @@ public sealed partial class DataSerializer : TypeModel
                 {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Null is passed, so each entry is read into a fresh instance.
-                    invitelist.Add(Read(null, reader));
+                    invitelist.Add(Read((FriendInvited)null, reader));
                     ProtoReader.EndSubItem(token, reader);
                 }  while (reader.TryReadFieldHeader(newFieldNumber));
                 // Only a newly created list is assigned back to obj. For example, take entries A
@@ -94,7 +94,7 @@ public sealed partial class DataSerializer : TypeModel
                 do
                 {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    invitedlist.Add(Read(null, reader));
+                    invitedlist.Add(Read((FriendInvited)null, reader));
                     ProtoReader.EndSubItem(token, reader);
                 }  while (reader.TryReadFieldHeader(newFieldNumber));
                 invitedlist = ReferenceEquals(invitedlist, obj.invitedlist) ? null : invitedlist;
@@ -152,7 +152,7 @@ public sealed partial class DataSerializer : TypeModel
         if(tmp2 != default(int))
         {
             // The header is (2 << 3) | 0 = 0x10.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp2, writer);
         }
     }
@@ -226,7 +226,7 @@ public sealed partial class DataSerializer : TypeModel
         int tmp = obj.battlePoint;
         if(tmp != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
         }
         Guid tmp2 = obj.revengeID;
@@ -406,7 +406,7 @@ public sealed partial class DataSerializer : TypeModel
                 do
                 {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    users.Add(Read(null, reader));
+                    users.Add(Read((GuildUser)null, reader));
                     ProtoReader.EndSubItem(token, reader);
                 }  while (reader.TryReadFieldHeader(newFieldNumber));
                 users = ReferenceEquals(users, obj.users) ? null : users;
@@ -432,7 +432,7 @@ public sealed partial class DataSerializer : TypeModel
                 do
                 {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    requests.Add(Read(null, reader));
+                    requests.Add(Read((GuildBattleRequest)null, reader));
                     ProtoReader.EndSubItem(token, reader);
                 }  while (reader.TryReadFieldHeader(newFieldNumber));
                 requests = ReferenceEquals(requests, obj.requests) ? null : requests;
@@ -504,7 +504,7 @@ public sealed partial class DataSerializer : TypeModel
                 do
                 {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    list.Add(Read(null, reader));
+                    list.Add(Read((GuildInfo)null, reader));
                     ProtoReader.EndSubItem(token, reader);
                 }  while (reader.TryReadFieldHeader(newFieldNumber));
                 list = ReferenceEquals(list, obj.list) ? null : list;
@@ -553,13 +553,13 @@ public sealed partial class DataSerializer : TypeModel
         // false is not written; an absent field 2 leaves success at its default.
         if(tmp2 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(tmp2, writer);
         }
         int tmp3 = obj.gem;
         if(tmp3 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
         }
         List<Mission> missions = obj.missions;
@@ -582,7 +582,7 @@ public sealed partial class DataSerializer : TypeModel
         bool tmp6 = obj.eggrefresh;
         if(tmp6 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(tmp6, writer);
         }
     }
@@ -645,7 +645,7 @@ public sealed partial class DataSerializer : TypeModel
                 do
                 {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    missions.Add(Read(null, reader));
+                    missions.Add(Read((Mission)null, reader));
                     ProtoReader.EndSubItem(token, reader);
                 }  while (reader.TryReadFieldHeader(newFieldNumber));
                 // Only a newly created list is assigned back; an existing list was already
@@ -768,13 +768,13 @@ public sealed partial class DataSerializer : TypeModel
         int tmp = obj.stamina;
         if(tmp != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
         }
         int tmp2 = obj.RemainEgg;
         if(tmp2 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp2, writer);
         }
         // staminarefreshtime is always written, even at default(DateTime), so this message is

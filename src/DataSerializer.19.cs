@@ -111,7 +111,7 @@ public sealed partial class DataSerializer : TypeModel {
 		var tmp4 = instance.RetValue;
 		if(tmp4 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp4, dest);
 		}
 	}
@@ -147,7 +147,7 @@ public sealed partial class DataSerializer : TypeModel {
 		var tmp4 = instance.RetValue;
 		if(tmp4 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp4, dest);
 		}
 	}
@@ -190,91 +190,91 @@ public sealed partial class DataSerializer : TypeModel {
 		var tmp4 = instance.E1;
 		if(tmp4 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp4, dest);
 		}
 		var tmp6 = instance.N1;
 		if(tmp6 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp6, dest);
 		}
 		var tmp8 = instance.H1;
 		if(tmp8 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp8, dest);
 		}
 		var tmp10 = instance.E2;
 		if(tmp10 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp10, dest);
 		}
 		var tmp12 = instance.N2;
 		if(tmp12 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp12, dest);
 		}
 		var tmp14 = instance.H2;
 		if(tmp14 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp14, dest);
 		}
 		var tmp16 = instance.E3;
 		if(tmp16 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp16, dest);
 		}
 		var tmp18 = instance.N3;
 		if(tmp18 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp18, dest);
 		}
 		var tmp20 = instance.H3;
 		if(tmp20 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp20, dest);
 		}
 		var tmp22 = instance.E4;
 		if(tmp22 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp22, dest);
 		}
 		var tmp24 = instance.N4;
 		if(tmp24 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp24, dest);
 		}
 		var tmp26 = instance.H4;
 		if(tmp26 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp26, dest);
 		}
 		var tmp28 = instance.E5;
 		if(tmp28 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp28, dest);
 		}
 		var tmp30 = instance.N5;
 		if(tmp30 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp30, dest);
 		}
 		var tmp32 = instance.H5;
 		if(tmp32 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp32, dest);
 		}
 	}
@@ -377,7 +377,7 @@ public sealed partial class DataSerializer : TypeModel {
 		var tmp4 = instance.egg;
 		if(tmp4 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp4, dest);
 		}
 	}
@@ -420,7 +420,7 @@ public sealed partial class DataSerializer : TypeModel {
 		var tmp6 = instance.noticetime;
 		if(tmp6 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp6, dest);
 		}
 		var tmp8 = instance.message;
@@ -474,7 +474,7 @@ public sealed partial class DataSerializer : TypeModel {
 		var tmp4 = instance.RetValue;
 		if(tmp4 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp4, dest);
 		}
 	}
@@ -517,13 +517,13 @@ public sealed partial class DataSerializer : TypeModel {
 		var tmp4 = instance.CurrentTrophy;
 		if(tmp4 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp4, dest);
 		}
 		var tmp6 = instance.CurrentCashMoney;
 		if(tmp6 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmp6, dest);
 		}
 	}

@@ -1,3 +1,5 @@
+using DefenseTroopBuilding;
+using BriviDex.Models;
 using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;

@@ -1,3 +1,4 @@
+using BriviDex.Models;
 using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
@@ -17,12 +18,12 @@ public sealed partial class DataSerializer : TypeModel
         // the one-byte header.
         if((num = @this.getGold) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if((num = @this.getMana) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         List<BriviDex.Models.ItemSlot> list;
@@ -166,7 +167,7 @@ public sealed partial class DataSerializer : TypeModel
         // An index of 0 is not written and reads back as the instance's current value.
         if((num = @this.heroIndex) != default(byte))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteByte(num, writer);
         }
         byte[] bytes;
@@ -179,14 +180,14 @@ public sealed partial class DataSerializer : TypeModel
         int num0;
         if((num0 = @this.CostMana) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num0, writer);
         }
         // CostEgg shares num0 with CostMana; each value is read into it just before its own check,
         // so the order is safe.
         if((num0 = @this.CostEgg) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num0, writer);
         }
     }
@@ -260,7 +261,7 @@ public sealed partial class DataSerializer : TypeModel
         var key = @this.Key;
         // The key is written even when it is 0, since an entry cannot do without it. Only the
         // value is omitted when null.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         var value = @this.Value;
         if(value != null)
@@ -304,7 +305,7 @@ public sealed partial class DataSerializer : TypeModel
     static void Write(KeyValuePair<int, QuestTableData> @this, ProtoWriter writer)
     {
         var key = @this.Key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         var value = @this.Value;
         if(value != null)
@@ -343,7 +344,7 @@ public sealed partial class DataSerializer : TypeModel
     static void Write(KeyValuePair<int, BuildingBase> @this, ProtoWriter writer)
     {
         var key = @this.Key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         var value = @this.Value;
         if(value != null)
@@ -388,7 +389,7 @@ public sealed partial class DataSerializer : TypeModel
     {
         // The header goes out before the value is checked, so an undefined value throws with the
         // header already in the output.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (@this)
         {
             default:
@@ -473,7 +474,7 @@ public sealed partial class DataSerializer : TypeModel
         int num;
         if((num = @this.code) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         string text;
@@ -548,7 +549,7 @@ public sealed partial class DataSerializer : TypeModel
     /// </summary>
     static void Write(TILE_SIZE @this, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (@this)
         {
             default:
@@ -618,7 +619,7 @@ public sealed partial class DataSerializer : TypeModel
     /// </summary>
     static void Write(BuildingType @this, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (@this)
         {
             default:
@@ -693,7 +694,7 @@ public sealed partial class DataSerializer : TypeModel
     /// </summary>
     static void Write(RotateType @this, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (@this)
         {
             default:

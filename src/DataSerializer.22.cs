@@ -1,3 +1,4 @@
+using Data;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using static ProtoBuf.Serializer;
@@ -18,7 +19,7 @@ public sealed partial class DataSerializer : TypeModel
 		// Zero is left out and reads back as 0 on a new object.
 		if (obj.code != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(obj.code, writer);
 		}
 		if (obj.prefab != null)
@@ -34,7 +35,7 @@ public sealed partial class DataSerializer : TypeModel
 		// None is never written, and a read that finds no field 4 leaves moveType as it was.
 		if (obj.moveType != ProjectileMoveType.None)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			switch(obj.moveType)
 			{
 				case ProjectileMoveType.Direct: ProtoWriter.WriteInt32((int)1, writer); break;
@@ -58,7 +59,7 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		if (obj.shotEffect != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(obj.shotEffect, writer);
 		}
 		if (obj.shotSound != null)
@@ -71,7 +72,7 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		if (obj.hitEffect != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(obj.hitEffect, writer);
 		}
 		if (obj.hitEffectScale != 0F)
@@ -94,7 +95,7 @@ public sealed partial class DataSerializer : TypeModel
 		// The codes in this switch must match the ones the reader maps back in field 13.
 		if (obj.targetEntity != ObjectEntity.None)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			switch(obj.targetEntity)
 			{
 				case ObjectEntity.None: ProtoWriter.WriteInt32((int)0, writer); break;
@@ -106,7 +107,7 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		if (obj.targetingType != TargetingType.None)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			switch(obj.targetingType)
 			{
 				case TargetingType.Direct: ProtoWriter.WriteInt32((int)1, writer); break;
@@ -137,7 +138,7 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		if (obj.targetObj != TargetObject.None)
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 			switch(obj.targetObj)
 			{
 				case TargetObject.HomingTarget: ProtoWriter.WriteInt32((int)1, writer); break;
@@ -154,7 +155,7 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(BonusDamageType obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
             case BonusDamageType.None: ProtoWriter.WriteInt32((int)0, writer); break;
@@ -179,7 +180,7 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(CCType obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
             case CCType.Stun: ProtoWriter.WriteInt32((int)0, writer); break;
@@ -192,7 +193,7 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(RangeType obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
             case RangeType.None: ProtoWriter.WriteInt32((int)0, writer); break;
@@ -206,7 +207,7 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(TargetType obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
             case TargetType.None: ProtoWriter.WriteInt32((int)0, writer); break;
@@ -221,7 +222,7 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(TargetPositionType obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
             case TargetPositionType.Position: ProtoWriter.WriteInt32((int)1, writer); break;
@@ -233,7 +234,7 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(AttackType obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
             case AttackType.Melee: ProtoWriter.WriteInt32((int)1, writer); break;
@@ -244,7 +245,7 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(TargetingType obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
             case TargetingType.Direct: ProtoWriter.WriteInt32((int)1, writer); break;

@@ -1,3 +1,4 @@
+using Data;
 using System;
 
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel

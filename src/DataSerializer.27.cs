@@ -155,7 +155,7 @@ public sealed partial class DataSerializer : TypeModel
 						case 6: Obj.type = ObjectType.STONEBOX; break;
 						case 7: Obj.type = ObjectType.BARREL; break;
 						case 8: Obj.type = ObjectType.TREE; break;
-						default: source.ThrowEnumException(typeof(BriviDex.Models.ObjectType),value0); break;
+						default: source.ThrowEnumException(typeof(global::ObjectType),value0); break;
 					}
 					break;
 				case 4:
@@ -220,7 +220,7 @@ public sealed partial class DataSerializer : TypeModel
 						case 1: Obj.state = WObstacleState.REMOVING; break;
 						case 2: Obj.state = WObstacleState.FLYING; break;
 						case 3: Obj.state = WObstacleState.COLLECTED; break;
-						default: source.ThrowEnumException(typeof(BriviDex.Models.WObstacleState),value1); break;
+						default: source.ThrowEnumException(typeof(global::WObstacleState),value1); break;
 					}
 					break;
 				// Unknown field numbers are skipped rather than rejected, so data carrying extra
@@ -322,7 +322,7 @@ public sealed partial class DataSerializer : TypeModel
 						case 32: Obj.kind = UpgradeKind.CART32; break;
 						case 33: Obj.kind = UpgradeKind.CART33; break;
 						case 34: Obj.kind = UpgradeKind.CART34; break;
-						default: source.ThrowEnumException(typeof(BriviDex.Models.UpgradeKind),value0); break;
+						default: source.ThrowEnumException(typeof(global::UpgradeKind),value0); break;
 					}
 					break;
 				case 2:
@@ -581,7 +581,7 @@ public sealed partial class DataSerializer : TypeModel
 						case 17: Obj.kind = HeroKind.Trax; break;
 						case 18: Obj.kind = HeroKind.Neith; break;
 						case 19: Obj.kind = HeroKind.Sindri; break;
-						default: source.ThrowEnumException(typeof(BriviDex.Models.HeroKind),value0); break;
+						default: source.ThrowEnumException(typeof(global::HeroKind),value0); break;
 					}
 					break;
 				case 2:

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using BriviDex.Common.Data;
 using BriviDex.Packets.Responses;
 
 public sealed partial class DataSerializer : TypeModel {

@@ -1,12 +1,5 @@
 using Data;
-using Grid;
-using Guns;
 using DefenseTroopBuilding;
-using Artillery;
-using FoodBuilding;
-using BuildingBoost;
-using Pet;
-using Base;
 public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
@@ -119,7 +112,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 		}
-		global::Data.BonusDamageType bdtype = instance.bdtype;
+		global::BonusDamageType bdtype = instance.bdtype;
 		if (bdtype != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
@@ -440,9 +433,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 				// saved data would be refused when loaded.
 				if (num2 < 0 || num2 > 12)
 				{
-					source.ThrowEnumException(typeof(global::Data.BonusDamageType), num2);
+					source.ThrowEnumException(typeof(global::BonusDamageType), num2);
 				}
-				global::Data.BonusDamageType bdtype = (global::Data.BonusDamageType)num2;
+				global::BonusDamageType bdtype = (global::BonusDamageType)num2;
 				result.bdtype = bdtype;
 				continue;
 			}

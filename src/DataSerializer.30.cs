@@ -144,14 +144,14 @@ public sealed partial class DataSerializer: TypeModel {
     // Zero is not written. On read an absent field keeps whatever value a new Mail starts with, so
     // a zero only round-trips as that starting value.
     if(no!=(int)0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(no,dest);
     }
     var type=(instance).type;
     // The default enum value (0) is skipped like any zero. Any value outside the listed cases
     // throws. A new MailType member must be added to this switch and to the one in Read.
     if(type!=(BriviDex.Models.MailType)0) { 
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch(type) {
         case (BriviDex.Models.MailType)0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0,dest); break;
         case (BriviDex.Models.MailType)1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1,dest); break;
@@ -175,7 +175,7 @@ public sealed partial class DataSerializer: TypeModel {
     // The numbers written here must match the cases in Read exactly. A ResourceType member not
     // listed here throws rather than being written.
     if(giftType!=(BriviDex.Models.ResourceType)0) { 
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       switch(giftType) {
         case (BriviDex.Models.ResourceType)0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0,dest); break;
         case (BriviDex.Models.ResourceType)1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1,dest); break;
@@ -191,12 +191,12 @@ public sealed partial class DataSerializer: TypeModel {
     }
     int amount=(instance).amount;
     if(amount!=(int)0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(amount,dest);
     }
     bool read=(instance).read;
     if(read!=(bool)false) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(read,dest);
     }
     string sender=(instance).sender;
@@ -317,7 +317,7 @@ public sealed partial class DataSerializer: TypeModel {
     var type=(instance).type;
     // Type 0 and count 0 are omitted. The date in field 2 is always written.
     if(type!=(BriviDex.Models.VSEventType)0) { 
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(type) {
         case (BriviDex.Models.VSEventType)0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0,dest); break;
         case (BriviDex.Models.VSEventType)1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1,dest); break;
@@ -331,7 +331,7 @@ public sealed partial class DataSerializer: TypeModel {
     global::ProtoBuf.BclHelpers.WriteDateTime(lastEventDate,dest);
     int count=(instance).count;
     if(count!=(int)0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(count,dest);
     }
   }
@@ -393,7 +393,7 @@ public sealed partial class DataSerializer: TypeModel {
     // default dates.
     int campBuffCode=(instance).campbuffcode;
     if(campBuffCode!=(int)0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(campBuffCode,dest);
     }
     var start=(instance).start;
@@ -405,7 +405,7 @@ public sealed partial class DataSerializer: TypeModel {
     // The member is named indext. Its field number 4 is the format contract, not the name.
     int index=(instance).indext;
     if(index!=(int)0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(index,dest);
     }
   }
@@ -462,7 +462,7 @@ public sealed partial class DataSerializer: TypeModel {
     if(instance.GetType()!=typeof(BriviDex.Models.Mission)) TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.Mission),instance.GetType());
     int code=(instance).code;
     if(code!=(int)0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(code,dest);
     }
     var heroes=(instance).heroes;
@@ -487,12 +487,12 @@ var heroList=heroes;
     global::ProtoBuf.BclHelpers.WriteDateTime(missionEnd,dest);
     bool gem=(instance).gem;
     if(gem!=(bool)false) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(gem,dest);
     }
     int gemRate=(instance).gemrate;
     if(gemRate!=(int)0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(gemRate,dest);
     }
   }
@@ -583,24 +583,24 @@ var heroList=heroes;
     if(instance.GetType()!=typeof(BriviDex.Models.DailyEggsHistory)) TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.DailyEggsHistory),instance.GetType());
     int code=(instance).code;
     if(code!=(int)0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(code,dest);
     }
     // All four values are plain ints with zero skipped. Any of them that is 0 reads back as a new
     // DailyEggsHistory's starting value.
     int received=(instance).received;
     if(received!=(int)0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(received,dest);
     }
     int start=(instance).start;
     if(start!=(int)0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(start,dest);
     }
     int validThru=(instance).validthru;
     if(validThru!=(int)0) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(validThru,dest);
     }
   }

@@ -1307,7 +1307,7 @@ public sealed partial class DataSerializer : TypeModel {
 
         }
 
-        global::ResourceType costtype = a.costtype;
+        global::BriviDex.Models.ResourceType costtype = a.costtype;
 
         if (costtype != 0) {
 

@@ -1,3 +1,4 @@
+using BriviDex.Models;
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Fills an AcademyUpgrade from the reader's current message. If obj is null, it is created
@@ -128,11 +129,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		if (unchecked((object)(((ContinentInfo)obj).GetType()) != (object)(typeof(ContinentInfo)))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ContinentInfo), ((ContinentInfo)obj).GetType());
 		{
 			int value = (int)(obj.code);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.world_index);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			string value = obj.name;
@@ -248,15 +249,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		{
 			int value = (int)(obj.code);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.world);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.mission);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			string value = obj.title;
@@ -268,11 +269,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		{
 			int value = (int)(obj.grade);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.heroLimit);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			string value = obj.worldmapFilename;
@@ -430,26 +431,26 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		if (unchecked((object)(((StageInfo)obj).GetType()) != (object)(typeof(StageInfo)))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StageInfo), ((StageInfo)obj).GetType());
 		{
 			int value = (int)(obj.code);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.world);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.mission);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.stage);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			MissionStageType value = (MissionStageType)(obj.type);
 			// Stage type 0 is the default and is never written. Values outside 0 to 4 throw after
 			// the field header has already been emitted.
 			if(unchecked(value != default(MissionStageType))) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				switch(value) {
 					case (MissionStageType)(0): ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
 					case (MissionStageType)(1): ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
@@ -478,27 +479,27 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		{
 			int value = (int)(obj.gold);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.mana);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.egg);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.buff);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.stamina_cost);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			int value = (int)(obj.dropIndex);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
 			string value = obj.stageNumber;
@@ -506,7 +507,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		{
 			int value = (int)(obj.entranceCount);
-			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 	}
 }

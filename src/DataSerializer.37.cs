@@ -1,3 +1,4 @@
+using BriviDex.Models;
 using System.Collections.Generic;
 
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {

@@ -10,7 +10,7 @@ public sealed partial class DataSerializer : TypeModel {
 	/// that appears twice keeps the last value, and a field that is absent keeps the instance's
 	/// current value.
 	/// </summary>
-	private static global::Data.RoveUnitData Read(global::Data.RoveUnitData obj, ProtoReader reader)
+	private static global::RoveUnitData Read(global::RoveUnitData obj, ProtoReader reader)
 	{
 		global::Data.MoveType tmp_moveType = default(global::Data.MoveType);
 		int field;
@@ -19,7 +19,7 @@ public sealed partial class DataSerializer : TypeModel {
 			// The instance is created only once a field arrives. NoteObject registers it with the
 			// reader right away, before any field value is read into it.
 			if (obj == null) {
-				obj = new global::Data.RoveUnitData();
+				obj = new global::RoveUnitData();
 				ProtoReader.NoteObject(obj, reader);
 			}
 			switch (field)
@@ -69,7 +69,7 @@ public sealed partial class DataSerializer : TypeModel {
 		
 		// Empty input still yields a new default instance, so the caller never gets null back.
 		if (obj == null) {
-			obj = new global::Data.RoveUnitData();
+			obj = new global::RoveUnitData();
 			ProtoReader.NoteObject(obj, reader);
 		}
 		
@@ -79,13 +79,13 @@ public sealed partial class DataSerializer : TypeModel {
 	/// Fields are written in field-number order. A zero value is omitted, and on read it comes back
 	/// as whatever the fresh instance already holds.
 	/// </summary>
-	private static void Write(global::Data.GachaGroupData obj, ProtoWriter writer)
+	private static void Write(global::GachaGroupData obj, ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A subclass throws rather than losing its extra state
 		// silently.
-		if (obj.GetType() != typeof(global::Data.GachaGroupData))
+		if (obj.GetType() != typeof(global::GachaGroupData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.GachaGroupData), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::GachaGroupData), obj.GetType());
 		}
 		
 		int index = obj.Index;
@@ -128,12 +128,12 @@ public sealed partial class DataSerializer : TypeModel {
 	/// The field numbers here must match the Write overload above: 1 Index, 2 buyType, 3 RateGroup,
 	/// 4 GachaItemID, 5 LastBonus_BuyType.
 	/// </summary>
-	private static global::Data.GachaGroupData Read(global::Data.GachaGroupData obj, ProtoReader reader)
+	private static global::GachaGroupData Read(global::GachaGroupData obj, ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (obj == null) {
-				obj = new global::Data.GachaGroupData();
+				obj = new global::GachaGroupData();
 				ProtoReader.NoteObject(obj, reader);
 			}
 			switch (field)
@@ -160,17 +160,17 @@ public sealed partial class DataSerializer : TypeModel {
 		}
 		
 		if (obj == null) {
-			obj = new global::Data.GachaGroupData();
+			obj = new global::GachaGroupData();
 			ProtoReader.NoteObject(obj, reader);
 		}
 		
 		return obj;
 	}
-	private static void Write(global::Data.GachaItemData obj, ProtoWriter writer)
+	private static void Write(global::GachaItemData obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(global::Data.GachaItemData))
+		if (obj.GetType() != typeof(global::GachaItemData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.GachaItemData), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::GachaItemData), obj.GetType());
 		}
 		
 		int groupId = obj.GroupID;
@@ -201,12 +201,12 @@ public sealed partial class DataSerializer : TypeModel {
 			ProtoWriter.WriteInt32(amountId, writer);
 		}
 	}
-	private static global::Data.GachaItemData Read(global::Data.GachaItemData obj, ProtoReader reader)
+	private static global::GachaItemData Read(global::GachaItemData obj, ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (obj == null) {
-				obj = new global::Data.GachaItemData();
+				obj = new global::GachaItemData();
 				ProtoReader.NoteObject(obj, reader);
 			}
 			switch (field)
@@ -230,17 +230,17 @@ public sealed partial class DataSerializer : TypeModel {
 		}
 		
 		if (obj == null) {
-			obj = new global::Data.GachaItemData();
+			obj = new global::GachaItemData();
 			ProtoReader.NoteObject(obj, reader);
 		}
 		
 		return obj;
 	}
-	private static void Write(global::Data.Gacha_AmountData obj, ProtoWriter writer)
+	private static void Write(global::Gacha_AmountData obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(global::Data.Gacha_AmountData))
+		if (obj.GetType() != typeof(global::Gacha_AmountData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.Gacha_AmountData), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Gacha_AmountData), obj.GetType());
 		}
 		
 		int index = obj.Index;
@@ -264,12 +264,12 @@ public sealed partial class DataSerializer : TypeModel {
 			ProtoWriter.WriteInt32(rate, writer);
 		}
 	}
-	private static global::Data.Gacha_AmountData Read(global::Data.Gacha_AmountData obj, ProtoReader reader)
+	private static global::Gacha_AmountData Read(global::Gacha_AmountData obj, ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (obj == null) {
-				obj = new global::Data.Gacha_AmountData();
+				obj = new global::Gacha_AmountData();
 				ProtoReader.NoteObject(obj, reader);
 			}
 			switch (field)
@@ -290,7 +290,7 @@ public sealed partial class DataSerializer : TypeModel {
 		}
 		
 		if (obj == null) {
-			obj = new global::Data.Gacha_AmountData();
+			obj = new global::Gacha_AmountData();
 			ProtoReader.NoteObject(obj, reader);
 		}
 		
@@ -300,11 +300,11 @@ public sealed partial class DataSerializer : TypeModel {
 	/// The numbering differs from GachaGroupData: 3 is Group_ID and 4 is LastBonus_BuyType. The two
 	/// formats cannot be read as each other.
 	/// </summary>
-	private static void Write(global::Data.Gacha_Group obj, ProtoWriter writer)
+	private static void Write(global::Gacha_Group obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(global::Data.Gacha_Group))
+		if (obj.GetType() != typeof(global::Gacha_Group))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.Gacha_Group), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Gacha_Group), obj.GetType());
 		}
 		
 		int index = obj.Index;
@@ -335,12 +335,12 @@ public sealed partial class DataSerializer : TypeModel {
 			ProtoWriter.WriteInt32(lastBonusBuyType, writer);
 		}
 	}
-	private static global::Data.Gacha_Group Read(global::Data.Gacha_Group obj, ProtoReader reader)
+	private static global::Gacha_Group Read(global::Gacha_Group obj, ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (obj == null) {
-				obj = new global::Data.Gacha_Group();
+				obj = new global::Gacha_Group();
 				ProtoReader.NoteObject(obj, reader);
 			}
 			switch (field)
@@ -364,17 +364,17 @@ public sealed partial class DataSerializer : TypeModel {
 		}
 		
 		if (obj == null) {
-			obj = new global::Data.Gacha_Group();
+			obj = new global::Gacha_Group();
 			ProtoReader.NoteObject(obj, reader);
 		}
 		
 		return obj;
 	}
-	private static void Write(global::Data.ItemData obj, ProtoWriter writer)
+	private static void Write(global::ItemData obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(global::Data.ItemData))
+		if (obj.GetType() != typeof(global::ItemData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ItemData), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ItemData), obj.GetType());
 		}
 		
 		int index = obj.Index;
@@ -399,10 +399,10 @@ public sealed partial class DataSerializer : TypeModel {
 			ProtoWriter.WriteString(description, writer);
 		}
 		
-		global::Data.ItemType type = obj.Type;
+		global::ItemType type = obj.Type;
 		// The default ItemType is never written. Other values must lie in 1 to 9, which is the
 		// same range the reader accepts.
-		if (type != default(global::Data.ItemType))
+		if (type != default(global::ItemType))
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			int typeValue = (int)type;
@@ -470,15 +470,15 @@ public sealed partial class DataSerializer : TypeModel {
 			ProtoWriter.WriteString(icon, writer);
 		}
 	}
-	private static global::Data.ItemData Read(global::Data.ItemData obj, ProtoReader reader)
+	private static global::ItemData Read(global::ItemData obj, ProtoReader reader)
 	{
 		// The reader accepts ItemType only in 1 to 9, so an explicit 0 on the wire throws even
 		// though the writer simply omits it.
-		global::Data.ItemType tmp_Type = default(global::Data.ItemType);
+		global::ItemType tmp_Type = default(global::ItemType);
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (obj == null) {
-				obj = new global::Data.ItemData();
+				obj = new global::ItemData();
 				ProtoReader.NoteObject(obj, reader);
 			}
 			switch (field)
@@ -506,9 +506,9 @@ public sealed partial class DataSerializer : TypeModel {
 			{
 				int value = reader.ReadInt32();
 				if (value >= 1 && value <= 9) {
-					tmp_Type = (global::Data.ItemType)value;
+					tmp_Type = (global::ItemType)value;
 				} else {
-					reader.ThrowEnumException(typeof(global::Data.ItemType), value);
+					reader.ThrowEnumException(typeof(global::ItemType), value);
 				}
 				obj.Type = tmp_Type;
 				break;
@@ -574,17 +574,17 @@ public sealed partial class DataSerializer : TypeModel {
 		}
 		
 		if (obj == null) {
-			obj = new global::Data.ItemData();
+			obj = new global::ItemData();
 			ProtoReader.NoteObject(obj, reader);
 		}
 		
 		return obj;
 	}
-	private static void Write(global::Data.HeroEvolutionData obj, ProtoWriter writer)
+	private static void Write(global::HeroEvolutionData obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(global::Data.HeroEvolutionData))
+		if (obj.GetType() != typeof(global::HeroEvolutionData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.HeroEvolutionData), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::HeroEvolutionData), obj.GetType());
 		}
 		
 		int starGrade = obj.Star_Grade;
@@ -615,12 +615,12 @@ public sealed partial class DataSerializer : TypeModel {
 			ProtoWriter.WriteInt32(heroJewelSlot, writer);
 		}
 	}
-	private static global::Data.HeroEvolutionData Read(global::Data.HeroEvolutionData obj, ProtoReader reader)
+	private static global::HeroEvolutionData Read(global::HeroEvolutionData obj, ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			if (obj == null) {
-				obj = new global::Data.HeroEvolutionData();
+				obj = new global::HeroEvolutionData();
 				ProtoReader.NoteObject(obj, reader);
 			}
 			switch (field)
@@ -644,7 +644,7 @@ public sealed partial class DataSerializer : TypeModel {
 		}
 		
 		if (obj == null) {
-			obj = new global::Data.HeroEvolutionData();
+			obj = new global::HeroEvolutionData();
 			ProtoReader.NoteObject(obj, reader);
 		}
 		
@@ -654,11 +654,11 @@ public sealed partial class DataSerializer : TypeModel {
 	/// Only the write side exists here. Each collection element becomes its own length-prefixed
 	/// sub-message under its field number.
 	/// </summary>
-	private static void Write(global::Data.DropData obj, ProtoWriter writer)
+	private static void Write(global::DropData obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(global::Data.DropData))
+		if (obj.GetType() != typeof(global::DropData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.DropData), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DropData), obj.GetType());
 		}
 		
 		int index = obj.Index;
@@ -671,10 +671,10 @@ public sealed partial class DataSerializer : TypeModel {
 		SubItemToken token;
 		// Dictionary enumeration order is unspecified, so the order of field 2 entries can differ
 		// between runs with the same data.
-		Dictionary<global::Data.DiceGrade, int> diceInfo = obj.DiceInfo;
+		Dictionary<global::DiceGrade, int> diceInfo = obj.DiceInfo;
 		if (diceInfo != null)
 		{
-			foreach (KeyValuePair<global::Data.DiceGrade, int> entry in diceInfo)
+			foreach (KeyValuePair<global::DiceGrade, int> entry in diceInfo)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				// The pair is a struct, so no instance is passed when starting its sub-item.
@@ -686,10 +686,10 @@ public sealed partial class DataSerializer : TypeModel {
 		
 		// A null list writes nothing, and an empty list also writes nothing, so the two look the
 		// same on the wire.
-		List<global::Data.ClearItemInfo> clearItem = obj.ClearItem;
+		List<global::ClearItemInfo> clearItem = obj.ClearItem;
 		if (clearItem != null)
 		{
-			foreach (global::Data.ClearItemInfo item in clearItem)
+			foreach (global::ClearItemInfo item in clearItem)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(item, writer);
@@ -698,10 +698,10 @@ public sealed partial class DataSerializer : TypeModel {
 			}
 		}
 		
-		List<global::Data.DropItemInfo> dropItemList = obj.DropItemList;
+		List<global::DropItemInfo> dropItemList = obj.DropItemList;
 		if (dropItemList != null)
 		{
-			foreach (global::Data.DropItemInfo item in dropItemList)
+			foreach (global::DropItemInfo item in dropItemList)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(item, writer);
@@ -711,7 +711,7 @@ public sealed partial class DataSerializer : TypeModel {
 		}
 		
 		// A null stone omits field 5 entirely rather than writing an empty sub-message.
-		global::Data.DropItemInfo heroSoulStone = obj.HeroSoulStone;
+		global::DropItemInfo heroSoulStone = obj.HeroSoulStone;
 		if (heroSoulStone != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);

@@ -1,3 +1,4 @@
+using BriviDex.Models;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -140,7 +141,7 @@ public sealed partial class DataSerializer : TypeModel
             // That matches the written value only if the constructor leaves it at zero.
             if (tmp != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
             }
 
@@ -149,7 +150,7 @@ public sealed partial class DataSerializer : TypeModel
             // HeroDefaultInfoData starts with.
             if (tmp1 != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // The numbers written here are literals, while Read compares against the enum's
                 // own values. They must stay equal to the HeroKind numbering, or a written kind
                 // reads back as a different kind or throws.
@@ -205,7 +206,7 @@ public sealed partial class DataSerializer : TypeModel
             var tmp2 = instance.gradeID;
             if (tmp2 != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
             }
 
@@ -216,7 +217,7 @@ public sealed partial class DataSerializer : TypeModel
             {
                 foreach (var item in arr)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32((int)item, dest);
                 }
             }
@@ -250,7 +251,7 @@ public sealed partial class DataSerializer : TypeModel
             {
                 foreach (var item in arr3)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32((int)item, dest);
                 }
             }
@@ -381,7 +382,7 @@ public sealed partial class DataSerializer : TypeModel
                         else
                         {
                             var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 arr_local.Add(source.ReadInt32());
                             }
@@ -459,7 +460,7 @@ public sealed partial class DataSerializer : TypeModel
                         else
                         {
                             var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 arr_local.Add(source.ReadInt32());
                             }
@@ -493,7 +494,7 @@ public sealed partial class DataSerializer : TypeModel
             var tmp = instance.index;
             if (tmp != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
             }
 
@@ -524,21 +525,21 @@ public sealed partial class DataSerializer : TypeModel
             var tmp1 = instance.cost;
             if (tmp1 != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp1, dest);
             }
 
             var tmp2 = instance.cost_bylevel;
             if (tmp2 != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
             }
 
             var tmp3 = instance.skill_index;
             if (tmp3 != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp3, dest);
             }
         }
@@ -641,7 +642,7 @@ public sealed partial class DataSerializer : TypeModel
             var tmp = instance.count;
             if (tmp != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
             }
 
@@ -650,7 +651,7 @@ public sealed partial class DataSerializer : TypeModel
             // StaminaLimit's starting type.
             if (tmp1 != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // As with HeroKind, these literals must match the ResourceType values that Read
                 // compares against.
                 switch (tmp1)
@@ -681,7 +682,7 @@ public sealed partial class DataSerializer : TypeModel
             var tmp2 = instance.buy;
             if (tmp2 != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
             }
         }
@@ -778,14 +779,14 @@ public sealed partial class DataSerializer : TypeModel
             var tmp = instance.count;
             if (tmp != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
             }
 
             var tmp1 = instance.type;
             if (tmp1 != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 switch (tmp1)
                 {
                     case ResourceType.gold:
@@ -814,7 +815,7 @@ public sealed partial class DataSerializer : TypeModel
             var tmp2 = instance.buy;
             if (tmp2 != default)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
             }
         }

@@ -1,6 +1,6 @@
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::ItemType obj, ProtoBuf.ProtoWriter writer) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Wire numbers for ItemType start at 1, not 0, and are mapped one by one, so the stored
         // numbers do not depend on the enum's own values. Changing a number here breaks data
         // already saved, and Read must be changed to match.
@@ -42,7 +42,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         global::DiceGrade val = obj.Key;
         // Key and value are always written, even when zero. For example, Iron with value 3 is
         // header 0x08, then 0x02, then header 0x10, then 0x03.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (val) {
             // DiceGrade numbers start at 0, unlike ItemType's, and must match the Read tables and
             // the standalone DiceGrade writer further down.
@@ -54,7 +54,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
         }
         int val2 = obj.Value;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
     }
     private static global::System.Collections.Generic.KeyValuePair<global::DiceGrade, int> Read(global::System.Collections.Generic.KeyValuePair<global::DiceGrade, int> a, ProtoBuf.ProtoReader source) {
@@ -99,13 +99,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // already holds.
         if (itemIndex != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(itemIndex, writer);
         }
         int amount = obj.Amount;
         if (amount != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
         }
     }
@@ -170,13 +170,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // Same rule as ClearItemInfo: a zero ItemIndex or Rate is left out of the stream.
         if (itemIndex != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(itemIndex, writer);
         }
         int rate = obj.Rate;
         if (rate != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(rate, writer);
         }
     }
@@ -232,7 +232,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         return result;
     }
     private static void Write(global::DiceGrade obj, ProtoBuf.ProtoWriter writer) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj) {
             case global::DiceGrade.Wood: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
             case global::DiceGrade.Stone: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;

@@ -1,3 +1,6 @@
+using Data;
+using BriviDex.Models;
+using DefenseTroopBuilding;
 using System;
 using System.Collections.Generic;
 
@@ -17,7 +20,7 @@ public sealed partial class DataSerializer : TypeModel
 	/// sealed, so protected adds no callers and the method is reachable only from inside this
 	/// assembly.
 	/// </summary>
-	protected internal void Serialize(int key, object value, ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 		// There is no default branch. A key outside 0 to 533, including a negative one, matches no
 		// case, so the call returns normally, writes nothing and raises no error. A key that

@@ -1,3 +1,4 @@
+using DefenseTroopBuilding;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using Data;
@@ -16,7 +17,7 @@ public sealed partial class DataSerializer : TypeModel
     /// the model expects. A new type should take a fresh key from 534 upward rather than reuse one
     /// in use.
     /// </summary>
-    internal protected override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
 
         // Every case returns, so no key reaches another case's reader. Case order has no effect on
@@ -280,14 +281,14 @@ public sealed partial class DataSerializer : TypeModel
             case 238: return DataSerializer.Read((VSPoint)value, source);
             case 239: return DataSerializer.Read((VSColor)value, source);
             // Each closed generic type is a separate type to the runtime, so each needs its own
-            // key. VSDictionary<Data.ProjectileDataV2> (240) and VSDictionary<Data.QuestTableData>
+            // key. VSDictionary<global::ProjectileDataV2> (240) and VSDictionary<global::QuestTableData>
             // (241) cannot share one case. A container of a new element type needs a new key and a
             // new case.
-            case 240: return DataSerializer.Read((VSDictionary<Data.ProjectileDataV2>)value, source);
-            case 241: return DataSerializer.Read((VSDictionary<Data.QuestTableData>)value, source);
-            case 242: return DataSerializer.Read((VSDictionary<Data.BuildingBase>)value, source);
+            case 240: return DataSerializer.Read((VSDictionary<global::ProjectileDataV2>)value, source);
+            case 241: return DataSerializer.Read((VSDictionary<global::QuestTableData>)value, source);
+            case 242: return DataSerializer.Read((VSDictionary<global::BuildingBase>)value, source);
             // A type and its container are keyed separately. BuildingBase is read under 243, while
-            // VSDictionary<Data.BuildingBase> uses 242. Passing a single element with the
+            // VSDictionary<global::BuildingBase> uses 242. Passing a single element with the
             // container's key fails the cast.
             case 243: return DataSerializer.Read((BuildingBase)value, source);
             // The OptionParamSet closed types each get their own key, the same as the VSDictionary
@@ -400,8 +401,8 @@ public sealed partial class DataSerializer : TypeModel
             case 341: return Read_BriviDex_Packets_Responses_EndInvadeResponse_and_BriviDex_Packets_Responses_ShopItemInfo(value, source);
             case 342: return Read_BriviDex_Models_DropListArg_and_BriviDex_Models_DropItemArg(value, source);
             case 343: return Read_BriviDex_Models_BattleLog_and_BriviDex_Models_UnitUpgrade(value, source);
-            case 344: return DataSerializer.Read((OptionParamSet<Data.AutoSkillTriggerConditionOp>)value, source);
-            case 345: return DataSerializer.Read((OptionParamSet<Data.AutoSkillTriggerEventOp>)value, source);
+            case 344: return DataSerializer.Read((OptionParamSet<global::AutoSkillTriggerConditionOp>)value, source);
+            case 345: return DataSerializer.Read((OptionParamSet<global::AutoSkillTriggerEventOp>)value, source);
             case 346: return Read_BriviDex_Models_UnitBotSlot_and_BriviDex_Models_UnitProduction(value, source);
             case 347: return Read_BriviDex_Packets_Requests_CampaignRequest_and_BriviDex_Packets_Requests_CampaignClearRequest(value, source);
             case 348: return Read_BriviDex_Packets_Responses_UpgradeResponse_and_BriviDex_Packets_Responses_UpgradeListResponse(value, source);

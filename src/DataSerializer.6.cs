@@ -186,7 +186,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // merging into an existing object. A quantity of 300 is written as 0x08 0xAC 0x02. A
         // negative value takes ten bytes under the protobuf int32 varint encoding.
         if (quantity != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(quantity, writer);
         }
         else {
@@ -242,7 +242,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         int quantity = obj.quantity;
         if (quantity != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(quantity, writer);
         }
         else {
@@ -292,7 +292,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // Boy is the kind written as 0. It is omitted like a zero number, and a fresh instance
         // reads it back when field 1 is absent.
         if (kind != global::HeroKind.Boy) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             global::HeroKind kindValue = kind;
             // Wire numbers are spelled out per member instead of casting the enum, so stored
             // numbers stay fixed even if HeroKind's members are reordered or renumbered. A new
@@ -372,7 +372,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // 2 alone.
         int level = obj.level;
         if (level != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
         else {
@@ -503,7 +503,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         int quantity = obj.quantity;
         if (quantity != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(quantity, writer);
         }
         else {
@@ -553,7 +553,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         int quantity = obj.quantity;
         if (quantity != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(quantity, writer);
         }
         else {
@@ -602,7 +602,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         global::BuildingKind kind = obj.kind;
         if (kind != global::BuildingKind.CaptureBuilding) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             global::BuildingKind kindValue = kind;
             // As with HeroKind, the numbers 0 to 17 are pinned here and in the Read switch. Both
             // must change together when a member is added, or that member throws on write and its
@@ -671,7 +671,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         int level = obj.level;
         if (level != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
         else {
@@ -795,7 +795,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         int count = obj.count;
         if (count != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(count, writer);
         }
         else {
@@ -846,7 +846,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         bool shieldEnable = obj.shieldEnable;
         if (shieldEnable) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(shieldEnable, writer);
         }
         else {

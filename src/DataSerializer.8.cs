@@ -1,3 +1,5 @@
+using BriviDex.Models;
+using Data;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;

@@ -1,3 +1,4 @@
+using BriviDex.Models;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 {

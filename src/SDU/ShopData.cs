@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using ProtoBuf;
 
-namespace SDU
-{
     /// <summary>
     /// Serialized by number, so existing values must never change; building subgroups use 101 to
     /// 109.
@@ -40,6 +38,38 @@ namespace SDU
         BuildingHero = 108,
         [ProtoEnum()]
         BuildingEtc = 109,
+        [ProtoEnum()]
+        NONE = 0,
+        [ProtoEnum()]
+        BASIC = 7,
+        [ProtoEnum()]
+        EXPLORE = 8,
+        [ProtoEnum()]
+        COMBAT = 9,
+        [ProtoEnum()]
+        BUILDING = 10,
+        [ProtoEnum()]
+        EVENT = 11,
+        [ProtoEnum()]
+        COIN = 12,
+        [ProtoEnum()]
+        SHOP_SHIELD = 13,
+        [ProtoEnum()]
+        SHOP_TREASURE = 14,
+        [ProtoEnum()]
+        SHOP_PACKAGE_EVENT = 15,
+        [ProtoEnum()]
+        SHOP_PACKAGE_WEAPONLV = 16,
+        [ProtoEnum()]
+        SHOP_PACKAGE_MILITARYLV = 17,
+        [ProtoEnum()]
+        SHOP_PACKAGE_MAGICLV = 18,
+        [ProtoEnum()]
+        SHOP_PACKAGE_BESIEGE = 19,
+        [ProtoEnum()]
+        SHOP_PACKAGE_VIPLV = 20,
+        [ProtoEnum()]
+        SHOP_BUILDING = 21,
     }
 
     /// <summary>
@@ -79,6 +109,30 @@ namespace SDU
         Tstore,
         [ProtoEnum()]
         Google,
+        [ProtoEnum()]
+        Crystal,
+        [ProtoEnum()]
+        SiegeExp,
+        [ProtoEnum()]
+        Treasure,
+        [ProtoEnum()]
+        SearchTickets,
+        [ProtoEnum()]
+        Women,
+        [ProtoEnum()]
+        MysticFragment,
+        [ProtoEnum()]
+        EventGuerrilla,
+        [ProtoEnum()]
+        EventAttachment,
+        [ProtoEnum()]
+        EventTicket,
+        [ProtoEnum()]
+        EventMaterial,
+        [ProtoEnum()]
+        EventDarkCrystal,
+        [ProtoEnum()]
+        TreasureStone,
     }
 
     /// <summary>
@@ -113,6 +167,32 @@ namespace SDU
     [ProtoContract()]
     public class ShopTreasure : ShopItemBase
     {
+        [ProtoMember(1)]
+        public int amount;
+        [ProtoMember(2)]
+        public string productID_Dev_iOS;
+        [ProtoMember(3)]
+        public string productID_Dev_Android;
+        [ProtoMember(4)]
+        public string productID_CT_iOS;
+        [ProtoMember(5)]
+        public string productID_CT_Android;
+        [ProtoMember(6)]
+        public string productID_GZ_iOS;
+        [ProtoMember(7)]
+        public string productID_GZ_Android;
+        [ProtoMember(8)]
+        public int bonus;
+        [ProtoMember(9)]
+        public string productID_GZ_TStore_Android;
+        [ProtoMember(10)]
+        public string productID_GZ_Ex_Android;
+        [ProtoMember(11)]
+        public string productID_Naver;
+        [ProtoMember(12)]
+        public string productID_OneStore;
+        [ProtoMember(13)]
+        public int cooltime;
     }
     [ProtoContract()]
     public class ShopShield : ShopItemBase
@@ -165,4 +245,3 @@ namespace SDU
         [ProtoMember(3)]
         public int townhall;
     }
-}

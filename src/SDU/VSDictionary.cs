@@ -1,8 +1,6 @@
 using ProtoBuf;
 using System.Collections.Generic;
 
-namespace SDU
-{
     [ProtoContract()]
     public class VSDictionary<T>
     {
@@ -18,4 +16,3 @@ namespace SDU
             get { return elements; }
         }
     }
-}

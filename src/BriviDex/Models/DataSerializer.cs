@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BriviDex.Models {
     public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Reads a Building from the stream. value may be an existing instance to merge into;
@@ -673,5 +672,4 @@ namespace BriviDex.Models {
         }
     }
 
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
