@@ -16,11 +16,11 @@ namespace Data
     {
         None = 0,
         Hit = 1,
+        Slow = 1,
         Neutralize = 2,
         MoveSpeed = 3,
-        Stun = 4,
-        Slow = 5,
-        EarthGolemHit = 6,
+        EarthGolemHit = 4,
+        Stun = 5,
     }
 
     [ProtoContract]
@@ -49,51 +49,51 @@ namespace Data
     [ProtoContract]
     public enum TargetPositionType
     {
+        SingleTarget = 0,
         AroundTarget = 1,
+        Position = 1,
+        SKILL_TARGET = 1,
+        TowardsTarget = 1,
         AtTarget = 2,
+        BONUS_POINT = 2,
+        InFrontTarget = 2,
+        TargetHeight = 2,
         AboveTarget = 3,
-        Position = 4,
-        SKILL_TARGET = 5,
-        TowardsTarget = 6,
-        BONUS_POINT = 7,
-        InFrontTarget = 8,
-        TargetHeight = 9,
-        Ground = 10,
-        InFrontSelf = 11,
-        ME = 12,
-        Any = 13,
-        Bottom = 14,
-        SingleTarget = 15,
-        Stickyground = 16,
-        Top = 17,
+        Ground = 3,
+        InFrontSelf = 3,
+        ME = 3,
+        Any = 4,
+        Bottom = 5,
+        Stickyground = 6,
+        Top = 7,
     }
 
     [ProtoContract]
     public enum TargetType
     {
         Area = 0,
+        None = 0,
         Default = 1,
+        Enemy = 1,
         NotTarget = 2,
-        None = 3,
-        Enemy = 4,
-        Player = 5,
-        All = 6,
-        BuildingOnly = 7,
-        TroopOnly = 8,
+        Player = 2,
+        All = 3,
+        BuildingOnly = 4,
+        TroopOnly = 5,
     }
 
     [ProtoContract]
     public enum TargetingType
     {
+        Select = 0,
         Direct = 1,
+        Enemy = 1,
+        Random = 1,
         Ally = 2,
-        Enemy = 3,
-        Random = 4,
-        Free = 5,
-        Nearby = 6,
-        Best = 7,
-        Closest = 8,
-        None = 9,
-        Select = 10,
+        Free = 2,
+        Nearby = 2,
+        Best = 3,
+        Closest = 4,
+        None = 5,
     }
 }
