@@ -222,10 +222,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
+            case global::TargetObject.None: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
             case global::TargetObject.ENEMY: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
             case global::TargetObject.ALLY: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
             case global::TargetObject.ALL: ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-            case global::TargetObject.None: ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -235,10 +235,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int num = b.ReadInt32();
         switch (num)
         {
+            case 0: result = global::TargetObject.None; break;
             case 1: result = global::TargetObject.ENEMY; break;
             case 2: result = global::TargetObject.ALLY; break;
             case 3: result = global::TargetObject.ALL; break;
-            case 4: result = global::TargetObject.None; break;
             default: b.ThrowEnumException(typeof(global::TargetObject), num); break;
         }
         return result;

@@ -160,12 +160,12 @@ public class AutoSkillConditionOp_Random : AutoSkillTriggerConditionOp
 }
 
 [ProtoContract]
-public class AutoSkillTriggerConditionOp
+public abstract class AutoSkillTriggerConditionOp
 {
 }
 
 [ProtoContract]
-public class AutoSkillTriggerEventOp
+public abstract class AutoSkillTriggerEventOp
 {
 }
 
@@ -998,31 +998,31 @@ public enum ObjectType
 {
     GOLD = 0,
     STRUCTURE = 0,
+    castle = 0,
     LUMBER = 1,
     VEHICLE = 1,
+    barrack = 1,
+    Mine = 2,
     OBSTACLE = 2,
     STONE = 2,
     GOLDBOX = 3,
     UNIT = 3,
+    house = 3,
     ARMY = 4,
     LUMBERBOX = 4,
+    tower = 4,
     OCTAGON = 5,
     SHIP = 5,
+    timber = 5,
     STONEBOX = 6,
     TILE = 6,
+    wall = 6,
     BARREL = 7,
     HIDDEN = 7,
+    dummy = 7,
     FROZEN = 8,
+    MAX = 8,
     TREE = 8,
-    MAX = 9,
-    Mine = 10,
-    barrack = 11,
-    castle = 12,
-    dummy = 13,
-    house = 14,
-    timber = 15,
-    tower = 16,
-    wall = 17,
 }
 
 [ProtoContract]
@@ -1043,7 +1043,7 @@ public class ObstacleData
 }
 
 [ProtoContract]
-public class OptionParam
+public abstract class OptionParam
 {
 }
 
@@ -1150,7 +1150,7 @@ public class ProjectileDataV2
 }
 
 [ProtoContract]
-public class ProjectileHitOP : OptionParam
+public abstract class ProjectileHitOP : OptionParam
 {
 }
 
@@ -1186,22 +1186,22 @@ public class ProjectileHitOP_Stun : ProjectileHitOP
 }
 
 [ProtoContract]
-public class ProjectileMoveOP : OptionParam
+public abstract class ProjectileMoveOP : OptionParam
 {
 }
 
 [ProtoContract]
 public enum ProjectileMoveType
 {
+    None = 0,
     Direct = 1,
     Arced = 2,
     DirectNoY = 3,
     Seeking = 3,
-    None = 4,
-    PMT_Homing = 5,
-    PMT_Linear = 6,
-    PMT_Parabola = 7,
-    Straight = 8,
+    PMT_Homing = 4,
+    PMT_Linear = 5,
+    PMT_Parabola = 6,
+    Straight = 7,
 }
 
 [ProtoContract]
@@ -1226,7 +1226,7 @@ public enum PvpResultGrade
 }
 
 [ProtoContract]
-public class QuestRequireOp : OptionParam
+public abstract class QuestRequireOp : OptionParam
 {
 }
 
@@ -1521,6 +1521,7 @@ public class TalkBoxDataElement
 [ProtoContract]
 public enum TargetObject
 {
+    None = 0,
     ENEMY = 1,
     HomingTarget = 1,
     Projectile = 1,
@@ -1530,7 +1531,6 @@ public enum TargetObject
     ALL = 3,
     HitPos = 3,
     Minion = 3,
-    None = 4,
 }
 
 [ProtoContract]
@@ -1817,15 +1817,15 @@ public class VSPoint
 public enum WBuildingState
 {
     Normal = 0,
+    PERFECT = 0,
     Destroyed = 1,
+    INITIAL = 1,
+    DESTROYED = 2,
     GarrisonDestroyed = 2,
+    CONSTRUCT = 3,
     UnderConstruction = 3,
     Occupied = 4,
-    CONSTRUCT = 5,
-    DESTROYED = 6,
-    INITIAL = 7,
-    PERFECT = 8,
-    UPGRADE = 9,
+    UPGRADE = 4,
 }
 
 [ProtoContract]

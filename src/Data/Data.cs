@@ -6,21 +6,21 @@ namespace Data
     public enum AttackType
     {
         Melee = 1,
+        RandomTargeting = 1,
+        AreaTargeting = 2,
         Magic = 2,
-        AreaTargeting = 3,
-        RandomTargeting = 4,
     }
 
     [ProtoContract]
     public enum CCType
     {
         None = 0,
+        EarthGolemHit = 1,
         Hit = 1,
-        Slow = 1,
-        Neutralize = 2,
-        MoveSpeed = 3,
-        EarthGolemHit = 4,
-        Stun = 5,
+        Stun = 2,
+        Slow = 3,
+        MoveSpeed = 4,
+        Neutralize = 5,
     }
 
     [ProtoContract]
@@ -34,66 +34,66 @@ namespace Data
     [ProtoContract]
     public enum RangeType
     {
+        Air = 0,
         None = 0,
         Always = 1,
+        Ground = 1,
+        Both = 2,
         Range = 2,
         RangeInLooseDonut = 3,
+        Trigger = 3,
+        MiddleHand = 4,
         RangeInStrictDonut = 4,
-        Air = 5,
-        Both = 6,
-        Ground = 7,
-        MiddleHand = 8,
-        Trigger = 9,
     }
 
     [ProtoContract]
     public enum TargetPositionType
     {
+        Any = 0,
         SingleTarget = 0,
         AroundTarget = 1,
         Position = 1,
         SKILL_TARGET = 1,
+        Top = 1,
         TowardsTarget = 1,
         AtTarget = 2,
         BONUS_POINT = 2,
+        Bottom = 2,
         InFrontTarget = 2,
         TargetHeight = 2,
         AboveTarget = 3,
         Ground = 3,
         InFrontSelf = 3,
         ME = 3,
-        Any = 4,
-        Bottom = 5,
-        Stickyground = 6,
-        Top = 7,
+        Stickyground = 3,
     }
 
     [ProtoContract]
     public enum TargetType
     {
+        All = 0,
         Area = 0,
         None = 0,
+        BuildingOnly = 1,
         Default = 1,
         Enemy = 1,
         NotTarget = 2,
         Player = 2,
-        All = 3,
-        BuildingOnly = 4,
-        TroopOnly = 5,
+        TroopOnly = 2,
     }
 
     [ProtoContract]
     public enum TargetingType
     {
+        None = 0,
         Select = 0,
+        Closest = 1,
         Direct = 1,
         Enemy = 1,
         Random = 1,
         Ally = 2,
+        Best = 2,
         Free = 2,
         Nearby = 2,
-        Best = 3,
-        Closest = 4,
-        None = 5,
     }
 }
