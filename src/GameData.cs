@@ -17,11 +17,16 @@ public class Ability
 [ProtoContract]
 public class AbilityArgs
 {
-    public ApplyType ApplyType;
-    public StatusType Base;
-    public float Param;
-    public StatusParam SrcStatus;
+    [ProtoMember(1)]
     public TargetSourceType Target;
+    [ProtoMember(2)]
+    public StatusType Base;
+    [ProtoMember(3)]
+    public StatusParam SrcStatus;
+    [ProtoMember(4)]
+    public ApplyType ApplyType;
+    [ProtoMember(5)]
+    public float Param;
 }
 
 [ProtoContract]
@@ -37,21 +42,32 @@ public class AbilityType
 [ProtoContract]
 public class AcademyUpgrade
 {
+    [ProtoMember(1)]
     public int code;
-    public int cost;
-    public ResourceType costtype;
-    public UpgradeSubType subtype;
-    public int townhall;
-    public int trainingtime;
+    [ProtoMember(2)]
     public UpgradeType type;
+    [ProtoMember(3)]
+    public UpgradeSubType subtype;
+    [ProtoMember(4)]
+    public int townhall;
+    [ProtoMember(5)]
+    public ResourceType costtype;
+    [ProtoMember(6)]
+    public int cost;
+    [ProtoMember(7)]
+    public int trainingtime;
+    [ProtoMember(8)]
     public int uppercent;
 }
 
 [ProtoContract]
 public class AltarData
 {
+    [ProtoMember(1)]
     public int level;
+    [ProtoMember(2)]
     public int attack;
+    [ProtoMember(3)]
     public int defense;
 }
 
@@ -150,12 +166,14 @@ public enum AttachPoint
 [ProtoContract]
 public class AutoSkillConditionOp_GameTime : AutoSkillTriggerConditionOp
 {
+    [ProtoMember(1)]
     public int avaliableRemainTime;
 }
 
 [ProtoContract]
 public class AutoSkillConditionOp_Random : AutoSkillTriggerConditionOp
 {
+    [ProtoMember(1)]
     public int percent;
 }
 
@@ -250,48 +268,80 @@ public enum BonusDamageType
 [ProtoContract]
 public class BuffData
 {
+    [ProtoMember(1)]
     public int code;
-    public AbilityArgs destArgs;
-    public float duration;
-    public int effect;
-    public float interval;
+    [ProtoMember(2)]
     public string name;
+    [ProtoMember(3)]
     public AbilityArgs srcArgs;
+    [ProtoMember(4)]
+    public AbilityArgs destArgs;
+    [ProtoMember(5)]
+    public float duration;
+    [ProtoMember(6)]
+    public float interval;
+    [ProtoMember(7)]
+    public int effect;
 }
 
 [ProtoContract]
 public class BuildingBase
 {
-    public string ani;
-    public List<int> attacked_effect;
-    public int border;
-    public int buildCost;
-    public ResourceType buildResourceType;
-    public int buildTime;
+    [ProtoMember(1)]
     public int code;
-    public List<int> effect;
-    public float effect_scale;
-    public int exp;
-    public int hp;
-    public int lv;
+    [ProtoMember(2)]
     public string name;
-    public int pass;
+    [ProtoMember(3)]
     public string prefab;
-    public RotateType rotate;
+    [ProtoMember(4)]
     public SoundData selectSound;
-    public TILE_SIZE size;
-    public string spritename;
-    public int townhallLvRequired;
-    public BuildingType type;
+    [ProtoMember(5)]
+    public string ani;
+    [ProtoMember(6)]
+    public List<int> effect;
+    [ProtoMember(7)]
     public List<int> working_effect;
+    [ProtoMember(8)]
+    public List<int> attacked_effect;
+    [ProtoMember(9)]
+    public float effect_scale;
+    [ProtoMember(10)]
+    public TILE_SIZE size;
+    [ProtoMember(11)]
+    public int pass;
+    [ProtoMember(12)]
+    public int border;
+    [ProtoMember(13)]
+    public int lv;
+    [ProtoMember(14)]
+    public int hp;
+    [ProtoMember(15)]
+    public ResourceType buildResourceType;
+    [ProtoMember(16)]
+    public int buildCost;
+    [ProtoMember(17)]
+    public int buildTime;
+    [ProtoMember(18)]
+    public int townhallLvRequired;
+    [ProtoMember(19)]
+    public int exp;
+    [ProtoMember(20)]
+    public BuildingType type;
+    [ProtoMember(21)]
+    public RotateType rotate;
+    [ProtoMember(22)]
+    public string spritename;
 }
 
 [ProtoContract]
 public class BuildingButtonData
 {
-    public int[] buttons;
+    [ProtoMember(1)]
     public int code;
+    [ProtoMember(2)]
     public int state;
+    [ProtoMember(3)]
+    public int[] buttons;
 }
 
 [ProtoContract]
@@ -364,10 +414,15 @@ public class BuyShopMode
 [ProtoContract]
 public class CampaignBuffData
 {
+    [ProtoMember(1)]
     public int code;
-    public int count;
-    public int time;
+    [ProtoMember(2)]
     public CampaignBuffType type;
+    [ProtoMember(3)]
+    public int count;
+    [ProtoMember(4)]
+    public int time;
+    [ProtoMember(5)]
     public int value;
 }
 
@@ -396,8 +451,10 @@ public enum CampaignBuffType
 [ProtoContract]
 public class ClearItemInfo
 {
-    public int Amount;
+    [ProtoMember(1)]
     public int ItemIndex;
+    [ProtoMember(2)]
+    public int Amount;
 }
 
 [ProtoContract]
@@ -423,19 +480,28 @@ public enum ColorBlinkType
 [ProtoContract]
 public class ContinentInfo
 {
+    [ProtoMember(1)]
     public int code;
-    public Dictionary<int, MissionInfo> missionInfo;
-    public string name;
+    [ProtoMember(2)]
     public int world_index;
+    [ProtoMember(3)]
+    public string name;
+    [ProtoMember(4)]
+    public Dictionary<int, MissionInfo> missionInfo;
 }
 
 [ProtoContract]
 public class DecorationData
 {
+    [ProtoMember(1)]
     public int code;
+    [ProtoMember(2)]
     public string name;
+    [ProtoMember(3)]
     public string prefab;
+    [ProtoMember(4)]
     public SoundData selectSound;
+    [ProtoMember(5)]
     public int size;
 }
 
@@ -472,120 +538,180 @@ public enum DirectionType
 [ProtoContract]
 public class DropData
 {
-    public List<ClearItemInfo> ClearItem;
-    public Dictionary<DiceGrade, int> DiceInfo;
-    public List<DropItemInfo> DropItemList;
-    public DropItemInfo HeroSoulStone;
+    [ProtoMember(1)]
     public int Index;
+    [ProtoMember(2)]
+    public Dictionary<DiceGrade, int> DiceInfo;
+    [ProtoMember(3)]
+    public List<ClearItemInfo> ClearItem;
+    [ProtoMember(4)]
+    public List<DropItemInfo> DropItemList;
+    [ProtoMember(5)]
+    public DropItemInfo HeroSoulStone;
 }
 
 [ProtoContract]
 public class DropItemInfo
 {
+    [ProtoMember(1)]
     public int ItemIndex;
+    [ProtoMember(2)]
     public int Rate;
 }
 
 [ProtoContract]
 public class EasyLimit
 {
-    public int buy;
+    [ProtoMember(1)]
     public int count;
+    [ProtoMember(2)]
     public ResourceType type;
+    [ProtoMember(3)]
+    public int buy;
 }
 
 [ProtoContract]
 public class EffectData
 {
-    public AttachLifeTime attach_lifetime;
-    public AttachPoint attach_point;
-    public VSColor blink_color;
-    public float blink_time;
-    public ColorBlinkType blink_type;
+    [ProtoMember(1)]
     public int code;
-    public DirectionType dir_type;
-    public string effect;
-    public string effect_set;
-    public float fade_in;
-    public float fade_out;
-    public bool ignore_scale;
+    [ProtoMember(2)]
     public string prefab;
-    public int sort_order;
+    [ProtoMember(3)]
     public AssetObjectType type;
+    [ProtoMember(4)]
+    public string effect_set;
+    [ProtoMember(5)]
+    public string effect;
+    [ProtoMember(6)]
+    public AttachPoint attach_point;
+    [ProtoMember(7)]
+    public AttachLifeTime attach_lifetime;
+    [ProtoMember(8)]
+    public DirectionType dir_type;
+    [ProtoMember(9)]
+    public int sort_order;
+    [ProtoMember(10)]
+    public float fade_in;
+    [ProtoMember(11)]
+    public float fade_out;
+    [ProtoMember(12)]
+    public bool ignore_scale;
+    [ProtoMember(13)]
+    public VSColor blink_color;
+    [ProtoMember(14)]
+    public float blink_time;
+    [ProtoMember(15)]
+    public ColorBlinkType blink_type;
 }
 
 [ProtoContract]
 public class EnhancementBase
 {
-    public int[] amount;
-    public string backGround;
-    public string border;
-    public string borderAttach;
-    public int costMana;
-    public string gradeName;
-    public int increaseDamage;
+    [ProtoMember(1)]
     public int index;
+    [ProtoMember(2)]
+    public string gradeName;
+    [ProtoMember(3)]
     public int[] item;
+    [ProtoMember(4)]
+    public int[] amount;
+    [ProtoMember(5)]
+    public int costMana;
+    [ProtoMember(6)]
     public int levelRequire;
+    [ProtoMember(7)]
+    public int increaseDamage;
+    [ProtoMember(8)]
+    public string border;
+    [ProtoMember(9)]
+    public string borderAttach;
+    [ProtoMember(10)]
+    public string backGround;
 }
 
 [ProtoContract]
 public class EventGiftData
 {
+    [ProtoMember(1)]
     public int code;
-    public int count;
+    [ProtoMember(2)]
     public ResourceType type;
+    [ProtoMember(3)]
+    public int count;
 }
 
 [ProtoContract]
 public class ExpData
 {
+    [ProtoMember(1)]
     public int lv;
+    [ProtoMember(2)]
     public int exp;
+    [ProtoMember(3)]
     public int honor_max;
+    [ProtoMember(4)]
     public int stamina_max;
 }
 
 [ProtoContract]
 public class FirePointData
 {
+    [ProtoMember(1)]
     public int code;
+    [ProtoMember(2)]
     public VSPoint[] firePosition;
 }
 
 [ProtoContract]
 public class GachaGroupData
 {
-    public int GachaItemID;
+    [ProtoMember(1)]
     public int Index;
-    public int LastBonus_BuyType;
-    public int RateGroup;
+    [ProtoMember(2)]
     public int buyType;
+    [ProtoMember(3)]
+    public int RateGroup;
+    [ProtoMember(4)]
+    public int GachaItemID;
+    [ProtoMember(5)]
+    public int LastBonus_BuyType;
 }
 
 [ProtoContract]
 public class GachaItemData
 {
-    public int AmountID;
+    [ProtoMember(1)]
     public int GroupID;
-    public int ItemId;
+    [ProtoMember(2)]
     public int rateItem;
+    [ProtoMember(3)]
+    public int ItemId;
+    [ProtoMember(4)]
+    public int AmountID;
 }
 
 [ProtoContract]
 public class Gacha_AmountData
 {
-    public int Amount;
+    [ProtoMember(1)]
     public int Index;
+    [ProtoMember(2)]
+    public int Amount;
+    [ProtoMember(3)]
     public int Rate;
 }
 
 [ProtoContract]
 public class Gacha_Group
 {
-    public int BuyType;
-    public int Group_ID;
+    [ProtoMember(1)]
     public int Index;
+    [ProtoMember(2)]
+    public int BuyType;
+    [ProtoMember(3)]
+    public int Group_ID;
+    [ProtoMember(4)]
     public int LastBonus_BuyType;
 }
 
@@ -597,13 +723,20 @@ public class GemData
 [ProtoContract]
 public class GuideQuestTableData : QuestTableData
 {
-    public string begin_trigger;
-    public bool continueToNext;
-    public string desc;
-    public string end_trigger;
-    public OptionParamSet<QuestRequireOp> require_op;
+    [ProtoMember(1)]
     public List<int> require_quests;
+    [ProtoMember(2)]
+    public string begin_trigger;
+    [ProtoMember(3)]
+    public string end_trigger;
+    [ProtoMember(4)]
+    public OptionParamSet<QuestRequireOp> require_op;
+    [ProtoMember(5)]
     public string tip;
+    [ProtoMember(6)]
+    public string desc;
+    [ProtoMember(7)]
+    public bool continueToNext;
 }
 
 [ProtoContract]
@@ -624,35 +757,64 @@ public class HardLimit
 [ProtoContract]
 public class HeroActiveSkill : HeroSkill
 {
-    public Ability abil;
-    public SkillApplyTimeType applyTimeType;
-    public float bonusDamage;
-    public BonusDamageType bonusDamageType;
-    public string bullet;
-    public float cameraShakeAmount;
-    public float cameraShakeTime;
-    public float casting;
-    public string custom;
-    public ProjectileDataV2 data;
-    public float delay;
-    public string effect;
-    public int explosionEffect;
-    public SoundData hitSound;
+    [ProtoMember(1)]
     public int lv;
-    public float maxRange;
-    public float minRange;
-    public int requireMp;
-    public bool resetRecivedDamage;
-    public int[] shotEffect;
-    public SoundData shotSound;
-    public float skillCooldown;
-    public int skillEffect;
-    public int skillReady;
-    public int targetEffect;
-    public TargetObject targetObj;
-    public TargetPositionType targetPosType;
-    public string trail_prefab;
+    [ProtoMember(2)]
+    public string custom;
+    [ProtoMember(3)]
     public int withSkill;
+    [ProtoMember(4)]
+    public string effect;
+    [ProtoMember(5)]
+    public string bullet;
+    [ProtoMember(6)]
+    public int explosionEffect;
+    [ProtoMember(7)]
+    public int targetEffect;
+    [ProtoMember(8)]
+    public int[] shotEffect;
+    [ProtoMember(9)]
+    public int skillEffect;
+    [ProtoMember(10)]
+    public int skillReady;
+    [ProtoMember(11)]
+    public bool resetRecivedDamage;
+    [ProtoMember(12)]
+    public string trail_prefab;
+    [ProtoMember(13)]
+    public float casting;
+    [ProtoMember(14)]
+    public float minRange;
+    [ProtoMember(15)]
+    public float maxRange;
+    [ProtoMember(16)]
+    public float delay;
+    [ProtoMember(17)]
+    public float skillCooldown;
+    [ProtoMember(18)]
+    public SoundData shotSound;
+    [ProtoMember(19)]
+    public SoundData hitSound;
+    [ProtoMember(20)]
+    public SkillApplyTimeType applyTimeType;
+    [ProtoMember(21)]
+    public ProjectileDataV2 data;
+    [ProtoMember(22)]
+    public Ability abil;
+    [ProtoMember(23)]
+    public TargetPositionType targetPosType;
+    [ProtoMember(24)]
+    public TargetObject targetObj;
+    [ProtoMember(25)]
+    public float cameraShakeAmount;
+    [ProtoMember(26)]
+    public float cameraShakeTime;
+    [ProtoMember(27)]
+    public BonusDamageType bonusDamageType;
+    [ProtoMember(28)]
+    public float bonusDamage;
+    [ProtoMember(29)]
+    public int requireMp;
 }
 
 [ProtoContract]
@@ -671,13 +833,20 @@ public enum HeroDeckType
 [ProtoContract]
 public class HeroDefaultInfoData
 {
-    public int[] SkillIndex;
-    public int[] equip_ID;
-    public string[] equip_Icon;
-    public string[] equip_Name;
-    public int gradeID;
-    public HeroKind heroKind;
+    [ProtoMember(1)]
     public int index;
+    [ProtoMember(2)]
+    public HeroKind heroKind;
+    [ProtoMember(3)]
+    public int gradeID;
+    [ProtoMember(4)]
+    public int[] equip_ID;
+    [ProtoMember(5)]
+    public string[] equip_Name;
+    [ProtoMember(6)]
+    public string[] equip_Icon;
+    [ProtoMember(7)]
+    public int[] SkillIndex;
 }
 
 [ProtoContract]
@@ -688,10 +857,14 @@ public class HeroEquipEnhancementData : EnhancementBase
 [ProtoContract]
 public class HeroEvolutionData
 {
-    public int Hero_Status_Bonus;
-    public int Hero_jewel_slot;
-    public int SoulStone_Requirement;
+    [ProtoMember(1)]
     public int Star_Grade;
+    [ProtoMember(2)]
+    public int SoulStone_Requirement;
+    [ProtoMember(3)]
+    public int Hero_Status_Bonus;
+    [ProtoMember(4)]
+    public int Hero_jewel_slot;
 }
 
 [ProtoContract]
@@ -707,9 +880,13 @@ public enum HeroGrade
 [ProtoContract]
 public class HeroGradeEnhancementData : EnhancementBase
 {
-    public int increaseCapa;
+    [ProtoMember(1)]
     public int increaseHp;
+    [ProtoMember(2)]
+    public int increaseCapa;
+    [ProtoMember(3)]
     public int skillGet;
+    [ProtoMember(4)]
     public int wingID;
 }
 
@@ -821,12 +998,19 @@ public enum HeroKind
 [ProtoContract]
 public class HeroNewSkilData
 {
-    public int cost;
-    public int cost_bylevel;
-    public string description;
-    public string icon;
+    [ProtoMember(1)]
     public int index;
+    [ProtoMember(2)]
     public string name;
+    [ProtoMember(3)]
+    public string description;
+    [ProtoMember(4)]
+    public string icon;
+    [ProtoMember(5)]
+    public int cost;
+    [ProtoMember(6)]
+    public int cost_bylevel;
+    [ProtoMember(7)]
     public int skill_index;
 }
 
@@ -838,65 +1022,109 @@ public class HeroPassiveSkill : HeroSkill
 [ProtoContract]
 public class HeroSkill
 {
-    public BuffData[] buff;
+    [ProtoMember(1)]
     public int code;
-    public int displayValue;
-    public int honor;
-    public int limit;
-    public string name;
-    public float skillDegree;
-    public float skillRadius;
-    public SkillTargetType skillTarget;
+    [ProtoMember(2)]
     public int skillindex;
-    public SkillTargetIdentity targetid;
+    [ProtoMember(3)]
+    public string name;
+    [ProtoMember(5)]
+    public BuffData[] buff;
+    [ProtoMember(6)]
     public SkillType type;
+    [ProtoMember(7)]
+    public float skillDegree;
+    [ProtoMember(8)]
+    public float skillRadius;
+    [ProtoMember(9)]
+    public SkillTargetType skillTarget;
+    [ProtoMember(10)]
+    public SkillTargetIdentity targetid;
+    [ProtoMember(11)]
+    public int honor;
+    [ProtoMember(12)]
+    public int limit;
+    [ProtoMember(13)]
+    public int displayValue;
 }
 
 [ProtoContract]
 public class HeroTableData
 {
-    public AIType aiType;
-    public OptionParamSet<AutoSkillTriggerConditionOp>[] autoSkillCondition;
-    public OptionParamSet<AutoSkillTriggerEventOp>[] autoSkillEvent;
-    public int[] autoSkillIndex;
-    public int baseEffect;
-    public int basic_unit;
-    public int capacity;
-    public SoundData death_sound;
-    public int exp;
-    public HeroKind kind;
-    public int passiveSkillIndex;
+    [ProtoMember(1)]
     public SoundData select_sound;
+    [ProtoMember(2)]
+    public SoundData death_sound;
+    [ProtoMember(3)]
+    public int passiveSkillIndex;
+    [ProtoMember(4)]
     public int skillIndex;
+    [ProtoMember(5)]
+    public AIType aiType;
+    [ProtoMember(6)]
+    public HeroKind kind;
+    [ProtoMember(7)]
+    public int capacity;
+    [ProtoMember(8)]
+    public int baseEffect;
+    [ProtoMember(9)]
+    public int[] autoSkillIndex;
+    [ProtoMember(10)]
+    public OptionParamSet<AutoSkillTriggerConditionOp>[] autoSkillCondition;
+    [ProtoMember(11)]
+    public OptionParamSet<AutoSkillTriggerEventOp>[] autoSkillEvent;
+    [ProtoMember(12)]
     public SkillShotType skillShotType;
-    public int soulstonIndex;
+    [ProtoMember(13)]
     public int stargrade;
-    public int ultimateSkillIndex;
+    [ProtoMember(14)]
+    public int basic_unit;
+    [ProtoMember(15)]
+    public int exp;
+    [ProtoMember(16)]
     public float unitSpawnDelay;
+    [ProtoMember(17)]
+    public int ultimateSkillIndex;
+    [ProtoMember(18)]
+    public int soulstonIndex;
 }
 
 [ProtoContract]
 public class HeroUltimateSkill : HeroActiveSkill
 {
-    public UltimateFillCondition fillCondition;
-    public float fillValue;
+    [ProtoMember(1)]
     public float requirePoint;
+    [ProtoMember(2)]
+    public UltimateFillCondition fillCondition;
+    [ProtoMember(3)]
+    public float fillValue;
 }
 
 [ProtoContract]
 public class ItemData
 {
-    public string Description;
-    public int[] Get_info;
-    public int Grade;
-    public string Icon;
+    [ProtoMember(1)]
     public int Index;
-    public int Inventory;
-    public int Item_Effect;
+    [ProtoMember(2)]
     public string Name;
-    public int Sell_price;
-    public int Stack_max;
+    [ProtoMember(3)]
+    public string Description;
+    [ProtoMember(4)]
     public ItemType Type;
+    [ProtoMember(5)]
+    public int Grade;
+    [ProtoMember(6)]
+    public int Stack_max;
+    [ProtoMember(7)]
+    public int Item_Effect;
+    [ProtoMember(8)]
+    public int[] Get_info;
+    [ProtoMember(9)]
+    public int Sell_price;
+    [ProtoMember(10)]
+    public int Inventory;
+    [ProtoMember(11)]
+    public string Icon;
 }
 
 [ProtoContract]
@@ -940,17 +1168,28 @@ public enum LoginType
 [ProtoContract]
 public class MissionInfo
 {
-    public int code;
-    public string desc;
-    public int grade;
-    public int heroLimit;
-    public int mission;
+    [ProtoMember(1)]
     public ContinentInfo parentContinent;
-    public Dictionary<int, StageInfo> stageInfo;
-    public string subTitle;
-    public string title;
+    [ProtoMember(2)]
+    public int code;
+    [ProtoMember(3)]
     public int world;
+    [ProtoMember(4)]
+    public int mission;
+    [ProtoMember(5)]
+    public string title;
+    [ProtoMember(6)]
+    public string subTitle;
+    [ProtoMember(7)]
+    public int grade;
+    [ProtoMember(8)]
+    public int heroLimit;
+    [ProtoMember(9)]
     public string worldmapFilename;
+    [ProtoMember(10)]
+    public string desc;
+    [ProtoMember(11)]
+    public Dictionary<int, StageInfo> stageInfo;
 }
 
 [ProtoContract]
@@ -1028,18 +1267,30 @@ public enum ObjectType
 [ProtoContract]
 public class ObstacleData
 {
+    [ProtoMember(1)]
     public int code;
-    public int cost_gold;
-    public int cost_mana;
-    public int cost_time;
-    public float effect_scale;
+    [ProtoMember(2)]
     public string name;
+    [ProtoMember(3)]
     public string prefab;
-    public int reward_egg;
-    public int reward_gold;
-    public int reward_mana;
+    [ProtoMember(4)]
     public SoundData selectSound;
+    [ProtoMember(5)]
     public int size;
+    [ProtoMember(6)]
+    public int cost_gold;
+    [ProtoMember(7)]
+    public int cost_mana;
+    [ProtoMember(8)]
+    public int cost_time;
+    [ProtoMember(9)]
+    public int reward_gold;
+    [ProtoMember(10)]
+    public int reward_mana;
+    [ProtoMember(11)]
+    public int reward_egg;
+    [ProtoMember(12)]
+    public float effect_scale;
 }
 
 [ProtoContract]
@@ -1050,12 +1301,14 @@ public abstract class OptionParam
 [ProtoContract]
 public class OptionParamSet<T>
 {
+    [ProtoMember(1)]
     public Dictionary<Type, T> OpParamSet;
 }
 
 [ProtoContract]
 public class ParamPhaser
 {
+    [ProtoMember(1)]
     public Dictionary<int, Type> OpTypes;
 }
 
@@ -1087,66 +1340,106 @@ public enum PayGate
 [ProtoContract]
 public class PlayerPresetData
 {
-    public int altar_level;
+    [ProtoMember(1)]
     public int code;
+    [ProtoMember(2)]
     public int level;
+    [ProtoMember(3)]
     public string name;
-    public int squadCode;
-    public List<int> squads;
+    [ProtoMember(4)]
+    public int altar_level;
+    [ProtoMember(5)]
     public int[] unitLevels;
+    [ProtoMember(6)]
+    public List<int> squads;
+    [ProtoMember(7)]
+    public int squadCode;
 }
 
 [ProtoContract]
 public class ProjectilMoveOP_Angle : ProjectileMoveOP
 {
+    [ProtoMember(1)]
     public float angle;
 }
 
 [ProtoContract]
 public class ProjectilMoveOP_Spin : ProjectileMoveOP
 {
+    [ProtoMember(1)]
     public float speed;
 }
 
 [ProtoContract]
 public class ProjectileData
 {
-    public float bonusDmg;
-    public BonusDamageType bonusDmgType;
-    public CCType ccType;
-    public float ccValue;
-    public int damage;
-    public float damageArea;
-    public int explosion_effect;
-    public VSPoint[] firePosition;
-    public int hitEffect;
-    public ProjectileMoveType moveType;
+    [ProtoMember(1)]
     public string prefab;
+    [ProtoMember(2)]
+    public int hitEffect;
+    [ProtoMember(3)]
     public float speed;
+    [ProtoMember(4)]
+    public int damage;
+    [ProtoMember(5)]
+    public BonusDamageType bonusDmgType;
+    [ProtoMember(6)]
+    public float bonusDmg;
+    [ProtoMember(7)]
+    public float damageArea;
+    [ProtoMember(8)]
+    public ProjectileMoveType moveType;
+    [ProtoMember(9)]
+    public VSPoint[] firePosition;
+    [ProtoMember(10)]
     public TargetingType targetingType;
+    [ProtoMember(11)]
+    public CCType ccType;
+    [ProtoMember(12)]
+    public float ccValue;
+    [ProtoMember(13)]
     public string trail_prefab;
+    [ProtoMember(14)]
+    public int explosion_effect;
 }
 
 [ProtoContract]
 public class ProjectileDataV2
 {
+    [ProtoMember(1)]
     public int code;
-    public VSPoint[] firePosition;
-    public float hitDistance;
-    public int hitEffect;
-    public float hitEffectScale;
-    public OptionParamSet<ProjectileHitOP> hitOp;
-    public SoundData hitSound;
-    public OptionParamSet<ProjectileMoveOP> moveOp;
-    public float moveSpeed;
-    public ProjectileMoveType moveType;
+    [ProtoMember(2)]
     public string prefab;
-    public int shotEffect;
-    public SoundData shotSound;
-    public ObjectEntity targetEntity;
-    public TargetObject targetObj;
-    public TargetingType targetingType;
+    [ProtoMember(3)]
     public string trailPrefab;
+    [ProtoMember(4)]
+    public ProjectileMoveType moveType;
+    [ProtoMember(5)]
+    public float moveSpeed;
+    [ProtoMember(6)]
+    public OptionParamSet<ProjectileMoveOP> moveOp;
+    [ProtoMember(7)]
+    public int shotEffect;
+    [ProtoMember(8)]
+    public SoundData shotSound;
+    [ProtoMember(9)]
+    public int hitEffect;
+    [ProtoMember(10)]
+    public float hitEffectScale;
+    [ProtoMember(11)]
+    public SoundData hitSound;
+    [ProtoMember(12)]
+    public OptionParamSet<ProjectileHitOP> hitOp;
+    [ProtoMember(13)]
+    public ObjectEntity targetEntity;
+    [ProtoMember(14)]
+    public TargetingType targetingType;
+    [ProtoMember(15)]
+    public VSPoint[] firePosition;
+    [ProtoMember(16)]
+    public float hitDistance;
+    [ProtoMember(17)]
+    public TargetObject targetObj;
 }
 
 [ProtoContract]
@@ -1157,31 +1450,37 @@ public abstract class ProjectileHitOP : OptionParam
 [ProtoContract]
 public class ProjectileHitOP_AttachToTarget : ProjectileHitOP
 {
+    [ProtoMember(1)]
     public float time;
 }
 
 [ProtoContract]
 public class ProjectileHitOP_CameraShake : ProjectileHitOP
 {
+    [ProtoMember(1)]
     public float amount;
+    [ProtoMember(2)]
     public float time;
 }
 
 [ProtoContract]
 public class ProjectileHitOP_DelayHit : ProjectileHitOP
 {
+    [ProtoMember(1)]
     public float time;
 }
 
 [ProtoContract]
 public class ProjectileHitOP_KnockBack : ProjectileHitOP
 {
+    [ProtoMember(1)]
     public float knockback_power;
 }
 
 [ProtoContract]
 public class ProjectileHitOP_Stun : ProjectileHitOP
 {
+    [ProtoMember(1)]
     public float stun_time;
 }
 
@@ -1233,95 +1532,124 @@ public abstract class QuestRequireOp : OptionParam
 [ProtoContract]
 public class QuestRequireOp_Building : QuestRequireOp
 {
+    [ProtoMember(1)]
     public BuildingKind kind;
+    [ProtoMember(2)]
     public int level;
 }
 
 [ProtoContract]
 public class QuestRequireOp_Campaign : QuestRequireOp
 {
+    [ProtoMember(1)]
     public int code;
 }
 
 [ProtoContract]
 public class QuestRequireOp_Egg : QuestRequireOp
 {
+    [ProtoMember(1)]
     public int quantity;
 }
 
 [ProtoContract]
 public class QuestRequireOp_FriendCount : QuestRequireOp
 {
+    [ProtoMember(1)]
     public int count;
 }
 
 [ProtoContract]
 public class QuestRequireOp_Gold : QuestRequireOp
 {
+    [ProtoMember(1)]
     public int quantity;
 }
 
 [ProtoContract]
 public class QuestRequireOp_Hero : QuestRequireOp
 {
+    [ProtoMember(1)]
     public HeroKind kind;
+    [ProtoMember(2)]
     public int level;
 }
 
 [ProtoContract]
 public class QuestRequireOp_Honor : QuestRequireOp
 {
+    [ProtoMember(1)]
     public int quantity;
 }
 
 [ProtoContract]
 public class QuestRequireOp_IdleWorker : QuestRequireOp
 {
+    [ProtoMember(1)]
     public int count;
 }
 
 [ProtoContract]
 public class QuestRequireOp_Mana : QuestRequireOp
 {
+    [ProtoMember(1)]
     public int quantity;
 }
 
 [ProtoContract]
 public class QuestRequireOp_RevengeCount : QuestRequireOp
 {
+    [ProtoMember(1)]
     public int count;
 }
 
 [ProtoContract]
 public class QuestRequireOp_ShieldEnable : QuestRequireOp
 {
+    [ProtoMember(1)]
     public bool shieldEnable;
 }
 
 [ProtoContract]
 public class QuestTableData
 {
-    public int category;
+    [ProtoMember(1)]
     public int code;
-    public int eggs;
-    public int gold;
-    public int honor;
-    public int mana;
-    public int step;
+    [ProtoMember(2)]
     public string stringid;
+    [ProtoMember(3)]
+    public int category;
+    [ProtoMember(4)]
     public int type1;
+    [ProtoMember(5)]
     public int type2;
+    [ProtoMember(6)]
+    public int step;
+    [ProtoMember(7)]
     public int value;
+    [ProtoMember(8)]
+    public int honor;
+    [ProtoMember(9)]
+    public int eggs;
+    [ProtoMember(10)]
+    public int gold;
+    [ProtoMember(11)]
+    public int mana;
 }
 
 [ProtoContract]
 public class ResourceBuilding : BuildingBase
 {
-    public SoundData attackedSound;
-    public int productionRate;
+    [ProtoMember(1)]
     public ResourceType productionType;
+    [ProtoMember(2)]
+    public int productionRate;
+    [ProtoMember(3)]
     public ResourceType storageType;
+    [ProtoMember(4)]
     public int storeCapacity;
+    [ProtoMember(5)]
+    public SoundData attackedSound;
 }
 
 [ProtoContract]
@@ -1343,11 +1671,16 @@ public enum RotateType
 [ProtoContract]
 public class RoveUnitData
 {
+    [ProtoMember(1)]
     public int Index;
-    public float moveSpeed;
-    public MoveType moveType;
+    [ProtoMember(2)]
     public string name;
+    [ProtoMember(3)]
     public string prefab;
+    [ProtoMember(4)]
+    public MoveType moveType;
+    [ProtoMember(5)]
+    public float moveSpeed;
 }
 
 [ProtoContract]
@@ -1412,8 +1745,11 @@ public enum SkillType
 [ProtoContract]
 public class SoundData
 {
+    [ProtoMember(1)]
     public int code;
+    [ProtoMember(2)]
     public string filename;
+    [ProtoMember(3)]
     public float volume;
 }
 
@@ -1430,47 +1766,73 @@ public class SpecialMissionData
 [ProtoContract]
 public class SquadSetData
 {
-    public UnitAdjustInto adjust_info;
+    [ProtoMember(1)]
     public int code;
+    [ProtoMember(2)]
+    public UnitAdjustInto adjust_info;
+    [ProtoMember(3)]
     public int hero;
+    [ProtoMember(4)]
     public List<SquadSetNode> unit_nodes;
 }
 
 [ProtoContract]
 public class SquadSetNode
 {
-    public int count;
+    [ProtoMember(1)]
     public int unit_code;
+    [ProtoMember(2)]
+    public int count;
 }
 
 [ProtoContract]
 public class StageInfo
 {
-    public int buff;
+    [ProtoMember(1)]
     public int code;
-    public int dropIndex;
-    public int egg;
-    public int entranceCount;
-    public int gold;
-    public int mana;
-    public string mapdataFilename;
-    public int mission;
-    public string name;
-    public string objective;
-    public int stage;
-    public string stageNumber;
-    public int stamina_cost;
-    public string tutorialTrigger;
-    public MissionStageType type;
+    [ProtoMember(2)]
     public int world;
+    [ProtoMember(3)]
+    public int mission;
+    [ProtoMember(4)]
+    public int stage;
+    [ProtoMember(5)]
+    public MissionStageType type;
+    [ProtoMember(6)]
+    public string name;
+    [ProtoMember(7)]
+    public string objective;
+    [ProtoMember(8)]
+    public string mapdataFilename;
+    [ProtoMember(9)]
+    public string tutorialTrigger;
+    [ProtoMember(10)]
+    public int gold;
+    [ProtoMember(11)]
+    public int mana;
+    [ProtoMember(12)]
+    public int egg;
+    [ProtoMember(13)]
+    public int buff;
+    [ProtoMember(14)]
+    public int stamina_cost;
+    [ProtoMember(15)]
+    public int dropIndex;
+    [ProtoMember(16)]
+    public string stageNumber;
+    [ProtoMember(17)]
+    public int entranceCount;
 }
 
 [ProtoContract]
 public class StaminaLimit
 {
-    public int buy;
+    [ProtoMember(1)]
     public int count;
+    [ProtoMember(2)]
     public ResourceType type;
+    [ProtoMember(3)]
+    public int buy;
 }
 
 [ProtoContract]
@@ -1505,17 +1867,23 @@ public enum TILE_SIZE
 [ProtoContract]
 public class TalkBoxData
 {
+    [ProtoMember(1)]
     public int code;
+    [ProtoMember(2)]
     public List<TalkBoxDataElement> dataList;
 }
 
 [ProtoContract]
 public class TalkBoxDataElement
 {
-    public string content;
-    public string image;
-    public string name;
+    [ProtoMember(1)]
     public int side;
+    [ProtoMember(2)]
+    public string image;
+    [ProtoMember(3)]
+    public string name;
+    [ProtoMember(4)]
+    public string content;
 }
 
 [ProtoContract]
@@ -1551,38 +1919,60 @@ public enum TeamIDentity
 [ProtoContract]
 public class TechTree
 {
-    public int buildingcode;
+    [ProtoMember(1)]
     public int code;
-    public int count;
-    public int lv;
+    [ProtoMember(2)]
+    public int buildingcode;
+    [ProtoMember(3)]
     public int townhall;
+    [ProtoMember(4)]
+    public int count;
+    [ProtoMember(5)]
+    public int lv;
 }
 
 [ProtoContract]
 public class TownHall : BuildingBase
 {
+    [ProtoMember(1)]
     public int goldCapacity;
+    [ProtoMember(2)]
     public int manaCapacity;
 }
 
 [ProtoContract]
 public class Trap : BuildingBase
 {
-    public int attackEffect;
-    public float attackSpeed;
-    public BonusDamageType bdtype;
-    public int bonusDamage;
-    public BuffData buff;
+    [ProtoMember(1)]
     public bool chase;
-    public int damage;
-    public float damageArea;
-    public float maxRange;
-    public float minRange;
+    [ProtoMember(2)]
+    public int attackEffect;
+    [ProtoMember(3)]
     public string sound;
-    public TargetPositionType targetPosType;
-    public TargetType targetType;
-    public TargetingType targetingType;
+    [ProtoMember(4)]
+    public float minRange;
+    [ProtoMember(5)]
+    public float maxRange;
+    [ProtoMember(6)]
+    public float attackSpeed;
+    [ProtoMember(7)]
+    public int damage;
+    [ProtoMember(8)]
+    public BonusDamageType bdtype;
+    [ProtoMember(9)]
+    public int bonusDamage;
+    [ProtoMember(10)]
+    public float damageArea;
+    [ProtoMember(11)]
     public float visibleArea;
+    [ProtoMember(12)]
+    public TargetType targetType;
+    [ProtoMember(13)]
+    public TargetPositionType targetPosType;
+    [ProtoMember(14)]
+    public TargetingType targetingType;
+    [ProtoMember(15)]
+    public BuffData buff;
 }
 
 [ProtoContract]
@@ -1597,12 +1987,18 @@ public enum UltimateFillCondition
 [ProtoContract]
 public class UnitAdjustInto
 {
-    public float attack_rate;
-    public int detect_range;
+    [ProtoMember(1)]
     public float hp_rate;
-    public int passive_skill_lv;
-    public float skill_cooldown;
+    [ProtoMember(2)]
+    public float attack_rate;
+    [ProtoMember(3)]
+    public int detect_range;
+    [ProtoMember(4)]
     public int skill_lv;
+    [ProtoMember(5)]
+    public int passive_skill_lv;
+    [ProtoMember(6)]
+    public float skill_cooldown;
 }
 
 [ProtoContract]
@@ -1654,14 +2050,17 @@ public enum UnitKind
 [ProtoContract]
 public class UnitLevelsOP : OptionParam
 {
+    [ProtoMember(1)]
     public int[] levels;
 }
 
 [ProtoContract]
 public class UnitProduction
 {
-    public int barrackLevel;
+    [ProtoMember(1)]
     public UnitKind kind;
+    [ProtoMember(2)]
+    public int barrackLevel;
 }
 
 [ProtoContract]
@@ -1672,11 +2071,17 @@ public class UnitSizeType
 [ProtoContract]
 public class UnitTableData
 {
-    public int cost;
-    public ResourceType costType;
+    [ProtoMember(1)]
     public int housing;
-    public UnitKind kind;
+    [ProtoMember(2)]
     public int trainingTime;
+    [ProtoMember(3)]
+    public ResourceType costType;
+    [ProtoMember(4)]
+    public int cost;
+    [ProtoMember(5)]
+    public UnitKind kind;
+    [ProtoMember(6)]
     public int upgradeIndex;
 }
 
@@ -1688,8 +2093,11 @@ public class UnitType
 [ProtoContract]
 public class UnitUpgrade
 {
+    [ProtoMember(1)]
     public int academylevel;
+    [ProtoMember(2)]
     public UnitKind kind;
+    [ProtoMember(3)]
     public int unitlevel;
 }
 
@@ -1780,36 +2188,52 @@ public enum UserEventType
 [ProtoContract]
 public class UserQuestTableData : QuestTableData
 {
-    public string desc;
+    [ProtoMember(1)]
     public List<int> require_quests;
+    [ProtoMember(2)]
     public string tip;
+    [ProtoMember(3)]
+    public string desc;
 }
 
 [ProtoContract]
 public class UserSpellItemData
 {
+    [ProtoMember(1)]
     public int code;
-    public int cost;
-    public ResourceType costType;
-    public string desc;
-    public string icon;
+    [ProtoMember(2)]
     public string name;
+    [ProtoMember(3)]
+    public int cost;
+    [ProtoMember(4)]
+    public string desc;
+    [ProtoMember(5)]
     public int skillCode;
+    [ProtoMember(6)]
+    public string icon;
+    [ProtoMember(7)]
+    public ResourceType costType;
 }
 
 [ProtoContract]
 public class VSColor
 {
-    public float a;
-    public float b;
-    public float g;
+    [ProtoMember(1)]
     public float r;
+    [ProtoMember(2)]
+    public float g;
+    [ProtoMember(3)]
+    public float b;
+    [ProtoMember(4)]
+    public float a;
 }
 
 [ProtoContract]
 public class VSPoint
 {
+    [ProtoMember(1)]
     public float X;
+    [ProtoMember(2)]
     public float Y;
 }
 

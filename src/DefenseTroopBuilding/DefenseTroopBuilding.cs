@@ -7,32 +7,53 @@ namespace DefenseTroopBuilding
     [ProtoContract]
     public class DefenseBuilding : BuildingBase
     {
-        public List<int> attackEffect;
-        public float attackSpeed;
-        public AttackType attackType;
-        public BonusDamageType bdtype;
-        public int bonusDamage;
-        public CCType ccType;
-        public float ccValue;
-        public int damage;
-        public float damageArea;
+        [ProtoMember(1)]
         public ProjectileDataV2 data;
+        [ProtoMember(2)]
+        public List<int> attackEffect;
+        [ProtoMember(3)]
         public SoundData hitSound;
-        public float maxRange;
+        [ProtoMember(4)]
         public float minRange;
+        [ProtoMember(5)]
+        public float maxRange;
+        [ProtoMember(6)]
+        public float attackSpeed;
+        [ProtoMember(7)]
+        public int damage;
+        [ProtoMember(8)]
+        public BonusDamageType bdtype;
+        [ProtoMember(9)]
+        public int bonusDamage;
+        [ProtoMember(10)]
+        public float damageArea;
+        [ProtoMember(11)]
+        public CCType ccType;
+        [ProtoMember(12)]
+        public float ccValue;
+        [ProtoMember(13)]
         public RangeType rangeType;
-        public float recoilDistance;
-        public float recoilDuration;
-        public TargetPositionType targetPosType;
+        [ProtoMember(14)]
         public TargetType targetType;
+        [ProtoMember(15)]
+        public TargetPositionType targetPosType;
+        [ProtoMember(16)]
+        public AttackType attackType;
+        [ProtoMember(17)]
         public TargetingType targetingType;
+        [ProtoMember(18)]
+        public float recoilDistance;
+        [ProtoMember(19)]
+        public float recoilDuration;
     }
 
     [ProtoContract]
     public class MilitaryBuilding : BuildingBase
     {
-        public int otherIndex;
+        [ProtoMember(1)]
         public float respawn_delay;
+        [ProtoMember(2)]
+        public int otherIndex;
     }
 
     [ProtoContract]

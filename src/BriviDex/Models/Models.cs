@@ -7,18 +7,25 @@ namespace BriviDex.Models
     [ProtoContract]
     public class AIUseSkill : UserEvent
     {
-        public int skillLevel;
+        [ProtoMember(1)]
         public int squadUID;
+        [ProtoMember(2)]
         public int tileno;
+        [ProtoMember(3)]
+        public int skillLevel;
     }
 
     [ProtoContract]
     public class AuthInfo
     {
-        public string password;
-        public string token;
-        public string transferCode;
+        [ProtoMember(1)]
         public string userID;
+        [ProtoMember(2)]
+        public string token;
+        [ProtoMember(3)]
+        public string password;
+        [ProtoMember(4)]
+        public string transferCode;
     }
 
     [ProtoContract]
@@ -34,19 +41,32 @@ namespace BriviDex.Models
     [ProtoContract]
     public class Building
     {
-        public DateTime boostEnd;
+        [ProtoMember(1)]
         public int dbid;
-        public DateTime endBuilding;
-        public string instanceName;
-        public DateTime lastCollect;
-        public int objectCode;
-        public float param;
-        public int resources;
-        public int resources2;
-        public DateTime startBuilding;
-        public WBuildingState state;
+        [ProtoMember(2)]
         public int tileNo;
+        [ProtoMember(3)]
         public ObjectType type;
+        [ProtoMember(4)]
+        public int objectCode;
+        [ProtoMember(5)]
+        public string instanceName;
+        [ProtoMember(6)]
+        public WBuildingState state;
+        [ProtoMember(7)]
+        public DateTime startBuilding;
+        [ProtoMember(8)]
+        public DateTime endBuilding;
+        [ProtoMember(9)]
+        public DateTime lastCollect;
+        [ProtoMember(10)]
+        public DateTime boostEnd;
+        [ProtoMember(11)]
+        public int resources;
+        [ProtoMember(12)]
+        public int resources2;
+        [ProtoMember(13)]
+        public float param;
     }
 
     [ProtoContract]
@@ -67,13 +87,20 @@ namespace BriviDex.Models
     [ProtoContract]
     public class CampaignSeizeRecord
     {
+        [ProtoMember(1)]
         public int campaignCode;
+        [ProtoMember(2)]
         public Guid guildID;
+        [ProtoMember(3)]
         public string guildName;
+        [ProtoMember(4)]
         public Guid playerID;
+        [ProtoMember(5)]
         public string playerName;
-        public DateTime seizeStart;
+        [ProtoMember(6)]
         public int totalSeconds;
+        [ProtoMember(7)]
+        public DateTime seizeStart;
     }
 
     [ProtoContract]
@@ -84,52 +111,73 @@ namespace BriviDex.Models
     [ProtoContract]
     public class DailyEggsHistory
     {
+        [ProtoMember(1)]
         public int code;
+        [ProtoMember(2)]
         public int received;
+        [ProtoMember(3)]
         public int start;
+        [ProtoMember(4)]
         public int validthru;
     }
 
     [ProtoContract]
     public class DailyRanking
     {
-        public int battlePoint;
-        public bool end;
-        public string guildname;
-        public int level;
-        public string name;
-        public int old;
+        [ProtoMember(1)]
         public int ranking;
+        [ProtoMember(2)]
+        public string name;
+        [ProtoMember(3)]
+        public int level;
+        [ProtoMember(4)]
+        public int old;
+        [ProtoMember(5)]
+        public int battlePoint;
+        [ProtoMember(6)]
+        public bool end;
+        [ProtoMember(7)]
         public FriendInfo sns;
+        [ProtoMember(8)]
+        public string guildname;
     }
 
     [ProtoContract]
     public class DoSkill : UserEvent
     {
+        [ProtoMember(1)]
         public int uid;
     }
 
     [ProtoContract]
     public class EndSkill : UserEvent
     {
+        [ProtoMember(1)]
         public int uid;
     }
 
     [ProtoContract]
     public class Event
     {
-        public int count;
-        public DateTime lastEventDate;
+        [ProtoMember(1)]
         public VSEventType type;
+        [ProtoMember(2)]
+        public DateTime lastEventDate;
+        [ProtoMember(3)]
+        public int count;
     }
 
     [ProtoContract]
     public class EventBuff
     {
+        [ProtoMember(1)]
         public int campbuffcode;
-        public DateTime end;
-        public int indext;
+        [ProtoMember(2)]
         public DateTime start;
+        [ProtoMember(3)]
+        public DateTime end;
+        [ProtoMember(4)]
+        public int indext;
     }
 
     [ProtoContract]
@@ -140,48 +188,76 @@ namespace BriviDex.Models
     [ProtoContract]
     public class FriendInfo
     {
-        public bool agree;
-        public bool fake;
-        public int lastCleared;
-        public DateTime lastInvaded;
-        public DateTime lastlogin;
-        public int lv;
-        public bool messageBlocked;
-        public string pictureURL;
-        public string playerName;
+        [ProtoMember(1)]
         public SNSType site;
+        [ProtoMember(2)]
         public string siteID;
-        public string snsName;
+        [ProtoMember(3)]
+        public int lastCleared;
+        [ProtoMember(4)]
+        public string playerName;
+        [ProtoMember(5)]
+        public int lv;
+        [ProtoMember(6)]
+        public DateTime lastlogin;
+        [ProtoMember(7)]
+        public string pictureURL;
+        [ProtoMember(8)]
+        public bool messageBlocked;
+        [ProtoMember(9)]
         public bool supportedDevice;
+        [ProtoMember(10)]
+        public bool fake;
+        [ProtoMember(11)]
+        public bool agree;
+        [ProtoMember(12)]
+        public DateTime lastInvaded;
+        [ProtoMember(13)]
+        public string snsName;
     }
 
     [ProtoContract]
     public class FriendInvited
     {
+        [ProtoMember(1)]
         public string id;
+        [ProtoMember(2)]
         public DateTime invateDate;
     }
 
     [ProtoContract]
     public class Gem
     {
+        [ProtoMember(1)]
         public int code;
+        [ProtoMember(2)]
         public int exp;
-        public int kind;
+        [ProtoMember(3)]
         public int lv;
+        [ProtoMember(4)]
+        public int kind;
+        [ProtoMember(5)]
         public int slot;
     }
 
     [ProtoContract]
     public class GuildBattleRequest
     {
-        public bool attacked;
-        public Guid enemyID;
-        public List<Hero> heroes;
-        public DateTime requestDate;
+        [ProtoMember(1)]
         public Guid requestID;
+        [ProtoMember(2)]
         public Guid requestorID;
+        [ProtoMember(3)]
+        public Guid enemyID;
+        [ProtoMember(4)]
+        public List<Hero> heroes;
+        [ProtoMember(5)]
+        public DateTime requestDate;
+        [ProtoMember(6)]
+        public bool attacked;
+        [ProtoMember(7)]
         public FriendInfo requestorsns;
+        [ProtoMember(8)]
         public FriendInfo targetsns;
     }
 
@@ -193,41 +269,66 @@ namespace BriviDex.Models
     [ProtoContract]
     public class GuildUser
     {
-        public int level;
-        public Guid playerID;
+        [ProtoMember(1)]
         public string playerName;
-        public FriendInfo sns;
+        [ProtoMember(2)]
+        public Guid playerID;
+        [ProtoMember(3)]
         public GuildMemberType type;
+        [ProtoMember(4)]
+        public int level;
+        [ProtoMember(5)]
+        public FriendInfo sns;
     }
 
     [ProtoContract]
     public class Hero
     {
-        public int EnhanceIndex;
-        public List<int> EquipList;
-        public HeroGrade HeroGrade;
-        public int addHp;
-        public int defense;
-        public int exp;
-        public int heromission;
-        public int hp;
+        [ProtoMember(1)]
         public int id;
+        [ProtoMember(2)]
         public HeroKind kind;
-        public DateTime levelupEnd;
-        public DateTime levelupStart;
+        [ProtoMember(3)]
         public int lv;
-        public DateTime recoverEnd;
-        public DateTime recoverStart;
+        [ProtoMember(4)]
+        public int exp;
+        [ProtoMember(5)]
+        public int hp;
+        [ProtoMember(6)]
         public byte[] skillLevelList;
+        [ProtoMember(7)]
+        public int defense;
+        [ProtoMember(9)]
+        public DateTime recoverStart;
+        [ProtoMember(10)]
+        public DateTime recoverEnd;
+        [ProtoMember(11)]
+        public DateTime levelupEnd;
+        [ProtoMember(11)]
+        public DateTime levelupStart;
+        [ProtoMember(12)]
+        public int heromission;
+        [ProtoMember(13)]
         public int starGrade;
+        [ProtoMember(14)]
+        public HeroGrade HeroGrade;
+        [ProtoMember(15)]
         public int unitIndex;
+        [ProtoMember(16)]
+        public List<int> EquipList;
+        [ProtoMember(17)]
+        public int EnhanceIndex;
+        [ProtoMember(18)]
+        public int addHp;
     }
 
     [ProtoContract]
     public class HeroDeck
     {
-        public List<int> heroes;
+        [ProtoMember(1)]
         public HeroDeckType type;
+        [ProtoMember(2)]
+        public List<int> heroes;
     }
 
     [ProtoContract]
@@ -243,10 +344,14 @@ namespace BriviDex.Models
     [ProtoContract]
     public class InvadeResult
     {
+        [ProtoMember(1)]
         public int gold;
-        public PvpResultGrade grade;
-        public int honorPoint;
+        [ProtoMember(2)]
         public int mana;
+        [ProtoMember(3)]
+        public int honorPoint;
+        [ProtoMember(4)]
+        public PvpResultGrade grade;
     }
 
     [ProtoContract]
@@ -257,46 +362,71 @@ namespace BriviDex.Models
     [ProtoContract]
     public class InvadeUserData
     {
-        public List<Building> buildings;
-        public List<CampaignBuff> campaignBuffs;
-        public List<Hero> heroes;
-        public List<InvadedBuilding> invadedBuildings;
-        public List<UnitLevel> levels;
-        public List<Obstacle> obstacles;
+        [ProtoMember(1)]
         public Guid playerID;
-        public int playerLevel;
+        [ProtoMember(2)]
         public string playerName;
+        [ProtoMember(3)]
+        public int playerLevel;
+        [ProtoMember(4)]
+        public List<Hero> heroes;
+        [ProtoMember(5)]
         public List<HeroUnit> units;
+        [ProtoMember(6)]
+        public List<UnitLevel> levels;
+        [ProtoMember(7)]
+        public List<Building> buildings;
+        [ProtoMember(8)]
         public List<Upgrade> upgrades;
+        [ProtoMember(9)]
+        public List<Obstacle> obstacles;
+        [ProtoMember(10)]
+        public List<InvadedBuilding> invadedBuildings;
+        [ProtoMember(11)]
+        public List<CampaignBuff> campaignBuffs;
     }
 
     [ProtoContract]
     public class InvadedBuilding
     {
+        [ProtoMember(1)]
         public int dbid;
-        public int hp;
+        [ProtoMember(2)]
         public int robbed1;
+        [ProtoMember(3)]
         public int robbed2;
+        [ProtoMember(4)]
+        public int hp;
     }
 
     [ProtoContract]
     public class ItemSlot
     {
-        public int itemCount;
+        [ProtoMember(1)]
         public int itemIndex;
+        [ProtoMember(2)]
+        public int itemCount;
     }
 
     [ProtoContract]
     public class Mail
     {
-        public int amount;
-        public ResourceType giftType;
-        public string message;
+        [ProtoMember(1)]
         public int no;
-        public bool read;
-        public DateTime receiveDate;
-        public string sender;
+        [ProtoMember(2)]
         public MailType type;
+        [ProtoMember(3)]
+        public DateTime receiveDate;
+        [ProtoMember(4)]
+        public string message;
+        [ProtoMember(5)]
+        public ResourceType giftType;
+        [ProtoMember(6)]
+        public int amount;
+        [ProtoMember(7)]
+        public bool read;
+        [ProtoMember(8)]
+        public string sender;
     }
 
     [ProtoContract]
@@ -309,94 +439,157 @@ namespace BriviDex.Models
     [ProtoContract]
     public class Mission
     {
+        [ProtoMember(1)]
         public int code;
-        public bool gem;
-        public int gemrate;
+        [ProtoMember(2)]
         public List<MissionHero> heroes;
-        public DateTime missionend;
+        [ProtoMember(3)]
         public DateTime missionstart;
+        [ProtoMember(4)]
+        public DateTime missionend;
+        [ProtoMember(5)]
+        public bool gem;
+        [ProtoMember(6)]
+        public int gemrate;
     }
 
     [ProtoContract]
     public class MissionHero
     {
+        [ProtoMember(1)]
         public HeroKind kind;
+        [ProtoMember(2)]
         public int lv;
     }
 
     [ProtoContract]
     public class Obstacle
     {
+        [ProtoMember(1)]
         public int dbid;
-        public DateTime endRemove;
-        public string instanceName;
-        public DateTime lastCreated;
-        public int objectCode;
-        public float param;
-        public DateTime startRemove;
-        public WObstacleState state;
+        [ProtoMember(2)]
         public int tileNo;
+        [ProtoMember(3)]
         public ObjectType type;
+        [ProtoMember(4)]
+        public int objectCode;
+        [ProtoMember(5)]
+        public string instanceName;
+        [ProtoMember(6)]
+        public DateTime startRemove;
+        [ProtoMember(7)]
+        public DateTime endRemove;
+        [ProtoMember(8)]
+        public float param;
+        [ProtoMember(9)]
+        public DateTime lastCreated;
+        [ProtoMember(10)]
+        public WObstacleState state;
     }
 
     [ProtoContract]
     public class ObstaclePos
     {
+        [ProtoMember(1)]
         public int dbid;
+        [ProtoMember(2)]
         public int tileNo;
     }
 
     [ProtoContract]
     public class PlayerInfo
     {
-        public int FreeGacha_Dia;
-        public DateTime FreeGacha_Dia_time;
-        public int FreeGacha_honor;
-        public DateTime FreeGacha_honor_time;
-        public int StaminaBuyLimit;
-        public int attendancereward;
-        public int battlePoint;
-        public bool bot;
-        public int egg;
-        public DateTime everydayeggbuytime;
-        public int exp;
-        public Guid guildid;
-        public int honorPoint;
-        public DateTime invinciblethru;
-        public DateTime lastLogin;
-        public int levelranking;
-        public int lv;
-        public int oldlevelranking;
-        public int oldranking;
-        public int oldrealmranking;
+        [ProtoMember(1)]
         public Guid playerID;
+        [ProtoMember(2)]
         public string playerName;
-        public int ranking;
-        public int realm;
-        public int realmPoint;
-        public int realmSeason;
-        public int realmranking;
-        public int season;
-        public int seasonBattlePoint;
-        public int seasonOldRank;
-        public int seasonRank;
+        [ProtoMember(3)]
+        public int egg;
+        [ProtoMember(4)]
+        public int exp;
+        [ProtoMember(5)]
+        public int lv;
+        [ProtoMember(6)]
+        public int honorPoint;
+        [ProtoMember(7)]
+        public int battlePoint;
+        [ProtoMember(8)]
         public DateTime shieldValidThru;
-        public int stamina;
-        public DateTime staminarefreshtime;
+        [ProtoMember(9)]
+        public int oldranking;
+        [ProtoMember(10)]
+        public int ranking;
+        [ProtoMember(11)]
         public bool tutorial;
+        [ProtoMember(12)]
+        public int realm;
+        [ProtoMember(13)]
+        public int realmPoint;
+        [ProtoMember(14)]
+        public int season;
+        [ProtoMember(15)]
+        public int realmSeason;
+        [ProtoMember(16)]
+        public int oldrealmranking;
+        [ProtoMember(17)]
+        public int realmranking;
+        [ProtoMember(18)]
+        public int oldlevelranking;
+        [ProtoMember(19)]
+        public int levelranking;
+        [ProtoMember(20)]
+        public DateTime invinciblethru;
+        [ProtoMember(21)]
+        public int seasonBattlePoint;
+        [ProtoMember(22)]
+        public int seasonRank;
+        [ProtoMember(23)]
+        public int seasonOldRank;
+        [ProtoMember(24)]
+        public Guid guildid;
+        [ProtoMember(25)]
+        public bool bot;
+        [ProtoMember(26)]
+        public DateTime lastLogin;
+        [ProtoMember(27)]
         public int tutorialstep;
+        [ProtoMember(28)]
+        public int stamina;
+        [ProtoMember(29)]
+        public int FreeGacha_honor;
+        [ProtoMember(30)]
+        public DateTime FreeGacha_honor_time;
+        [ProtoMember(31)]
+        public int FreeGacha_Dia;
+        [ProtoMember(32)]
+        public DateTime FreeGacha_Dia_time;
+        [ProtoMember(33)]
+        public DateTime staminarefreshtime;
+        [ProtoMember(34)]
+        public int StaminaBuyLimit;
+        [ProtoMember(35)]
+        public int attendancereward;
+        [ProtoMember(36)]
+        public DateTime everydayeggbuytime;
     }
 
     [ProtoContract]
     public class Quest
     {
-        public int cat;
-        public int done;
+        [ProtoMember(1)]
         public int index;
-        public bool rewarded;
-        public int todo;
+        [ProtoMember(2)]
+        public int cat;
+        [ProtoMember(3)]
         public int type1;
+        [ProtoMember(4)]
         public int type2;
+        [ProtoMember(5)]
+        public int done;
+        [ProtoMember(6)]
+        public int todo;
+        [ProtoMember(7)]
+        public bool rewarded;
     }
 
     [ProtoContract]
@@ -407,28 +600,40 @@ namespace BriviDex.Models
     [ProtoContract]
     public class RealmInfo
     {
+        [ProtoMember(1)]
         public RealmStatistics stats;
+        [ProtoMember(2)]
         public List<RealmRanking> teamRanking_1;
+        [ProtoMember(3)]
         public List<RealmRanking> teamRanking_2;
     }
 
     [ProtoContract]
     public class RealmRanking
     {
-        public string playerName;
+        [ProtoMember(1)]
         public int ranking;
+        [ProtoMember(2)]
+        public string playerName;
+        [ProtoMember(3)]
         public int realmPoint;
     }
 
     [ProtoContract]
     public class RealmStatistics
     {
+        [ProtoMember(1)]
         public int points_1;
+        [ProtoMember(2)]
         public int points_2;
-        public int season;
-        public DateTime starttime;
+        [ProtoMember(3)]
         public int users_1;
+        [ProtoMember(4)]
         public int users_2;
+        [ProtoMember(5)]
+        public DateTime starttime;
+        [ProtoMember(6)]
+        public int season;
     }
 
     [ProtoContract]
@@ -480,17 +685,28 @@ namespace BriviDex.Models
     [ProtoContract]
     public class RevengeRequest
     {
-        public PlayerInfo attacker;
-        public FriendInfo attackerSNS;
-        public int battlePoint;
-        public PlayerInfo defender;
-        public FriendInfo defenderSNS;
-        public DateTime invadeDate;
-        public bool request;
-        public InvadeResult result;
-        public bool revenged;
+        [ProtoMember(1)]
         public Guid revengeid;
+        [ProtoMember(2)]
+        public PlayerInfo attacker;
+        [ProtoMember(3)]
+        public PlayerInfo defender;
+        [ProtoMember(4)]
+        public InvadeResult result;
+        [ProtoMember(5)]
+        public bool revenged;
+        [ProtoMember(6)]
+        public bool request;
+        [ProtoMember(7)]
+        public DateTime invadeDate;
+        [ProtoMember(8)]
+        public FriendInfo attackerSNS;
+        [ProtoMember(9)]
+        public FriendInfo defenderSNS;
+        [ProtoMember(10)]
         public bool viewed;
+        [ProtoMember(11)]
+        public int battlePoint;
     }
 
     [ProtoContract]
@@ -515,12 +731,18 @@ namespace BriviDex.Models
     [ProtoContract]
     public class ServerInfo
     {
+        [ProtoMember(1)]
         public string address;
-        public string bundle_address;
-        public string chat_address;
-        public int func_enable;
+        [ProtoMember(2)]
         public LoginType logintype;
+        [ProtoMember(3)]
         public ServerStatus status;
+        [ProtoMember(4)]
+        public string bundle_address;
+        [ProtoMember(5)]
+        public string chat_address;
+        [ProtoMember(6)]
+        public int func_enable;
     }
 
     [ProtoContract]
@@ -531,18 +753,25 @@ namespace BriviDex.Models
     [ProtoContract]
     public class SpawnSquad : UserEvent
     {
+        [ProtoMember(1)]
         public int slot;
-        public Team team;
-        public TeamIDentity teamIdentity;
+        [ProtoMember(2)]
         public int tileno;
+        [ProtoMember(3)]
+        public Team team;
+        [ProtoMember(4)]
+        public TeamIDentity teamIdentity;
     }
 
     [ProtoContract]
     public class Stamina
     {
-        public DateTime lastTime;
-        public int maxstamina;
+        [ProtoMember(1)]
         public int stamina;
+        [ProtoMember(2)]
+        public int maxstamina;
+        [ProtoMember(3)]
+        public DateTime lastTime;
     }
 
     [ProtoContract]
@@ -553,57 +782,84 @@ namespace BriviDex.Models
     [ProtoContract]
     public class UnitLevel
     {
+        [ProtoMember(1)]
         public UnitKind kind;
-        public DateTime levelupEnd;
-        public DateTime levelupStart;
+        [ProtoMember(2)]
         public int lv;
+        [ProtoMember(4)]
+        public DateTime levelupEnd;
+        [ProtoMember(4)]
+        public DateTime levelupStart;
     }
 
     [ProtoContract]
     public class Upgrade
     {
+        [ProtoMember(1)]
         public UpgradeKind kind;
-        public int level;
-        public DateTime levelupEnd;
+        [ProtoMember(2)]
         public DateTime levelupStart;
+        [ProtoMember(3)]
+        public DateTime levelupEnd;
+        [ProtoMember(4)]
+        public int level;
     }
 
     [ProtoContract]
     public class UseSkill : UserEvent
     {
+        [ProtoMember(1)]
         public int slot;
+        [ProtoMember(2)]
         public int tileno;
     }
 
     [ProtoContract]
     public class UseUserSpell : UserEvent
     {
+        [ProtoMember(1)]
         public int slot;
+        [ProtoMember(2)]
         public int tileno;
     }
 
     [ProtoContract]
     public class UserAccount
     {
-        public string accessToken;
-        public string deviceModel;
-        public string deviceToken;
-        public DateTime lastLoginDate;
-        public string os;
-        public string password;
-        public Guid playerID;
-        public bool previewplayed;
-        public DateTime regDate;
-        public string site;
-        public UserAccountStatus status;
-        public DateTime tokenExpire;
+        [ProtoMember(1)]
         public string userID;
+        [ProtoMember(2)]
+        public string site;
+        [ProtoMember(3)]
+        public Guid playerID;
+        [ProtoMember(4)]
+        public string accessToken;
+        [ProtoMember(5)]
+        public DateTime tokenExpire;
+        [ProtoMember(6)]
+        public string password;
+        [ProtoMember(7)]
+        public string os;
+        [ProtoMember(8)]
+        public string deviceModel;
+        [ProtoMember(9)]
+        public DateTime lastLoginDate;
+        [ProtoMember(10)]
+        public DateTime regDate;
+        [ProtoMember(11)]
+        public UserAccountStatus status;
+        [ProtoMember(12)]
+        public string deviceToken;
+        [ProtoMember(13)]
+        public bool previewplayed;
     }
 
     [ProtoContract]
     public class UserEvent
     {
+        [ProtoMember(1)]
         public int tick;
+        [ProtoMember(2)]
         public UserEventType type;
     }
 

@@ -38,8 +38,10 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class ByeByeGuildRequest : Request
     {
-        public Guid guildid;
+        [ProtoMember(1)]
         public Guid playerid;
+        [ProtoMember(2)]
+        public Guid guildid;
     }
 
     [ProtoContract]
@@ -50,9 +52,12 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class CampaignCleanUpRequest : Request
     {
-        public int cleanUpCount;
+        [ProtoMember(1)]
         public Guid playerId;
+        [ProtoMember(2)]
         public int stageIndex;
+        [ProtoMember(3)]
+        public int cleanUpCount;
     }
 
     [ProtoContract]
@@ -88,8 +93,11 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class ChangeHeroUnitRequest : Request
     {
-        public int heroIndex;
+        [ProtoMember(1)]
         public Guid playerID;
+        [ProtoMember(2)]
+        public int heroIndex;
+        [ProtoMember(3)]
         public int unitIndex;
     }
 
@@ -111,8 +119,11 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class CreateGuildRequest : Request
     {
+        [ProtoMember(1)]
         public string guildname;
+        [ProtoMember(2)]
         public Guid masterid;
+        [ProtoMember(3)]
         public string mastername;
     }
 
@@ -234,33 +245,46 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class HeroEnhanceEquipRequest : Request
     {
-        public int equipIndex;
-        public int heroIndex;
+        [ProtoMember(1)]
         public Guid playerID;
+        [ProtoMember(2)]
+        public int heroIndex;
+        [ProtoMember(3)]
+        public int equipIndex;
     }
 
     [ProtoContract]
     public class HeroEnhanceRequest : Request
     {
-        public int enhanceIndex;
-        public int heroIndex;
+        [ProtoMember(1)]
         public Guid playerID;
+        [ProtoMember(2)]
+        public int heroIndex;
+        [ProtoMember(3)]
+        public int enhanceIndex;
     }
 
     [ProtoContract]
     public class HeroMissionRequest : Request
     {
-        public int code;
-        public bool eggrefresh;
-        public List<MissionHero> heroes;
+        [ProtoMember(1)]
         public Guid playerID;
+        [ProtoMember(2)]
+        public int code;
+        [ProtoMember(3)]
+        public List<MissionHero> heroes;
+        [ProtoMember(4)]
+        public bool eggrefresh;
     }
 
     [ProtoContract]
     public class HeroSkillLevelUpRequest : Request
     {
-        public byte heroIndex;
+        [ProtoMember(1)]
         public Guid playerID;
+        [ProtoMember(2)]
+        public byte heroIndex;
+        [ProtoMember(3)]
         public byte[] skillLevelList;
     }
 
@@ -272,9 +296,12 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class HeroStorageRequest : Request
     {
-        public List<int> heroes;
+        [ProtoMember(1)]
         public Guid playerID;
+        [ProtoMember(2)]
         public int type;
+        [ProtoMember(3)]
+        public List<int> heroes;
     }
 
     [ProtoContract]
@@ -310,14 +337,17 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class InventoryListRequest : Request
     {
+        [ProtoMember(1)]
         public Guid playerId;
     }
 
     [ProtoContract]
     public class InventorySellRequest : Request
     {
-        public ItemSlot iteminfo;
+        [ProtoMember(1)]
         public Guid playerId;
+        [ProtoMember(2)]
+        public ItemSlot iteminfo;
     }
 
     [ProtoContract]
@@ -333,16 +363,21 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class JewelRequest : Request
     {
-        public List<Gem> gems;
+        [ProtoMember(1)]
         public Guid playerID;
+        [ProtoMember(2)]
+        public List<Gem> gems;
     }
 
     [ProtoContract]
     public class JoinGuildRequest : Request
     {
-        public Guid guildid;
+        [ProtoMember(1)]
         public Guid playerid;
+        [ProtoMember(2)]
         public string playername;
+        [ProtoMember(3)]
+        public Guid guildid;
     }
 
     [ProtoContract]
@@ -353,9 +388,12 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class KickOutRequest : Request
     {
-        public Guid guildid;
+        [ProtoMember(1)]
         public Guid masterid;
+        [ProtoMember(2)]
         public Guid playerid;
+        [ProtoMember(3)]
+        public Guid guildid;
     }
 
     [ProtoContract]
@@ -401,6 +439,7 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class PreviewPlayedRequest : Request
     {
+        [ProtoMember(1)]
         public string id;
     }
 
@@ -502,6 +541,7 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class StaminaRequest : Request
     {
+        [ProtoMember(1)]
         public Guid playerID;
     }
 
@@ -548,9 +588,12 @@ namespace BriviDex.Packets.Requests
     [ProtoContract]
     public class UpdateShowRequest : Request
     {
-        public Guid guildid;
+        [ProtoMember(1)]
         public Guid playerid;
+        [ProtoMember(2)]
         public int show;
+        [ProtoMember(3)]
+        public Guid guildid;
     }
 
     [ProtoContract]

@@ -13,15 +13,24 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class AuthResponse
     {
-        public string accessToken;
-        public string deviceToken;
-        public DateTime loginTime;
-        public string password;
-        public Guid playerID;
-        public bool previewPlayed;
-        public UserAccountStatus status;
-        public string transferCode;
+        [ProtoMember(1)]
         public string userID;
+        [ProtoMember(2)]
+        public Guid playerID;
+        [ProtoMember(3)]
+        public string deviceToken;
+        [ProtoMember(4)]
+        public UserAccountStatus status;
+        [ProtoMember(5)]
+        public DateTime loginTime;
+        [ProtoMember(6)]
+        public string accessToken;
+        [ProtoMember(7)]
+        public string password;
+        [ProtoMember(8)]
+        public bool previewPlayed;
+        [ProtoMember(9)]
+        public string transferCode;
     }
 
     [ProtoContract]
@@ -57,16 +66,22 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class CampaignCleanUpItemList
     {
-        public List<ItemSlot> dropItemList;
+        [ProtoMember(1)]
         public ItemSlot soulStone;
+        [ProtoMember(2)]
+        public List<ItemSlot> dropItemList;
     }
 
     [ProtoContract]
     public class CampaignCleanUpResponse
     {
-        public List<ItemSlot> cleanUpItemList;
+        [ProtoMember(1)]
         public int getGold;
+        [ProtoMember(2)]
         public int getMana;
+        [ProtoMember(3)]
+        public List<ItemSlot> cleanUpItemList;
+        [ProtoMember(4)]
         public List<CampaignCleanUpItemList> list;
     }
 
@@ -78,34 +93,53 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class CampaignLimit
     {
-        public int E1;
-        public int E2;
-        public int E3;
-        public int E4;
-        public int E5;
-        public int H1;
-        public int H2;
-        public int H3;
-        public int H4;
-        public int H5;
-        public int N1;
-        public int N2;
-        public int N3;
-        public int N4;
-        public int N5;
+        [ProtoMember(1)]
         public Guid PlayerID;
+        [ProtoMember(2)]
+        public int E1;
+        [ProtoMember(3)]
+        public int N1;
+        [ProtoMember(4)]
+        public int H1;
+        [ProtoMember(5)]
+        public int E2;
+        [ProtoMember(6)]
+        public int N2;
+        [ProtoMember(7)]
+        public int H2;
+        [ProtoMember(8)]
+        public int E3;
+        [ProtoMember(9)]
+        public int N3;
+        [ProtoMember(10)]
+        public int H3;
+        [ProtoMember(11)]
+        public int E4;
+        [ProtoMember(12)]
+        public int N4;
+        [ProtoMember(13)]
+        public int H4;
+        [ProtoMember(14)]
+        public int E5;
+        [ProtoMember(15)]
+        public int N5;
+        [ProtoMember(16)]
+        public int H5;
     }
 
     [ProtoContract]
     public class CampaignLimitResetPlusValueResponse
     {
+        [ProtoMember(1)]
         public Guid PlayerID;
+        [ProtoMember(2)]
         public int egg;
     }
 
     [ProtoContract]
     public class CampaignLimitResetValueResponse
     {
+        [ProtoMember(1)]
         public int RetValue;
     }
 
@@ -117,7 +151,9 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class ChangeHeroUnitResponse
     {
+        [ProtoMember(1)]
         public int heroIndex;
+        [ProtoMember(2)]
         public int unitIndex;
     }
 
@@ -139,8 +175,10 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class EventResponse
     {
-        public int code;
+        [ProtoMember(1)]
         public Event ev;
+        [ProtoMember(2)]
+        public int code;
     }
 
     [ProtoContract]
@@ -161,15 +199,19 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class GachaListResponse
     {
+        [ProtoMember(1)]
         public List<ItemSlot> ItemInfo;
     }
 
     [ProtoContract]
     public class GachaResponse
     {
-        public int CurrentCashMoney;
-        public int CurrentTrophy;
+        [ProtoMember(1)]
         public List<ItemSlot> ItemInfo;
+        [ProtoMember(2)]
+        public int CurrentTrophy;
+        [ProtoMember(3)]
+        public int CurrentCashMoney;
     }
 
     [ProtoContract]
@@ -180,22 +222,28 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class GuildListResponse
     {
+        [ProtoMember(1)]
         public List<GuildInfo> list;
     }
 
     [ProtoContract]
     public class GuildResponse
     {
+        [ProtoMember(1)]
         public GuildInfo info;
-        public List<GuildBattleRequest> requests;
+        [ProtoMember(2)]
         public List<GuildUser> users;
+        [ProtoMember(3)]
+        public List<GuildBattleRequest> requests;
     }
 
     [ProtoContract]
     public class HeroEnhanceResponse
     {
-        public int CostEgg;
+        [ProtoMember(1)]
         public int CostMana;
+        [ProtoMember(2)]
+        public int CostEgg;
     }
 
     [ProtoContract]
@@ -206,12 +254,18 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class HeroMissionResponse
     {
-        public bool eggrefresh;
-        public int gem;
-        public DateTime lastMission;
+        [ProtoMember(1)]
         public Mission mission;
-        public List<Mission> missions;
+        [ProtoMember(2)]
         public bool success;
+        [ProtoMember(3)]
+        public int gem;
+        [ProtoMember(4)]
+        public List<Mission> missions;
+        [ProtoMember(5)]
+        public DateTime lastMission;
+        [ProtoMember(6)]
+        public bool eggrefresh;
     }
 
     [ProtoContract]
@@ -222,28 +276,36 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class HeroSkillLevelUpResponse
     {
-        public int CostEgg;
-        public int CostMana;
+        [ProtoMember(1)]
         public byte heroIndex;
+        [ProtoMember(2)]
         public byte[] skillLevelList;
+        [ProtoMember(3)]
+        public int CostMana;
+        [ProtoMember(4)]
+        public int CostEgg;
     }
 
     [ProtoContract]
     public class HeroSoulStoneResponse
     {
-        public int CurrentSoulStone;
+        [ProtoMember(1)]
         public Hero hero;
+        [ProtoMember(2)]
+        public int CurrentSoulStone;
     }
 
     [ProtoContract]
     public class HeroStorageResponse
     {
+        [ProtoMember(1)]
         public List<HeroDeck> deck;
     }
 
     [ProtoContract]
     public class HeroStorageUpdateResponse
     {
+        [ProtoMember(1)]
         public int RetValue;
     }
 
@@ -260,32 +322,39 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class InventoryListResponse
     {
+        [ProtoMember(1)]
         public List<ItemSlot> InvenInfo;
     }
 
     [ProtoContract]
     public class InventorySellResponse
     {
+        [ProtoMember(1)]
         public int mana;
     }
 
     [ProtoContract]
     public class InviteResponse
     {
-        public FriendInvited invited;
-        public List<FriendInvited> invitedlist;
+        [ProtoMember(1)]
         public List<FriendInvited> invitelist;
+        [ProtoMember(2)]
+        public FriendInvited invited;
+        [ProtoMember(3)]
+        public List<FriendInvited> invitedlist;
     }
 
     [ProtoContract]
     public class ItemResponse
     {
+        [ProtoMember(1)]
         public List<ItemSlot> itemInfo;
     }
 
     [ProtoContract]
     public class JewelResponse
     {
+        [ProtoMember(1)]
         public Gem gem;
     }
 
@@ -302,10 +371,14 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class NoticeStateResponse
     {
-        public DateTime endtime;
-        public string message;
-        public int noticetime;
+        [ProtoMember(1)]
         public DateTime starttime;
+        [ProtoMember(2)]
+        public DateTime endtime;
+        [ProtoMember(3)]
+        public int noticetime;
+        [ProtoMember(4)]
+        public string message;
     }
 
     [ProtoContract]
@@ -346,13 +419,16 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class RechargeStaminaResponse
     {
+        [ProtoMember(1)]
         public int RetValue;
     }
 
     [ProtoContract]
     public class RemoveRequestRevengeRespnose
     {
+        [ProtoMember(1)]
         public int battlePoint;
+        [ProtoMember(2)]
         public Guid revengeID;
     }
 
@@ -492,8 +568,11 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class StaminaResponse
     {
-        public int RemainEgg;
+        [ProtoMember(1)]
         public int stamina;
+        [ProtoMember(2)]
+        public int RemainEgg;
+        [ProtoMember(3)]
         public DateTime staminarefreshtime;
     }
 
@@ -550,10 +629,14 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class UpgradeHeroUnitResponse
     {
-        public int costEggs;
-        public int costMana;
-        public int desireUnitIndex;
+        [ProtoMember(1)]
         public int selectedUnitIndex;
+        [ProtoMember(2)]
+        public int desireUnitIndex;
+        [ProtoMember(3)]
+        public int costMana;
+        [ProtoMember(4)]
+        public int costEggs;
     }
 
     [ProtoContract]
@@ -574,8 +657,11 @@ namespace BriviDex.Packets.Responses
     [ProtoContract]
     public class UseItemResponse
     {
+        [ProtoMember(1)]
         public int ItemCode;
+        [ProtoMember(2)]
         public int ItemCount;
+        [ProtoMember(3)]
         public Hero hero;
     }
 }
