@@ -16,9 +16,8 @@ public sealed partial class DataSerializer : TypeModel
 	/// <summary>
 	/// Writes value to dest with the typed Write overload chosen by key alone. The runtime type of
 	/// value plays no part in the choice, so the caller must pass the key assigned to exactly that
-	/// type. dest is only passed through and is never created, flushed or closed here. The class is
-	/// sealed, so protected adds no callers and the method is reachable only from inside this
-	/// assembly.
+	/// type. dest is only passed through and is never created, flushed or closed here. It overrides
+	/// protobuf-net's TypeModel hook, which calls it for every keyed type.
 	/// </summary>
 	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
