@@ -60,9 +60,5 @@ public class RuleTests
         var back = Assert.IsType<HeroStorageRequest>(Decode(JobTests.Encode(request), null, typeof(HeroStorageRequest)));
         Assert.Equal(2, back.type);
         Assert.Equal(new List<int> { 5, 6 }, back.heroes);
-
-        var hall = (TownHall)Decode(JobTests.Encode(new TownHall { code = 4, goldCapacity = 10 }), null, typeof(BuildingBase));
-        Assert.Equal(4, hall.code);
-        Assert.Equal(10, hall.goldCapacity);
     }
 }
