@@ -165,6 +165,7 @@ public class JobTests
     {
         Assert.Equal(DiceGrade.Gold, RoundTrip(DiceGrade.Gold));
         Assert.Equal(PvpResultGrade.Invade, RoundTrip(PvpResultGrade.Invade));
+        Assert.Equal((UserEventType)3, RoundTrip((UserEventType)3));
         var pair = new KeyValuePair<DiceGrade, int>(DiceGrade.Diamond, 12);
         Assert.Equal(pair, RoundTrip(pair));
     }
