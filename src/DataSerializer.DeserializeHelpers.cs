@@ -1,4 +1,4 @@
-// The Deserialize helpers of DataSerializer.44.cs: each reads the type that DataSerializer.43.cs gives for its key.
+// The Deserialize helpers of DataSerializer.Deserialize.cs: each reads the type that DataSerializer.Serialize.cs gives for its key.
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 {
     private static object Read_BriviDex_Models_SpawnSquad_and_BriviDex_Packets_Requests_AuthRequest(object value, ProtoBuf.ProtoReader source)

@@ -1,7 +1,7 @@
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Fills knownTypes with every keyed type of DataSerializer.43.cs. A type that derives from
+    /// Fills knownTypes with every keyed type of DataSerializer.Serialize.cs. A type that derives from
     /// another keyed type takes the key of its root base type, whose Write nests it under its
     /// field number; every other type takes its own key.
     /// </summary>

@@ -10,7 +10,7 @@ using ProtoBuf.Meta;
 public sealed partial class DataSerializer : TypeModel
 {
     /// <summary>
-    /// Mirrors Write(HeroStorageRequest) in DataSerializer.g.cs: playerID (1, Guid), type (2) and the
+    /// Mirrors Write(HeroStorageRequest) in DataSerializer.GuildAndStorageRequests.cs: playerID (1, Guid), type (2) and the
     /// repeated heroes (3), which accepts both the unpacked form the writer produces and the packed form.
     /// </summary>
     private static global::BriviDex.Packets.Requests.HeroStorageRequest Read(global::BriviDex.Packets.Requests.HeroStorageRequest obj, ProtoReader reader)
@@ -74,7 +74,7 @@ public sealed partial class DataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Mirrors Write(ShopItemBase) in DataSerializer_.cs: base fields 1 to 8, subtypes ShopTreasure (10),
+    /// Mirrors Write(ShopItemBase) in DataSerializer.TechTreeAndShopTables.cs: base fields 1 to 8, subtypes ShopTreasure (10),
     /// ShopShield (20), ShopPackage (30) and ShopBuilding (40) as nested messages. Each nested result is
     /// kept in a local of the subtype, so the call must bind to the subtype's own Read, not to this one.
     /// </summary>
@@ -237,7 +237,7 @@ public sealed partial class DataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Mirrors Write(EnhancementBase) in DataSerializer.14.cs: base fields 1 to 10, subtypes
+    /// Mirrors Write(EnhancementBase) in DataSerializer.AutoSkillOpsAndEnhancements.cs: base fields 1 to 10, subtypes
     /// HeroGradeEnhancementData (20) and HeroEquipEnhancementData (30) as nested messages; each binds to the subtype's own Read.
     /// </summary>
     private static EnhancementBase Read(EnhancementBase obj, ProtoReader reader)
@@ -394,7 +394,7 @@ public sealed partial class DataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Mirrors Write(Request) in DataSerializer.15.cs: each subtype is a nested message under its own
+    /// Mirrors Write(Request) in DataSerializer.Request.cs: each subtype is a nested message under its own
     /// field number (10 to 930, 999, 1000 to 1015). Request itself has no fields of its own; each subtype binds to its own Read.
     /// </summary>
     private static global::BriviDex.Packets.Requests.Request Read(global::BriviDex.Packets.Requests.Request obj, ProtoReader reader)
@@ -1519,7 +1519,7 @@ public sealed partial class DataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Mirrors Write(PlayerInfo) in DataSerializer.24.cs: fields 1 to 36; Guids (1, 24) and DateTimes
+    /// Mirrors Write(PlayerInfo) in DataSerializer.LimitEntriesAndPlayerInfo.cs: fields 1 to 36; Guids (1, 24) and DateTimes
     /// (8, 20, 26, 30, 32, 33, 36) through BclHelpers.
     /// </summary>
     private static global::BriviDex.Models.PlayerInfo Read(global::BriviDex.Models.PlayerInfo obj, ProtoReader reader)
@@ -1759,7 +1759,7 @@ public sealed partial class DataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Mirrors Write(ResultType) in DataSerializer.29.cs. The value argument is not read; the result
+    /// Mirrors Write(ResultType) in DataSerializer.ResultType.cs. The value argument is not read; the result
     /// comes from field 1, and numbers outside 0..94 and 506..512 throw.
     /// </summary>
     private static global::ResultType Read(global::ResultType value, ProtoReader source)
@@ -1876,7 +1876,7 @@ public sealed partial class DataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Mirrors Write(DecorationData) in DataSerializer.37.cs: fields 1 to 5, the sound (4) as a
+    /// Mirrors Write(DecorationData) in DataSerializer.CampaignBuffAndEventData.cs: fields 1 to 5, the sound (4) as a
     /// reference-tracked net object.
     /// </summary>
     private static DecorationData Read(DecorationData obj, ProtoReader reader)
@@ -1933,7 +1933,7 @@ public sealed partial class DataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Mirrors Write(EasyLimit) in DataSerializer.39.cs: count (1), type (2) and buy (3).
+    /// Mirrors Write(EasyLimit) in DataSerializer.HeroInfoAndLimitData.cs: count (1), type (2) and buy (3).
     /// </summary>
     private static EasyLimit Read(EasyLimit obj, ProtoReader reader)
     {

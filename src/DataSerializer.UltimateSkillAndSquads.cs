@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 {
-	private static global::HeroActiveSkill Read(global::HeroActiveSkill ____result, global::ProtoBuf.ProtoReader source)
+	private static global::HeroActiveSkill Read(global::HeroActiveSkill value, global::ProtoBuf.ProtoReader source)
 	{
 		// ReadFieldHeader returns 0 at the end of the message or current sub-item, which ends the
 		// loop. Fields are handled in whatever order they arrive, and a scalar field seen twice
@@ -15,93 +15,93 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if (____result == null)
+				if (value == null)
 				{
 					// GetUninitializedObject creates the instance without running a constructor,
 					// so HeroActiveSkill's constructor and field initializers do not run for
 					// deserialized data.
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
 					// NoteObject registers the instance with the reader before any nested value is
 					// read, so reference-tracked objects can resolve to it.
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.lv = source.ReadInt32();
+				value.lv = source.ReadInt32();
 				continue;
 			case 2:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				{
 					string text = source.ReadString();
 					// A null string leaves the current value unchanged.
 					if (text != null)
 					{
-						____result.custom = text;
+						value.custom = text;
 					}
 				}
 				continue;
 			case 3:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.withSkill = source.ReadInt32();
+				value.withSkill = source.ReadInt32();
 				continue;
 			case 4:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				{
 					string text = source.ReadString();
 					if (text != null)
 					{
-						____result.effect = text;
+						value.effect = text;
 					}
 				}
 				continue;
 			case 5:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				{
 					string text = source.ReadString();
 					if (text != null)
 					{
-						____result.bullet = text;
+						value.bullet = text;
 					}
 				}
 				continue;
 			case 6:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.explosionEffect = source.ReadInt32();
+				value.explosionEffect = source.ReadInt32();
 				continue;
 			case 7:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.targetEffect = source.ReadInt32();
+				value.targetEffect = source.ReadInt32();
 				continue;
 			case 8:
 			{
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				int[] shotEffect = ____result.shotEffect;
+				int[] shotEffect = value.shotEffect;
 				List<int> list = new List<int>();
 				// A repeated int field may arrive packed (one length-delimited block, wire type
 				// String) or as separate entries with the same field number. Both forms are
@@ -140,125 +140,125 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 				list.CopyTo(array, num3);
 				if (array != null)
 				{
-					____result.shotEffect = array;
+					value.shotEffect = array;
 				}
 				continue;
 			}
 			case 9:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.skillEffect = source.ReadInt32();
+				value.skillEffect = source.ReadInt32();
 				continue;
 			case 10:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.skillReady = source.ReadInt32();
+				value.skillReady = source.ReadInt32();
 				continue;
 			case 11:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.resetRecivedDamage = source.ReadBoolean();
+				value.resetRecivedDamage = source.ReadBoolean();
 				continue;
 			case 12:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				{
 					string text = source.ReadString();
 					if (text != null)
 					{
-						____result.trail_prefab = text;
+						value.trail_prefab = text;
 					}
 				}
 				continue;
 			case 13:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.casting = source.ReadSingle();
+				value.casting = source.ReadSingle();
 				continue;
 			case 14:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.minRange = source.ReadSingle();
+				value.minRange = source.ReadSingle();
 				continue;
 			case 15:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.maxRange = source.ReadSingle();
+				value.maxRange = source.ReadSingle();
 				continue;
 			case 16:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.delay = source.ReadSingle();
+				value.delay = source.ReadSingle();
 				continue;
 			case 17:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.skillCooldown = source.ReadSingle();
+				value.skillCooldown = source.ReadSingle();
 				continue;
 			case 18:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				{
 					// Read as a tracked reference with key 317, so a SoundData already seen in
 					// this stream is shared rather than duplicated. A null result leaves the
 					// existing value in place.
-					SoundData soundData = (SoundData)global::ProtoBuf.BclHelpers.ReadNetObject(____result.shotSound, source, 317, typeof(SoundData), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+					SoundData soundData = (SoundData)global::ProtoBuf.BclHelpers.ReadNetObject(value.shotSound, source, 317, typeof(SoundData), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 					if (soundData != null)
 					{
-						____result.shotSound = soundData;
+						value.shotSound = soundData;
 					}
 				}
 				continue;
 			case 19:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				{
-					SoundData soundData = (SoundData)global::ProtoBuf.BclHelpers.ReadNetObject(____result.hitSound, source, 317, typeof(SoundData), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+					SoundData soundData = (SoundData)global::ProtoBuf.BclHelpers.ReadNetObject(value.hitSound, source, 317, typeof(SoundData), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 					if (soundData != null)
 					{
-						____result.hitSound = soundData;
+						value.hitSound = soundData;
 					}
 				}
 				continue;
 			case 20:
 			{
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				int num2 = source.ReadInt32();
 				SkillApplyTimeType skillApplyTimeType;
@@ -277,33 +277,33 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 					skillApplyTimeType = SkillApplyTimeType.END;
 					break;
 				}
-				____result.applyTimeType = skillApplyTimeType;
+				value.applyTimeType = skillApplyTimeType;
 				continue;
 			}
 			case 21:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				{
 					// Tracked as a reference with key 321, so the same ProjectileDataV2 can be
 					// shared across skills in one stream. A null result keeps the existing value.
-					ProjectileDataV2 projectileDataV = (ProjectileDataV2)global::ProtoBuf.BclHelpers.ReadNetObject(____result.data, source, 321, typeof(ProjectileDataV2), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
+					ProjectileDataV2 projectileDataV = (ProjectileDataV2)global::ProtoBuf.BclHelpers.ReadNetObject(value.data, source, 321, typeof(ProjectileDataV2), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
 					if (projectileDataV != null)
 					{
-						____result.data = projectileDataV;
+						value.data = projectileDataV;
 					}
 				}
 				continue;
 			case 22:
 			{
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				global::Ability abil = ____result.abil;
+				global::Ability abil = value.abil;
 				global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				// Ability is a nested message bounded by StartSubItem/EndSubItem. The existing
 				// abil value is passed to the reader, and a null result leaves it unchanged.
@@ -312,16 +312,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 				global::Ability ability2 = ability;
 				if (ability2 != null)
 				{
-					____result.abil = ability2;
+					value.abil = ability2;
 				}
 				continue;
 			}
 			case 23:
 			{
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				int num2 = source.ReadInt32();
 				TargetPositionType targetPositionType;
@@ -343,15 +343,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 					targetPositionType = TargetPositionType.ME;
 					break;
 				}
-				____result.targetPosType = targetPositionType;
+				value.targetPosType = targetPositionType;
 				continue;
 			}
 			case 24:
 			{
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				int num2 = source.ReadInt32();
 				TargetObject targetObject;
@@ -372,31 +372,31 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 					targetObject = TargetObject.ALL;
 					break;
 				}
-				____result.targetObj = targetObject;
+				value.targetObj = targetObject;
 				continue;
 			}
 			case 25:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.cameraShakeAmount = source.ReadSingle();
+				value.cameraShakeAmount = source.ReadSingle();
 				continue;
 			case 26:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.cameraShakeTime = source.ReadSingle();
+				value.cameraShakeTime = source.ReadSingle();
 				continue;
 			case 27:
 			{
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				int num2 = source.ReadInt32();
 				BonusDamageType bonusDamageType;
@@ -448,24 +448,24 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 					bonusDamageType = BonusDamageType.NORMAL_DAMAGE_TO_CHANGE_TYPE_UNIT_CLASS_HEALER_OR_FOCUSER_DAMAGE_UP;
 					break;
 				}
-				____result.bonusDamageType = bonusDamageType;
+				value.bonusDamageType = bonusDamageType;
 				continue;
 			}
 			case 28:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.bonusDamage = source.ReadSingle();
+				value.bonusDamage = source.ReadSingle();
 				continue;
 			case 29:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.requireMp = source.ReadInt32();
+				value.requireMp = source.ReadInt32();
 				continue;
 			case 300:
 			{
@@ -474,31 +474,31 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 				// Merge copies the base values read so far into it, so fields that came before
 				// field 300 are kept. NoteObject registers the new instance for reference
 				// tracking.
-				if (____result != null && !(____result is global::HeroUltimateSkill))
+				if (value != null && !(value is global::HeroUltimateSkill))
 				{
 					global::ProtoBuf.ProtoReader source2 = source;
-					global::HeroActiveSkill heroActiveSkill = ____result;
+					global::HeroActiveSkill heroActiveSkill = value;
 					global::HeroUltimateSkill obj = new global::HeroUltimateSkill();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					____result = (global::HeroActiveSkill)global::ProtoBuf.ProtoReader.Merge(source2, heroActiveSkill, obj);
+					value = (global::HeroActiveSkill)global::ProtoBuf.ProtoReader.Merge(source2, heroActiveSkill, obj);
 				}
-				// When no field came before field 300, ____result is null here and the cast yields
+				// When no field came before field 300, value is null here and the cast yields
 				// null, so the subtype reader constructs the HeroUltimateSkill itself. Base fields
 				// that follow are then set on the subtype instance.
-				global::HeroUltimateSkill obj2 = (global::HeroUltimateSkill)(object)____result;
+				global::HeroUltimateSkill obj2 = (global::HeroUltimateSkill)(object)value;
 				global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				global::HeroUltimateSkill heroUltimateSkill = Read(obj2, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-				// The subtype instance replaces ____result, so the caller gets a HeroUltimateSkill
+				// The subtype instance replaces value, so the caller gets a HeroUltimateSkill
 				// typed as HeroActiveSkill.
-				____result = heroUltimateSkill;
+				value = heroUltimateSkill;
 				continue;
 			}
 			}
-			if (____result == null)
+			if (value == null)
 			{
-				____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-				ProtoBuf.ProtoReader.NoteObject(____result, source);
+				value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+				ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			// Unknown field numbers are skipped, so data carrying extra fields still loads. The
 			// instance is created first, so a message holding only unknown fields still yields an
@@ -507,12 +507,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		// An empty message still yields a new uninitialized HeroActiveSkill. This method never
 		// returns null.
-		if (____result == null)
+		if (value == null)
 		{
-			____result = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
-			ProtoBuf.ProtoReader.NoteObject(____result, source);
+			value = (global::HeroActiveSkill)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::HeroActiveSkill));
+			ProtoBuf.ProtoReader.NoteObject(value, source);
 		}
-		return ____result;
+		return value;
 	}
 
 	private static void Write(HeroUltimateSkill value, global::ProtoBuf.ProtoWriter dest)
@@ -572,7 +572,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// Reads the subtype's own fields from the nested block opened for field 300. Unlike the base
 	/// reader, a missing instance is built with its constructor.
 	/// </summary>
-	private static global::HeroUltimateSkill Read(global::HeroUltimateSkill ____result, global::ProtoBuf.ProtoReader source)
+	private static global::HeroUltimateSkill Read(global::HeroUltimateSkill value, global::ProtoBuf.ProtoReader source)
 	{
 		// Field numbers here are local to the nested block, so 1 to 3 do not clash with the base
 		// fields.
@@ -581,19 +581,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new global::HeroUltimateSkill();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new global::HeroUltimateSkill();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.requirePoint = source.ReadSingle();
+				value.requirePoint = source.ReadSingle();
 				continue;
 			case 2:
 			{
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new global::HeroUltimateSkill();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new global::HeroUltimateSkill();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				int num2 = source.ReadInt32();
 				UltimateFillCondition fillCondition;
@@ -616,31 +616,31 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 					fillCondition = UltimateFillCondition.ON_ATTACK_CLASH;
 					break;
 				}
-				____result.fillCondition = fillCondition;
+				value.fillCondition = fillCondition;
 				continue;
 			}
 			case 3:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new global::HeroUltimateSkill();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new global::HeroUltimateSkill();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.fillValue = source.ReadSingle();
+				value.fillValue = source.ReadSingle();
 				continue;
 			}
-			if (____result == null)
+			if (value == null)
 			{
-				____result = new global::HeroUltimateSkill();
-				ProtoBuf.ProtoReader.NoteObject(____result, source);
+				value = new global::HeroUltimateSkill();
+				ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			source.SkipField();
 		}
-		if (____result == null)
+		if (value == null)
 		{
-			____result = new global::HeroUltimateSkill();
-			ProtoBuf.ProtoReader.NoteObject(____result, source);
+			value = new global::HeroUltimateSkill();
+			ProtoBuf.ProtoReader.NoteObject(value, source);
 		}
-		return ____result;
+		return value;
 	}
 	/// <summary>
 	/// unit_code and count are omitted when 0, so a node with both at 0 is written as an empty
@@ -669,42 +669,42 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// An empty or unknown-only message still yields a new SquadSetNode, never null.
 	/// </summary>
-	private static global::SquadSetNode Read(global::SquadSetNode ____result, global::ProtoBuf.ProtoReader source)
+	private static global::SquadSetNode Read(global::SquadSetNode value, global::ProtoBuf.ProtoReader source)
 	{
 		for (int num = source.ReadFieldHeader(); num > 0; num = source.ReadFieldHeader())
 		{
 			switch (num)
 			{
 			case 1:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new global::SquadSetNode();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new global::SquadSetNode();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.unit_code = source.ReadInt32();
+				value.unit_code = source.ReadInt32();
 				continue;
 			case 2:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new global::SquadSetNode();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new global::SquadSetNode();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.count = source.ReadInt32();
+				value.count = source.ReadInt32();
 				continue;
 			}
-			if (____result == null)
+			if (value == null)
 			{
-				____result = new global::SquadSetNode();
-				ProtoBuf.ProtoReader.NoteObject(____result, source);
+				value = new global::SquadSetNode();
+				ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			source.SkipField();
 		}
-		if (____result == null)
+		if (value == null)
 		{
-			____result = new global::SquadSetNode();
-			ProtoBuf.ProtoReader.NoteObject(____result, source);
+			value = new global::SquadSetNode();
+			ProtoBuf.ProtoReader.NoteObject(value, source);
 		}
-		return ____result;
+		return value;
 	}
 
 	/// <summary>
@@ -758,74 +758,74 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Fields absent from the data keep whatever the passed or newly constructed instance holds.
 	/// </summary>
-	private static global::UnitAdjustInto Read(global::UnitAdjustInto ____result, global::ProtoBuf.ProtoReader source)
+	private static global::UnitAdjustInto Read(global::UnitAdjustInto value, global::ProtoBuf.ProtoReader source)
 	{
 		for (int num = source.ReadFieldHeader(); num > 0; num = source.ReadFieldHeader())
 		{
 			switch (num)
 			{
 			case 1:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new global::UnitAdjustInto();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new global::UnitAdjustInto();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.hp_rate = source.ReadSingle();
+				value.hp_rate = source.ReadSingle();
 				continue;
 			case 2:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new global::UnitAdjustInto();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new global::UnitAdjustInto();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.attack_rate = source.ReadSingle();
+				value.attack_rate = source.ReadSingle();
 				continue;
 			case 3:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new global::UnitAdjustInto();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new global::UnitAdjustInto();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.detect_range = source.ReadInt32();
+				value.detect_range = source.ReadInt32();
 				continue;
 			case 4:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new global::UnitAdjustInto();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new global::UnitAdjustInto();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.skill_lv = source.ReadInt32();
+				value.skill_lv = source.ReadInt32();
 				continue;
 			case 5:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new global::UnitAdjustInto();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new global::UnitAdjustInto();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.passive_skill_lv = source.ReadInt32();
+				value.passive_skill_lv = source.ReadInt32();
 				continue;
 			case 6:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new global::UnitAdjustInto();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new global::UnitAdjustInto();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
-				____result.skill_cooldown = source.ReadSingle();
+				value.skill_cooldown = source.ReadSingle();
 				continue;
 			}
-			if (____result == null)
+			if (value == null)
 			{
-				____result = new global::UnitAdjustInto();
-				ProtoBuf.ProtoReader.NoteObject(____result, source);
+				value = new global::UnitAdjustInto();
+				ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			source.SkipField();
 		}
-		if (____result == null)
+		if (value == null)
 		{
-			____result = new global::UnitAdjustInto();
-			ProtoBuf.ProtoReader.NoteObject(____result, source);
+			value = new global::UnitAdjustInto();
+			ProtoBuf.ProtoReader.NoteObject(value, source);
 		}
-		return ____result;
+		return value;
 	}
 
 	/// <summary>
@@ -856,20 +856,20 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// An empty message still yields a new VSDictionary, never null.
 	/// </summary>
-	private static VSDictionary<SquadSetData> Read(VSDictionary<SquadSetData> ____result, global::ProtoBuf.ProtoReader source)
+	private static VSDictionary<SquadSetData> Read(VSDictionary<SquadSetData> value, global::ProtoBuf.ProtoReader source)
 	{
 		for (int num = source.ReadFieldHeader(); num > 0; num = source.ReadFieldHeader())
 		{
 			switch (num)
 			{
 			case 1:
-				if (____result == null)
+				if (value == null)
 				{
-					____result = new VSDictionary<SquadSetData>();
-					ProtoBuf.ProtoReader.NoteObject(____result, source);
+					value = new VSDictionary<SquadSetData>();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				{
-					Dictionary<int, SquadSetData> dictionary = ____result.Elements;
+					Dictionary<int, SquadSetData> dictionary = value.Elements;
 					if (dictionary == null)
 					{
 						dictionary = new Dictionary<int, SquadSetData>();
@@ -883,12 +883,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 						// Each pair starts from default (key 0, null value) before its contents
 						// are read.
 						KeyValuePair<int, SquadSetData> keyValuePair = default(KeyValuePair<int, SquadSetData>);
-						KeyValuePair<int, SquadSetData> value = keyValuePair;
+						KeyValuePair<int, SquadSetData> entry = keyValuePair;
 						global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// The add goes through ICollection, which calls Dictionary.Add, so a key
 						// appearing twice in the data throws ArgumentException instead of
 						// overwriting.
-						KeyValuePair<int, SquadSetData> item = Read(value, source);
+						KeyValuePair<int, SquadSetData> item = Read(entry, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
 						((ICollection<KeyValuePair<int, SquadSetData>>)dictionary2).Add(item);
 					}
@@ -896,18 +896,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				continue;
 			}
-			if (____result == null)
+			if (value == null)
 			{
-				____result = new VSDictionary<SquadSetData>();
-				ProtoBuf.ProtoReader.NoteObject(____result, source);
+				value = new VSDictionary<SquadSetData>();
+				ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			source.SkipField();
 		}
-		if (____result == null)
+		if (value == null)
 		{
-			____result = new VSDictionary<SquadSetData>();
-			ProtoBuf.ProtoReader.NoteObject(____result, source);
+			value = new VSDictionary<SquadSetData>();
+			ProtoBuf.ProtoReader.NoteObject(value, source);
 		}
-		return ____result;
+		return value;
 	}
 }
