@@ -7,7 +7,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// field 1 means the last key read wins.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::SpecialMissionData> Read(System.Collections.Generic.KeyValuePair<int, global::SpecialMissionData> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::SpecialMissionData value = instance.Value;
         int field;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
@@ -15,23 +15,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
                     // The existing value is passed in so the nested Read can merge into it. If it
                     // is null, the nested Read is expected to create the object.
-                    global::SpecialMissionData info_2 = value;
+                    global::SpecialMissionData readValue = value;
                     // StartSubItem limits reading to the value's length prefix. EndSubItem must
                     // follow with the same token so the reader moves past the sub-message and
                     // restores the outer limit.
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // A null result never replaces a value already held, so a seeded value
                     // survives a failed or empty nested read.
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -43,7 +43,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         // KeyValuePair is immutable, so a new pair is built from the collected key and value
         // rather than changing the one passed in.
-        instance = new System.Collections.Generic.KeyValuePair<int, global::SpecialMissionData>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::SpecialMissionData>(key, value);
         return instance;
     }
     /// <summary>
@@ -52,44 +52,44 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// 0x12.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, GemData> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::GemData instance_2 = instance.Value;
+        global::GemData value = instance.Value;
         // A null value is omitted entirely. Reading that entry back yields the seed value, which
         // for a default pair is null.
-        if ((instance_2 != null)) {
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             // The value's length is not known until it is written, so StartSubItem reserves the
             // prefix and EndSubItem fills it in. Every StartSubItem needs a matching EndSubItem,
             // or the outer message is left unterminated.
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
     /// GemData entry reader; its layout and merge rules match the SpecialMissionData reader above.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::GemData> Read(System.Collections.Generic.KeyValuePair<int, global::GemData> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::GemData value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::GemData info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::GemData readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -99,7 +99,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::GemData>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::GemData>(key, value);
         return instance;
     }
     /// <summary>
@@ -107,39 +107,39 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// writer.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, JewelData> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::JewelData instance_2 = instance.Value;
-        if ((instance_2 != null)) {
+        global::JewelData value = instance.Value;
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
     /// JewelData entry reader; a missing value field keeps the seeded value.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::JewelData> Read(System.Collections.Generic.KeyValuePair<int, global::JewelData> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::JewelData value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::JewelData info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::JewelData readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -149,46 +149,46 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::JewelData>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::JewelData>(key, value);
         return instance;
     }
     /// <summary>
     /// RoveUnitData entry writer; the key is always written, the value only when non-null.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, RoveUnitData> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::RoveUnitData instance_2 = instance.Value;
-        if ((instance_2 != null)) {
+        global::RoveUnitData value = instance.Value;
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
     /// RoveUnitData entry reader; the last field 1 read sets the key.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::RoveUnitData> Read(System.Collections.Generic.KeyValuePair<int, global::RoveUnitData> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::RoveUnitData value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::RoveUnitData info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::RoveUnitData readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -198,46 +198,46 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::RoveUnitData>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::RoveUnitData>(key, value);
         return instance;
     }
     /// <summary>
     /// GachaGroupData entry writer; it uses the shared two-field entry layout.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, GachaGroupData> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::GachaGroupData instance_2 = instance.Value;
-        if ((instance_2 != null)) {
+        global::GachaGroupData value = instance.Value;
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
     /// GachaGroupData entry reader; a null nested result leaves the seeded value in place.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::GachaGroupData> Read(System.Collections.Generic.KeyValuePair<int, global::GachaGroupData> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::GachaGroupData value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::GachaGroupData info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::GachaGroupData readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -247,46 +247,46 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::GachaGroupData>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::GachaGroupData>(key, value);
         return instance;
     }
     /// <summary>
     /// GachaItemData entry writer; it uses the shared two-field entry layout.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, GachaItemData> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::GachaItemData instance_2 = instance.Value;
-        if ((instance_2 != null)) {
+        global::GachaItemData value = instance.Value;
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
     /// GachaItemData entry reader; unknown fields are skipped.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::GachaItemData> Read(System.Collections.Generic.KeyValuePair<int, global::GachaItemData> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::GachaItemData value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::GachaItemData info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::GachaItemData readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -296,46 +296,46 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::GachaItemData>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::GachaItemData>(key, value);
         return instance;
     }
     /// <summary>
     /// Gacha_AmountData entry writer; it uses the shared two-field entry layout.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, Gacha_AmountData> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::Gacha_AmountData instance_2 = instance.Value;
-        if ((instance_2 != null)) {
+        global::Gacha_AmountData value = instance.Value;
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
     /// Gacha_AmountData entry reader; it uses the same merge rules as the other entry readers.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, Gacha_AmountData> Read(System.Collections.Generic.KeyValuePair<int, Gacha_AmountData> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::Gacha_AmountData value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::Gacha_AmountData info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::Gacha_AmountData readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -345,7 +345,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::Gacha_AmountData>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::Gacha_AmountData>(key, value);
         return instance;
     }
     /// <summary>
@@ -353,39 +353,39 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// field 2 payload.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, Gacha_Group> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::Gacha_Group instance_2 = instance.Value;
-        if ((instance_2 != null)) {
+        global::Gacha_Group value = instance.Value;
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
     /// Gacha_Group entry reader; it merges into the seeded Gacha_Group value.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::Gacha_Group> Read(System.Collections.Generic.KeyValuePair<int, global::Gacha_Group> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::Gacha_Group value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::Gacha_Group info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::Gacha_Group readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -395,46 +395,46 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::Gacha_Group>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::Gacha_Group>(key, value);
         return instance;
     }
     /// <summary>
     /// ItemData entry writer; it uses the shared two-field entry layout.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, ItemData> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::ItemData instance_2 = instance.Value;
-        if ((instance_2 != null)) {
+        global::ItemData value = instance.Value;
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
     /// ItemData entry reader; it uses the same merge rules as the other entry readers.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::ItemData> Read(System.Collections.Generic.KeyValuePair<int, global::ItemData> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::ItemData value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::ItemData info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::ItemData readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -444,7 +444,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::ItemData>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::ItemData>(key, value);
         return instance;
     }
     /// <summary>
@@ -624,9 +624,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 case 2: {
                     if ((instance == null)) {
-                        global::BriviDex.Models.FriendInfo instance_2 = new global::BriviDex.Models.FriendInfo();
-                        instance = instance_2;
-                        ProtoBuf.ProtoReader.NoteObject(instance_2, source);
+                        global::BriviDex.Models.FriendInfo created = new global::BriviDex.Models.FriendInfo();
+                        instance = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                     }
                     string phase1_2 = source.ReadString();
                     // A null string read does not overwrite the existing member. An empty string
@@ -787,39 +787,39 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// HeroEvolutionData entry writer; it uses the shared two-field entry layout.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, HeroEvolutionData> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::HeroEvolutionData instance_2 = instance.Value;
-        if ((instance_2 != null)) {
+        global::HeroEvolutionData value = instance.Value;
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
     /// HeroEvolutionData entry reader; a missing field 2 keeps the seeded value.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::HeroEvolutionData> Read(System.Collections.Generic.KeyValuePair<int, global::HeroEvolutionData> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::HeroEvolutionData value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::HeroEvolutionData info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::HeroEvolutionData readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -829,46 +829,46 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::HeroEvolutionData>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::HeroEvolutionData>(key, value);
         return instance;
     }
     /// <summary>
     /// DropData entry writer; it uses the shared two-field entry layout.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, DropData> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::DropData instance_2 = instance.Value;
-        if ((instance_2 != null)) {
+        global::DropData value = instance.Value;
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
     /// DropData entry reader; it uses the same merge rules as the other entry readers.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::DropData> Read(System.Collections.Generic.KeyValuePair<int, global::DropData> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::DropData value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::DropData info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::DropData readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -878,24 +878,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::DropData>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::DropData>(key, value);
         return instance;
     }
     /// <summary>
     /// EnhancementBase entry writer; it uses the shared two-field entry layout.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, EnhancementBase> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::EnhancementBase instance_2 = instance.Value;
-        if ((instance_2 != null)) {
+        global::EnhancementBase value = instance.Value;
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
@@ -903,22 +903,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// EnhancementBase.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::EnhancementBase> Read(System.Collections.Generic.KeyValuePair<int, global::EnhancementBase> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::EnhancementBase value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::EnhancementBase info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::EnhancementBase readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -928,46 +928,46 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::EnhancementBase>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::EnhancementBase>(key, value);
         return instance;
     }
     /// <summary>
     /// HeroDefaultInfoData entry writer; it uses the shared two-field entry layout.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, HeroDefaultInfoData> instance, ProtoBuf.ProtoWriter dest) {
-        int num1;
-        num1 = ((int)instance.Key);
+        int key;
+        key = instance.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 
-        global::HeroDefaultInfoData instance_2 = instance.Value;
-        if ((instance_2 != null)) {
+        global::HeroDefaultInfoData value = instance.Value;
+        if ((value != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(instance_2, dest);
-            Write(instance_2, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token_2, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
     /// HeroDefaultInfoData entry reader; it uses the same merge rules as the other entry readers.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<int, global::HeroDefaultInfoData> Read(System.Collections.Generic.KeyValuePair<int, global::HeroDefaultInfoData> instance, ProtoBuf.ProtoReader source) {
-        int num1 = instance.Key;
+        int key = instance.Key;
         global::HeroDefaultInfoData value = instance.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                    num1 = source.ReadInt32();
+                    key = source.ReadInt32();
                     break;
                 }
                 case 2: {
-                    global::HeroDefaultInfoData info_2 = value;
-                    ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    info_2 = Read(info_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token_2, source);
-                    if ((info_2 != null)) {
-                        value = info_2;
+                    global::HeroDefaultInfoData readValue = value;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    readValue = Read(readValue, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if ((readValue != null)) {
+                        value = readValue;
                     }
                     break;
                 }
@@ -977,7 +977,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        instance = new System.Collections.Generic.KeyValuePair<int, global::HeroDefaultInfoData>(num1, value);
+        instance = new System.Collections.Generic.KeyValuePair<int, global::HeroDefaultInfoData>(key, value);
         return instance;
     }
 }
