@@ -10,27 +10,27 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// Writes one dictionary entry as a small message: the key as field 1 and the value as nested
     /// field 2. The key is always written, even when it is zero, so a reader always receives it.
     /// </summary>
-    private static void Write(KeyValuePair<int, HeroNewSkilData> heroSkillSlotLock, ProtoWriter protoWriterInstance)
+    private static void Write(KeyValuePair<int, HeroNewSkilData> pair, ProtoWriter writer)
     {
-    	int value;
-    	value = heroSkillSlotLock.Key;
-    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriterInstance);
-    	ProtoWriter.WriteInt32(value, protoWriterInstance);
-    	HeroNewSkilData value2;
-    	value2 = heroSkillSlotLock.Value;
+    	int key;
+    	key = pair.Key;
+    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    	ProtoWriter.WriteInt32(key, writer);
+    	HeroNewSkilData value;
+    	value = pair.Value;
     	// A null value is encoded as field 2 being absent. On read, the entry then keeps whatever
     	// value was passed in, which is null for a fresh pair.
-    	if (value2 == null)
+    	if (value == null)
     	{
     		return;
     	}
-    	ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriterInstance);
-    	SubItemToken skillInfoSubItem;
+    	ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+    	SubItemToken token;
     	// StartSubItem and EndSubItem must bracket the nested Write so that the length prefix of
     	// field 2 matches the bytes actually written.
-    	skillInfoSubItem = ProtoWriter.StartSubItem(value2, protoWriterInstance);
-    	Write(value2, protoWriterInstance);
-    	ProtoWriter.EndSubItem(skillInfoSubItem, protoWriterInstance);
+    	token = ProtoWriter.StartSubItem(value, writer);
+    	Write(value, writer);
+    	ProtoWriter.EndSubItem(token, writer);
     }
 
     /// <summary>
@@ -38,395 +38,395 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// on the wire keep those values. If field 1 appears twice, the last key wins. A second field 2
     /// block is read into the value already held.
     /// </summary>
-    private static KeyValuePair<int, HeroNewSkilData> Read(KeyValuePair<int, HeroNewSkilData> heroSkillSlotLock, ProtoReader protoReaderInstance)
+    private static KeyValuePair<int, HeroNewSkilData> Read(KeyValuePair<int, HeroNewSkilData> pair, ProtoReader reader)
     {
-    	int heroSlot;
-    	heroSlot = heroSkillSlotLock.Key;
-    	HeroNewSkilData skillInfo;
-    	skillInfo = heroSkillSlotLock.Value;
+    	int key;
+    	key = pair.Key;
+    	HeroNewSkilData value;
+    	value = pair.Value;
     	int fieldHeader;
     	// ReadFieldHeader returns 0 at the end of the enclosing sub-item, and that ends the loop.
-    	while ((fieldHeader = protoReaderInstance.ReadFieldHeader()) > 0)
+    	while ((fieldHeader = reader.ReadFieldHeader()) > 0)
     	{
     		switch (fieldHeader)
     		{
     		case 1:
     			{
-    				heroSlot = protoReaderInstance.ReadInt32();
+    				key = reader.ReadInt32();
     				break;
     			}
     		case 2:
     			{
-    				SubItemToken skillInfoSubItem;
+    				SubItemToken token;
     				// The token from StartSubItem must be handed back to EndSubItem after the
     				// nested Read. This confines that Read to the length of field 2.
-    				skillInfoSubItem = ProtoReader.StartSubItem(protoReaderInstance);
-    				HeroNewSkilData newSkillInfo;
+    				token = ProtoReader.StartSubItem(reader);
+    				HeroNewSkilData readValue;
     				// The current value is passed so the nested Read can fill an existing object.
     				// When it is null, the nested Read starts from nothing.
-    				newSkillInfo = Read((skillInfo == null) ? default(HeroNewSkilData) : skillInfo, protoReaderInstance);
-    				ProtoReader.EndSubItem(skillInfoSubItem, protoReaderInstance);
+    				readValue = Read((value == null) ? default(HeroNewSkilData) : value, reader);
+    				ProtoReader.EndSubItem(token, reader);
     				// A null result keeps the previous value instead of overwriting it with null.
-    				if (newSkillInfo == null)
+    				if (readValue == null)
     				{
     					break;
     				}
-    				skillInfo = newSkillInfo;
+    				value = readValue;
     				break;
     			}
     		default:
     			{
     				// Unknown field numbers are skipped, so entries carrying extra fields still
     				// load.
-    				protoReaderInstance.SkipField();
+    				reader.SkipField();
     				break;
     			}
     		}
     	}
     	// KeyValuePair cannot be changed in place, so a new pair is built. The caller must use the
     	// returned pair, not the argument.
-    	heroSkillSlotLock = new KeyValuePair<int, HeroNewSkilData>(heroSlot, skillInfo);
-    	return heroSkillSlotLock;
+    	pair = new KeyValuePair<int, HeroNewSkilData>(key, value);
+    	return pair;
     }
 
     /// <summary>
     /// This uses the same entry layout as the HeroNewSkilData pair: the key is always field 1, and
     /// the value is field 2 only when it is not null.
     /// </summary>
-    private static void Write(KeyValuePair<int, StaminaLimit> staminaLimitDictInstance, ProtoWriter protoWriterInstance)
+    private static void Write(KeyValuePair<int, StaminaLimit> pair, ProtoWriter writer)
     {
-    	int value;
-    	value = staminaLimitDictInstance.Key;
-    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriterInstance);
-    	ProtoWriter.WriteInt32(value, protoWriterInstance);
-    	StaminaLimit value2;
-    	value2 = staminaLimitDictInstance.Value;
-    	if (value2 == null)
+    	int key;
+    	key = pair.Key;
+    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    	ProtoWriter.WriteInt32(key, writer);
+    	StaminaLimit value;
+    	value = pair.Value;
+    	if (value == null)
     	{
     		return;
     	}
-    	ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriterInstance);
-    	SubItemToken staminaLimitSubItem;
-    	staminaLimitSubItem = ProtoWriter.StartSubItem(value2, protoWriterInstance);
-    	Write(value2, protoWriterInstance);
-    	ProtoWriter.EndSubItem(staminaLimitSubItem, protoWriterInstance);
+    	ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+    	SubItemToken token;
+    	token = ProtoWriter.StartSubItem(value, writer);
+    	Write(value, writer);
+    	ProtoWriter.EndSubItem(token, writer);
     }
 
     /// <summary>
     /// The same merge rules as the HeroNewSkilData entry reader apply. Absent fields keep the
     /// incoming key and value, and a null nested result keeps the old value.
     /// </summary>
-    private static KeyValuePair<int, StaminaLimit> Read(KeyValuePair<int, StaminaLimit> staminaLimitInstance, ProtoReader protoReaderInstance)
+    private static KeyValuePair<int, StaminaLimit> Read(KeyValuePair<int, StaminaLimit> pair, ProtoReader reader)
     {
-    	int dayOfMonth;
-    	dayOfMonth = staminaLimitInstance.Key;
-    	StaminaLimit staminaData;
-    	staminaData = staminaLimitInstance.Value;
+    	int key;
+    	key = pair.Key;
+    	StaminaLimit value;
+    	value = pair.Value;
     	int fieldHeader;
-    	while ((fieldHeader = protoReaderInstance.ReadFieldHeader()) > 0)
+    	while ((fieldHeader = reader.ReadFieldHeader()) > 0)
     	{
     		switch (fieldHeader)
     		{
     		case 1:
     			{
-    				dayOfMonth = protoReaderInstance.ReadInt32();
+    				key = reader.ReadInt32();
     				break;
     			}
     		case 2:
     			{
-    				SubItemToken staminaLimitSubItem;
-    				staminaLimitSubItem = ProtoReader.StartSubItem(protoReaderInstance);
-    				StaminaLimit staminaIncrement;
-    				staminaIncrement = Read((staminaData == null) ? default(StaminaLimit) : staminaData, protoReaderInstance);
-    				ProtoReader.EndSubItem(staminaLimitSubItem, protoReaderInstance);
-    				if (staminaIncrement == null)
+    				SubItemToken token;
+    				token = ProtoReader.StartSubItem(reader);
+    				StaminaLimit readValue;
+    				readValue = Read((value == null) ? default(StaminaLimit) : value, reader);
+    				ProtoReader.EndSubItem(token, reader);
+    				if (readValue == null)
     				{
     					break;
     				}
-    				staminaData = staminaIncrement;
+    				value = readValue;
     				break;
     			}
     		default:
     			{
-    				protoReaderInstance.SkipField();
+    				reader.SkipField();
     				break;
     			}
     		}
     	}
-    	staminaLimitInstance = new KeyValuePair<int, StaminaLimit>(dayOfMonth, staminaData);
-    	return staminaLimitInstance;
+    	pair = new KeyValuePair<int, StaminaLimit>(key, value);
+    	return pair;
     }
 
     /// <summary>
     /// This uses the same entry layout as the other limit pairs. A null EasyLimit writes the key
     /// only.
     /// </summary>
-    private static void Write(KeyValuePair<int, EasyLimit> durationData, ProtoWriter protoWriterInstance)
+    private static void Write(KeyValuePair<int, EasyLimit> pair, ProtoWriter writer)
     {
-    	int value;
-    	value = durationData.Key;
-    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriterInstance);
-    	ProtoWriter.WriteInt32(value, protoWriterInstance);
-    	EasyLimit value2;
-    	value2 = durationData.Value;
-    	if (value2 == null)
+    	int key;
+    	key = pair.Key;
+    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    	ProtoWriter.WriteInt32(key, writer);
+    	EasyLimit value;
+    	value = pair.Value;
+    	if (value == null)
     	{
     		return;
     	}
-    	ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriterInstance);
-    	SubItemToken easyLimitSubItem;
-    	easyLimitSubItem = ProtoWriter.StartSubItem(value2, protoWriterInstance);
-    	Write(value2, protoWriterInstance);
-    	ProtoWriter.EndSubItem(easyLimitSubItem, protoWriterInstance);
+    	ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+    	SubItemToken token;
+    	token = ProtoWriter.StartSubItem(value, writer);
+    	Write(value, writer);
+    	ProtoWriter.EndSubItem(token, writer);
     }
 
     /// <summary>
     /// The same merge rules as the other entry readers apply. Absent fields keep the incoming key
     /// and value.
     /// </summary>
-    private static KeyValuePair<int, EasyLimit> Read(KeyValuePair<int, EasyLimit> easyDictionaryInstance, ProtoReader prototypeReader)
+    private static KeyValuePair<int, EasyLimit> Read(KeyValuePair<int, EasyLimit> pair, ProtoReader reader)
     {
     	int key;
-    	key = easyDictionaryInstance.Key;
-    	EasyLimit easyData;
-    	easyData = easyDictionaryInstance.Value;
+    	key = pair.Key;
+    	EasyLimit value;
+    	value = pair.Value;
     	int fieldHeader;
-    	while ((fieldHeader = prototypeReader.ReadFieldHeader()) > 0)
+    	while ((fieldHeader = reader.ReadFieldHeader()) > 0)
     	{
     		switch (fieldHeader)
     		{
     		case 1:
     			{
-    				key = prototypeReader.ReadInt32();
+    				key = reader.ReadInt32();
     				break;
     			}
     		case 2:
     			{
-    				SubItemToken easyLimitSubItem;
-    				easyLimitSubItem = ProtoReader.StartSubItem(prototypeReader);
-    				EasyLimit easyLimitLoop;
-    				easyLimitLoop = Read((easyData == null) ? default(EasyLimit) : easyData, prototypeReader);
-    				ProtoReader.EndSubItem(easyLimitSubItem, prototypeReader);
-    				if (easyLimitLoop == null)
+    				SubItemToken token;
+    				token = ProtoReader.StartSubItem(reader);
+    				EasyLimit readValue;
+    				readValue = Read((value == null) ? default(EasyLimit) : value, reader);
+    				ProtoReader.EndSubItem(token, reader);
+    				if (readValue == null)
     				{
     					break;
     				}
-    				easyData = easyLimitLoop;
+    				value = readValue;
     				break;
     			}
     		default:
     			{
-    				prototypeReader.SkipField();
+    				reader.SkipField();
     				break;
     			}
     		}
     	}
-    	easyDictionaryInstance = new KeyValuePair<int, EasyLimit>(key, easyData);
-    	return easyDictionaryInstance;
+    	pair = new KeyValuePair<int, EasyLimit>(key, value);
+    	return pair;
     }
 
     /// <summary>
     /// This uses the same entry layout as the other limit pairs. A null NormalLimit writes the key
     /// only.
     /// </summary>
-    private static void Write(KeyValuePair<int, NormalLimit> normalLimitData, ProtoWriter protoWriterInstance)
+    private static void Write(KeyValuePair<int, NormalLimit> pair, ProtoWriter writer)
     {
-    	int value;
-    	value = normalLimitData.Key;
-    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriterInstance);
-    	ProtoWriter.WriteInt32(value, protoWriterInstance);
-    	NormalLimit value2;
-    	value2 = normalLimitData.Value;
-    	if (value2 == null)
+    	int key;
+    	key = pair.Key;
+    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    	ProtoWriter.WriteInt32(key, writer);
+    	NormalLimit value;
+    	value = pair.Value;
+    	if (value == null)
     	{
     		return;
     	}
-    	ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriterInstance);
-    	SubItemToken normalLimitSubItem;
-    	normalLimitSubItem = ProtoWriter.StartSubItem(value2, protoWriterInstance);
-    	Write(value2, protoWriterInstance);
-    	ProtoWriter.EndSubItem(normalLimitSubItem, protoWriterInstance);
+    	ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+    	SubItemToken token;
+    	token = ProtoWriter.StartSubItem(value, writer);
+    	Write(value, writer);
+    	ProtoWriter.EndSubItem(token, writer);
     }
 
     /// <summary>
     /// The same merge rules as the other entry readers apply. Absent fields keep the incoming key
     /// and value.
     /// </summary>
-    private static KeyValuePair<int, NormalLimit> Read(KeyValuePair<int, NormalLimit> normalLimitDictInstance, ProtoReader protoStreamReader)
+    private static KeyValuePair<int, NormalLimit> Read(KeyValuePair<int, NormalLimit> pair, ProtoReader reader)
     {
-    	int durationData;
-    	durationData = normalLimitDictInstance.Key;
-    	NormalLimit torrentData;
-    	torrentData = normalLimitDictInstance.Value;
+    	int key;
+    	key = pair.Key;
+    	NormalLimit value;
+    	value = pair.Value;
     	int fieldHeader;
-    	while ((fieldHeader = protoStreamReader.ReadFieldHeader()) > 0)
+    	while ((fieldHeader = reader.ReadFieldHeader()) > 0)
     	{
     		switch (fieldHeader)
     		{
     		case 1:
     			{
-    				durationData = protoStreamReader.ReadInt32();
+    				key = reader.ReadInt32();
     				break;
     			}
     		case 2:
     			{
-    				SubItemToken normalLimitSubItem;
-    				normalLimitSubItem = ProtoReader.StartSubItem(protoStreamReader);
-    				NormalLimit normalData;
-    				normalData = Read((torrentData == null) ? default(NormalLimit) : torrentData, protoStreamReader);
-    				ProtoReader.EndSubItem(normalLimitSubItem, protoStreamReader);
-    				if (normalData == null)
+    				SubItemToken token;
+    				token = ProtoReader.StartSubItem(reader);
+    				NormalLimit readValue;
+    				readValue = Read((value == null) ? default(NormalLimit) : value, reader);
+    				ProtoReader.EndSubItem(token, reader);
+    				if (readValue == null)
     				{
     					break;
     				}
-    				torrentData = normalData;
+    				value = readValue;
     				break;
     			}
     		default:
     			{
-    				protoStreamReader.SkipField();
+    				reader.SkipField();
     				break;
     			}
     		}
     	}
-    	normalLimitDictInstance = new KeyValuePair<int, NormalLimit>(durationData, torrentData);
-    	return normalLimitDictInstance;
+    	pair = new KeyValuePair<int, NormalLimit>(key, value);
+    	return pair;
     }
 
     /// <summary>
     /// This uses the same entry layout as the other limit pairs. A null HardLimit writes the key
     /// only.
     /// </summary>
-    private static void Write(KeyValuePair<int, HardLimit> heroInfoKeyValue, ProtoWriter protoWriterInstance)
+    private static void Write(KeyValuePair<int, HardLimit> pair, ProtoWriter writer)
     {
-    	int value;
-    	value = heroInfoKeyValue.Key;
-    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriterInstance);
-    	ProtoWriter.WriteInt32(value, protoWriterInstance);
-    	HardLimit value2;
-    	value2 = heroInfoKeyValue.Value;
-    	if (value2 == null)
+    	int key;
+    	key = pair.Key;
+    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    	ProtoWriter.WriteInt32(key, writer);
+    	HardLimit value;
+    	value = pair.Value;
+    	if (value == null)
     	{
     		return;
     	}
-    	ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriterInstance);
-    	SubItemToken hardLimitSubItem;
-    	hardLimitSubItem = ProtoWriter.StartSubItem(value2, protoWriterInstance);
-    	Write(value2, protoWriterInstance);
-    	ProtoWriter.EndSubItem(hardLimitSubItem, protoWriterInstance);
+    	ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+    	SubItemToken token;
+    	token = ProtoWriter.StartSubItem(value, writer);
+    	Write(value, writer);
+    	ProtoWriter.EndSubItem(token, writer);
     }
 
     /// <summary>
     /// The same merge rules as the other entry readers apply. Absent fields keep the incoming key
     /// and value.
     /// </summary>
-    private static KeyValuePair<int, HardLimit> Read(KeyValuePair<int, HardLimit> heroInfoKeyValue, ProtoReader protoReaderInstance)
+    private static KeyValuePair<int, HardLimit> Read(KeyValuePair<int, HardLimit> pair, ProtoReader reader)
     {
-    	int hashValue;
-    	hashValue = heroInfoKeyValue.Key;
-    	HardLimit heroInfo;
-    	heroInfo = heroInfoKeyValue.Value;
+    	int key;
+    	key = pair.Key;
+    	HardLimit value;
+    	value = pair.Value;
     	int fieldHeader;
-    	while ((fieldHeader = protoReaderInstance.ReadFieldHeader()) > 0)
+    	while ((fieldHeader = reader.ReadFieldHeader()) > 0)
     	{
     		switch (fieldHeader)
     		{
     		case 1:
     			{
-    				hashValue = protoReaderInstance.ReadInt32();
+    				key = reader.ReadInt32();
     				break;
     			}
     		case 2:
     			{
-    				SubItemToken hardLimitSubItem;
-    				hardLimitSubItem = ProtoReader.StartSubItem(protoReaderInstance);
-    				HardLimit hardLimit;
-    				hardLimit = Read((heroInfo == null) ? default(HardLimit) : heroInfo, protoReaderInstance);
-    				ProtoReader.EndSubItem(hardLimitSubItem, protoReaderInstance);
-    				if (hardLimit == null)
+    				SubItemToken token;
+    				token = ProtoReader.StartSubItem(reader);
+    				HardLimit readValue;
+    				readValue = Read((value == null) ? default(HardLimit) : value, reader);
+    				ProtoReader.EndSubItem(token, reader);
+    				if (readValue == null)
     				{
     					break;
     				}
-    				heroInfo = hardLimit;
+    				value = readValue;
     				break;
     			}
     		default:
     			{
-    				protoReaderInstance.SkipField();
+    				reader.SkipField();
     				break;
     			}
     		}
     	}
-    	heroInfoKeyValue = new KeyValuePair<int, HardLimit>(hashValue, heroInfo);
-    	return heroInfoKeyValue;
+    	pair = new KeyValuePair<int, HardLimit>(key, value);
+    	return pair;
     }
 
     /// <summary>
     /// This uses the same entry layout as the other limit pairs. A null SpecialLimit writes the key
     /// only.
     /// </summary>
-    private static void Write(KeyValuePair<int, SpecialLimit> keyValue, ProtoWriter protoWriterInstance)
+    private static void Write(KeyValuePair<int, SpecialLimit> pair, ProtoWriter writer)
     {
-    	int value;
-    	value = keyValue.Key;
-    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriterInstance);
-    	ProtoWriter.WriteInt32(value, protoWriterInstance);
-    	SpecialLimit value2;
-    	value2 = keyValue.Value;
-    	if (value2 == null)
+    	int key;
+    	key = pair.Key;
+    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    	ProtoWriter.WriteInt32(key, writer);
+    	SpecialLimit value;
+    	value = pair.Value;
+    	if (value == null)
     	{
     		return;
     	}
-    	ProtoWriter.WriteFieldHeader(2, WireType.String, protoWriterInstance);
-    	SubItemToken specialLimitSubItem;
-    	specialLimitSubItem = ProtoWriter.StartSubItem(value2, protoWriterInstance);
-    	Write(value2, protoWriterInstance);
-    	ProtoWriter.EndSubItem(specialLimitSubItem, protoWriterInstance);
+    	ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+    	SubItemToken token;
+    	token = ProtoWriter.StartSubItem(value, writer);
+    	Write(value, writer);
+    	ProtoWriter.EndSubItem(token, writer);
     }
 
     /// <summary>
     /// The same merge rules as the other entry readers apply. Absent fields keep the incoming key
     /// and value.
     /// </summary>
-    private static KeyValuePair<int, SpecialLimit> Read(KeyValuePair<int, SpecialLimit> specialLimitLocal, ProtoReader protoReaderInstance)
+    private static KeyValuePair<int, SpecialLimit> Read(KeyValuePair<int, SpecialLimit> pair, ProtoReader reader)
     {
-    	int longValue;
-    	longValue = specialLimitLocal.Key;
-    	SpecialLimit longValueLocal;
-    	longValueLocal = specialLimitLocal.Value;
+    	int key;
+    	key = pair.Key;
+    	SpecialLimit value;
+    	value = pair.Value;
     	int fieldHeader;
-    	while ((fieldHeader = protoReaderInstance.ReadFieldHeader()) > 0)
+    	while ((fieldHeader = reader.ReadFieldHeader()) > 0)
     	{
     		switch (fieldHeader)
     		{
     		case 1:
     			{
-    				longValue = protoReaderInstance.ReadInt32();
+    				key = reader.ReadInt32();
     				break;
     			}
     		case 2:
     			{
-    				SubItemToken specialLimitSubItem;
-    				specialLimitSubItem = ProtoReader.StartSubItem(protoReaderInstance);
-    				SpecialLimit specialLimitNested;
-    				specialLimitNested = Read((longValueLocal == null) ? default(SpecialLimit) : longValueLocal, protoReaderInstance);
-    				ProtoReader.EndSubItem(specialLimitSubItem, protoReaderInstance);
-    				if (specialLimitNested == null)
+    				SubItemToken token;
+    				token = ProtoReader.StartSubItem(reader);
+    				SpecialLimit readValue;
+    				readValue = Read((value == null) ? default(SpecialLimit) : value, reader);
+    				ProtoReader.EndSubItem(token, reader);
+    				if (readValue == null)
     				{
     					break;
     				}
-    				longValueLocal = specialLimitNested;
+    				value = readValue;
     				break;
     			}
     		default:
     			{
-    				protoReaderInstance.SkipField();
+    				reader.SkipField();
     				break;
     			}
     		}
     	}
-    	specialLimitLocal = new KeyValuePair<int, SpecialLimit>(longValue, longValueLocal);
-    	return specialLimitLocal;
+    	pair = new KeyValuePair<int, SpecialLimit>(key, value);
+    	return pair;
     }
 
     /// <summary>
