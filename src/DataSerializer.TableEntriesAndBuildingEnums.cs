@@ -132,10 +132,10 @@ public sealed partial class DataSerializer : TypeModel
                         @this = new BriviDex.Packets.Responses.CampaignCleanUpResponse();
                         ProtoReader.NoteObject(@this, reader);
                     }
-                    List<BriviDex.Packets.Responses.CampaignCleanUpItemList> list0 = @this.list, __0 = list0;
-                    if (__0 == null)
+                    List<BriviDex.Packets.Responses.CampaignCleanUpItemList> list0 = @this.list, items = list0;
+                    if (items == null)
                     {
-                        __0 = new List<BriviDex.Packets.Responses.CampaignCleanUpItemList>();
+                        items = new List<BriviDex.Packets.Responses.CampaignCleanUpItemList>();
                     }
                     num = reader.FieldNumber;
                     do
@@ -143,10 +143,10 @@ public sealed partial class DataSerializer : TypeModel
                         var token0 = ProtoReader.StartSubItem(reader);
                         var item0 = Read((BriviDex.Packets.Responses.CampaignCleanUpItemList)null, reader);
                         ProtoReader.EndSubItem(token0, reader);
-                        __0.Add(item0);
+                        items.Add(item0);
                     }
                     while (reader.TryReadFieldHeader(num));
-                    list0 = __0 == list0 ? null : __0;
+                    list0 = items == list0 ? null : items;
                     if (list0 != null)
                         @this.list = list0;
                     break;
