@@ -6,8 +6,9 @@ using BriviDex.Packets.Requests;
 using Xunit;
 
 /// <summary>
-/// The rules the jobs rest on: unknown fields, merging into an instance, subtype fields that come
-/// after base fields, and the keys that subtypes share with their root base.
+/// The rules that encoding and decoding rest on: unknown fields, merging into an instance,
+/// subtype fields that come after base fields, and the keys that subtypes share with their root
+/// base.
 /// </summary>
 public class RuleTests
 {
@@ -23,7 +24,7 @@ public class RuleTests
     public void UnknownFieldsAreSkipped()
     {
         // Field 99 as a varint (header 0x98 0x06), then a length-delimited field 98.
-        var data = JobTests.Encode(new Hero { id = 3, lv = 8 }).Concat(new byte[] { 0x98, 0x06, 0x05, 0x92, 0x06, 0x02, 0x41, 0x42 }).ToArray();
+        var data = UsageTests.Encode(new Hero { id = 3, lv = 8 }).Concat(new byte[] { 0x98, 0x06, 0x05, 0x92, 0x06, 0x02, 0x41, 0x42 }).ToArray();
         var hero = (Hero)Decode(data, null, typeof(Hero));
         Assert.Equal(3, hero.id);
         Assert.Equal(8, hero.lv);
@@ -36,7 +37,7 @@ public class RuleTests
     public void ReadingIntoAnInstanceMergesIntoIt()
     {
         var existing = new Hero { id = 3, hp = 50, EquipList = new List<int> { 1 } };
-        var back = (Hero)Decode(JobTests.Encode(new Hero { lv = 9, EquipList = new List<int> { 2, 3 } }), existing, typeof(Hero));
+        var back = (Hero)Decode(UsageTests.Encode(new Hero { lv = 9, EquipList = new List<int> { 2, 3 } }), existing, typeof(Hero));
         Assert.Same(existing, back);
         Assert.Equal(new[] { 3, 50, 9 }, new[] { back.id, back.hp, back.lv });
         Assert.Equal(new List<int> { 1, 2, 3 }, back.EquipList);
@@ -57,7 +58,7 @@ public class RuleTests
     {
         Assert.True(Model.IsDefined(typeof(HeroStorageRequest)));
         var request = new HeroStorageRequest { type = 2, heroes = new List<int> { 5, 6 } };
-        var back = Assert.IsType<HeroStorageRequest>(Decode(JobTests.Encode(request), null, typeof(HeroStorageRequest)));
+        var back = Assert.IsType<HeroStorageRequest>(Decode(UsageTests.Encode(request), null, typeof(HeroStorageRequest)));
         Assert.Equal(2, back.type);
         Assert.Equal(new List<int> { 5, 6 }, back.heroes);
     }

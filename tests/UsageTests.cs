@@ -8,9 +8,9 @@ using ProtoBuf;
 using Xunit;
 
 /// <summary>
-/// One test a job of the design notes, through the model as a caller uses it.
+/// One test for each use of the model, through the model as a caller uses it.
 /// </summary>
-public class JobTests
+public class UsageTests
 {
     static readonly DataSerializer Model = new DataSerializer();
 
