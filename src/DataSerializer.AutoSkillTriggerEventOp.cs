@@ -14,8 +14,8 @@ public sealed partial class DataSerializer : TypeModel
         // rejected.
         if(value is global::AutoSkillTriggerEventOp_Attack) {ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(((global::AutoSkillTriggerEventOp_Attack) value), writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
         else if(value is global::AutoSkillTriggerEventOp_HitByEnemy) {ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, writer);var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(((global::AutoSkillTriggerEventOp_HitByEnemy) value), writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
-        else if(((object)((object)(value)).GetType()) != typeof(global::AutoSkillTriggerEventOp))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AutoSkillTriggerEventOp), ((object)(value)).GetType());
+        else if(((object)value.GetType()) != typeof(global::AutoSkillTriggerEventOp))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AutoSkillTriggerEventOp), value.GetType());
     }
     /// <summary>
     /// The field number picks the concrete type. Input without field 10 or 20 throws, because this
@@ -29,18 +29,18 @@ public sealed partial class DataSerializer : TypeModel
             case 10 : 
                 // If an instance of another type already exists, a new Attack is created and Merge
                 // carries the existing data into it before the sub-message is read.
-                if(((object)(value)) != null && !(value is global::AutoSkillTriggerEventOp_Attack)) {var created = new global::AutoSkillTriggerEventOp_Attack(); ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::AutoSkillTriggerEventOp)ProtoBuf.ProtoReader.Merge(reader, value, created);}
+                if(value != null && !(value is global::AutoSkillTriggerEventOp_Attack)) {var created = new global::AutoSkillTriggerEventOp_Attack(); ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::AutoSkillTriggerEventOp)ProtoBuf.ProtoReader.Merge(reader, value, created);}
                 {global::AutoSkillTriggerEventOp_Attack current = ((global::AutoSkillTriggerEventOp_Attack )value); var token = ProtoBuf.ProtoReader.StartSubItem(reader); var result = Read(current, reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); value = result;}
                 continue;
             case 20 : 
-                if(((object)(value)) != null && !(value is global::AutoSkillTriggerEventOp_HitByEnemy)) {var created = new global::AutoSkillTriggerEventOp_HitByEnemy(); ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::AutoSkillTriggerEventOp)ProtoBuf.ProtoReader.Merge(reader, value, created);}
+                if(value != null && !(value is global::AutoSkillTriggerEventOp_HitByEnemy)) {var created = new global::AutoSkillTriggerEventOp_HitByEnemy(); ProtoBuf.ProtoReader.NoteObject(created, reader); value = (global::AutoSkillTriggerEventOp)ProtoBuf.ProtoReader.Merge(reader, value, created);}
                 {global::AutoSkillTriggerEventOp_HitByEnemy current = ((global::AutoSkillTriggerEventOp_HitByEnemy )value); var token = ProtoBuf.ProtoReader.StartSubItem(reader); var result = Read(current, reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); value = result;}
                 continue;
             default:
                 // Unknown fields are skipped only after a concrete instance exists.
-                if(((object)(value)) == null) {ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::AutoSkillTriggerEventOp));value = null;}reader.SkipField(); break;
+                if(value == null) {ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::AutoSkillTriggerEventOp));value = null;}reader.SkipField(); break;
         }
-        if(((object)(value)) == null) {ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::AutoSkillTriggerEventOp));value = null;}
+        if(value == null) {ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::AutoSkillTriggerEventOp));value = null;}
         return value;
     }
     /// <summary>
@@ -48,8 +48,8 @@ public sealed partial class DataSerializer : TypeModel
     /// </summary>
     private static void Write(global::AutoSkillTriggerEventOp_Attack value, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)((object)(value)).GetType()) != typeof(global::AutoSkillTriggerEventOp_Attack))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AutoSkillTriggerEventOp_Attack), ((object)(value)).GetType());
+        if(((object)value.GetType()) != typeof(global::AutoSkillTriggerEventOp_Attack))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AutoSkillTriggerEventOp_Attack), value.GetType());
     }
     /// <summary>
     /// Every field is skipped. An empty sub-message still yields a new instance.
@@ -60,10 +60,10 @@ public sealed partial class DataSerializer : TypeModel
         while ((field = reader.ReadFieldHeader()) > 0) switch (field)
         {
         default:
-            if (((object)value)==null) {value = new global::AutoSkillTriggerEventOp_Attack(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+            if (value == null) {value = new global::AutoSkillTriggerEventOp_Attack(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
             	reader.SkipField(); break;
         }
-        if (((object)value)==null) {value = new global::AutoSkillTriggerEventOp_Attack(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+        if (value == null) {value = new global::AutoSkillTriggerEventOp_Attack(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
         return value;
     }
 }

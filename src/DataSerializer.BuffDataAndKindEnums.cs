@@ -12,7 +12,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // Only an exact BuffData is accepted. A subclass instance throws here, because this writer
         // emits only BuffData's own seven fields, and anything a subclass adds would not reach the
         // stream.
-        if ((object) obj.GetType() != (object) typeof(BuffData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BuffData), obj.GetType());
+        if (obj.GetType() != (object) typeof(BuffData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BuffData), obj.GetType());
         {
             // A code of 0 is not written. On read, a fresh object keeps 0 for it. When reading
             // into an existing object, an omitted field leaves that object's current value in
@@ -64,7 +64,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             var duration = obj.duration;
             // 0f is compared with !=, so negative zero counts as zero and is omitted, reading back
             // as positive zero. NaN compares unequal to zero, so it is written.
-            if (duration != (float) 0) 
+            if (duration != 0) 
             {
                 // Fixed32 stores the float as its four raw bytes, so every written duration costs
                 // 4 bytes plus the header.
@@ -74,7 +74,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         }
         {
             var interval = obj.interval;
-            if (interval != (float) 0) 
+            if (interval != 0) 
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
                 ProtoBuf.ProtoWriter.WriteSingle(interval, writer);
@@ -104,7 +104,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             {
                 // Creation waits until a field header is actually seen, so a caller-supplied
                 // instance is filled in place rather than replaced.
-                if ((object) obj == null)
+                if (obj == null)
                 {
                     // GetUninitializedObject does not run a constructor or field initializers. Any
                     // field the stream leaves out therefore stays at the CLR default (0, 0f or
@@ -121,7 +121,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             }
             if (field == 2)
             {
-                if ((object) obj == null)
+                if (obj == null)
                 {
                     var created = (BuffData) ProtoBuf.BclHelpers.GetUninitializedObject(typeof(BuffData));
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -137,7 +137,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             }
             if (field == 3)
             {
-                if ((object) obj == null)
+                if (obj == null)
                 {
                     var created = (BuffData) ProtoBuf.BclHelpers.GetUninitializedObject(typeof(BuffData));
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -161,7 +161,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             }
             if (field == 4)
             {
-                if ((object) obj == null)
+                if (obj == null)
                 {
                     var created = (BuffData) ProtoBuf.BclHelpers.GetUninitializedObject(typeof(BuffData));
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -183,7 +183,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             }
             if (field == 5)
             {
-                if ((object) obj == null)
+                if (obj == null)
                 {
                     var created = (BuffData) ProtoBuf.BclHelpers.GetUninitializedObject(typeof(BuffData));
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -197,7 +197,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             }
             if (field == 6)
             {
-                if ((object) obj == null)
+                if (obj == null)
                 {
                     var created = (BuffData) ProtoBuf.BclHelpers.GetUninitializedObject(typeof(BuffData));
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -209,7 +209,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             }
             if (field == 7)
             {
-                if ((object) obj == null)
+                if (obj == null)
                 {
                     var created = (BuffData) ProtoBuf.BclHelpers.GetUninitializedObject(typeof(BuffData));
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -222,7 +222,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             // An unknown field number is skipped rather than rejected, so data written with extra
             // fields still loads. The object is created first, so a message holding only unknown
             // fields still yields an instance.
-            if ((object) obj == null)
+            if (obj == null)
             {
                 var created = (BuffData) ProtoBuf.BclHelpers.GetUninitializedObject(typeof(BuffData));
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -232,7 +232,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         }
         // An empty message, with no fields at all, still produces a fresh instance here. When
         // called with null, this method therefore never returns null.
-        if ((object) obj == null)
+        if (obj == null)
         {
             var created = (BuffData) ProtoBuf.BclHelpers.GetUninitializedObject(typeof(BuffData));
             ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -1212,7 +1212,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The existing value is passed in, so the nested message merges into it
                     // instead of replacing it.
-                    var read = Read((ObstacleData) value, reader);
+                    var read = Read(value, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // A null read result keeps the previous value.
                     if (read != null)
@@ -1274,7 +1274,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The existing UnitBase is handed to the reader to be filled or updated.
-                    var read = Read((UnitBase) value, reader);
+                    var read = Read(value, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     if (read != null)
                     {   

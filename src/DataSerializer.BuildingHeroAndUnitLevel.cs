@@ -166,13 +166,13 @@ using System.Collections.Generic;
                 // Zero is omitted. Read assigns only the fields it sees, so reading into an
                 // existing Hero leaves its previous id in place instead of resetting it to zero.
                 // Only a fresh object ends up with zero.
-                if (tmp0 != (int)default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                if (tmp0 != default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest); }
             }
             { global::HeroKind tmp1 = value.kind;
                 // A kind equal to the enum's zero value is not written, like an integer zero. A
                 // fresh reader's default supplies it.
-                if (tmp1 != (global::HeroKind)default) {
+                if (tmp1 != default) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     switch (tmp1)
                     {
@@ -243,15 +243,15 @@ using System.Collections.Generic;
                             break;
                     }} }
             { int tmp2 = value.lv;
-                if (tmp2 != (int)default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                if (tmp2 != default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest); }
             }
             { int tmp3 = value.exp;
-                if (tmp3 != (int)default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+                if (tmp3 != default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest); }
             }
             { int tmp4 = value.hp;
-                if (tmp4 != (int)default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+                if (tmp4 != default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest); }
             }
             { byte[] tmp5 = value.skillLevelList;
@@ -260,7 +260,7 @@ using System.Collections.Generic;
                 global::ProtoBuf.ProtoWriter.WriteBytes(tmp5, dest); }
             }
             { int tmp6 = value.defense;
-                if (tmp6 != (int)default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+                if (tmp6 != default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest); }
             }
             // Timestamps are written even when they hold the default DateTime, unlike the integer
@@ -270,15 +270,15 @@ using System.Collections.Generic;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.BclHelpers.WriteDateTime(value.levelupStart, dest);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.BclHelpers.WriteDateTime(value.levelupEnd, dest);
             { int tmp11 = value.heromission;
-                if (tmp11 != (int)default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+                if (tmp11 != default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest); }
             }
             { int tmp12 = value.starGrade;
-                if (tmp12 != (int)default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+                if (tmp12 != default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp12, dest); }
             }
             { global::HeroGrade tmp13 = value.HeroGrade;
-                if (tmp13 != (global::HeroGrade)default) {
+                if (tmp13 != default) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                     switch (tmp13)
                     {
@@ -302,7 +302,7 @@ using System.Collections.Generic;
                             break;
                     }} }
             { int tmp22 = value.unitIndex;
-                if (tmp22 != (int)default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
+                if (tmp22 != default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp22, dest); }
             }
             { global::System.Collections.Generic.List<int> tmp23 = value.EquipList;
@@ -315,11 +315,11 @@ using System.Collections.Generic;
                 }}}
             }
             { int tmp28 = value.EnhanceIndex;
-                if (tmp28 != (int)default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
+                if (tmp28 != default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp28, dest); }
             }
             { int tmp29 = value.addHp;
-                if (tmp29 != (int)default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
+                if (tmp29 != default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp29, dest); }
             }
         }
@@ -551,7 +551,7 @@ using System.Collections.Generic;
             { global::UnitKind tmp0 = value.kind;
                 // A kind equal to the enum's zero value is not written; the reader's default
                 // supplies it.
-                if (tmp0 != (global::UnitKind)default) {
+                if (tmp0 != default) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     switch (tmp0)
                     {
@@ -589,7 +589,7 @@ using System.Collections.Generic;
                             break;
                     }} }
             { int tmp1 = value.lv;
-                if (tmp1 != (int)default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                if (tmp1 != default) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest); }
             }
             // Written even for the default DateTime, so fields 3 and 4 are always present.

@@ -11,13 +11,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::VSDictionary<global::CampaignBuffData> a, global::ProtoBuf.ProtoWriter b){
         // Only the exact type is accepted. A derived instance throws here instead of being written
         // with this type's field layout.
-        if(((object)a).GetType() != typeof(VSDictionary<CampaignBuffData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<CampaignBuffData>), ((object)a).GetType());
+        if(a.GetType() != typeof(VSDictionary<CampaignBuffData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<CampaignBuffData>), a.GetType());
 
 		IDictionary<int, CampaignBuffData> aElements = a.Elements;
 		// A null Elements writes no bytes, so it encodes the same as an empty dictionary.
 		if(aElements!= null)
 		{
-			foreach(KeyValuePair<int,CampaignBuffData> aElement in ((IDictionary<int,CampaignBuffData>)aElements))
+			foreach(KeyValuePair<int,CampaignBuffData> aElement in aElements)
 			{
                 // Each pair goes out as its own field 1 entry with a length prefix: an entry whose
                 // body is 5 bytes takes 0x0A, 0x05 and then those 5 bytes. The reader only
@@ -37,7 +37,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// the same numbers, so renumbering one side breaks data already stored or sent.
     /// </summary>
     private static void Write(global::BriviDex.Models.AuthInfo a, global::ProtoBuf.ProtoWriter b){
-        if(((object)a).GetType() != typeof(BriviDex.Models.AuthInfo))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.AuthInfo), ((object)a).GetType());
+        if(a.GetType() != typeof(BriviDex.Models.AuthInfo))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.AuthInfo), a.GetType());
 
 		{
 			string aUserID = a.userID;
@@ -83,12 +83,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// field 1 entry per pair.
     /// </summary>
     private static void Write(global::VSDictionary<global::UserSpellItemData> a, global::ProtoBuf.ProtoWriter b){
-        if(((object)a).GetType() != typeof(VSDictionary<UserSpellItemData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<UserSpellItemData>), ((object)a).GetType());
+        if(a.GetType() != typeof(VSDictionary<UserSpellItemData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<UserSpellItemData>), a.GetType());
 
 		IDictionary<int, UserSpellItemData> aElements = a.Elements;
 		if(aElements!= null)
 		{
-			foreach(KeyValuePair<int,UserSpellItemData> aElement in ((IDictionary<int,UserSpellItemData>)aElements))
+			foreach(KeyValuePair<int,UserSpellItemData> aElement in aElements)
 			{
                 ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 				SubItemToken token = ProtoWriter.StartSubItem(null, b);
@@ -103,12 +103,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// field 1 entry per pair.
     /// </summary>
     private static void Write(global::VSDictionary<global::TalkBoxData> a, global::ProtoBuf.ProtoWriter b){
-        if(((object)a).GetType() != typeof(VSDictionary<TalkBoxData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<TalkBoxData>), ((object)a).GetType());
+        if(a.GetType() != typeof(VSDictionary<TalkBoxData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<TalkBoxData>), a.GetType());
 
 		IDictionary<int, TalkBoxData> aElements = a.Elements;
 		if(aElements!= null)
 		{
-			foreach(KeyValuePair<int,TalkBoxData> aElement in ((IDictionary<int,TalkBoxData>)aElements))
+			foreach(KeyValuePair<int,TalkBoxData> aElement in aElements)
 			{
                 ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 				SubItemToken token = ProtoWriter.StartSubItem(null, b);
@@ -122,7 +122,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// Field numbers are 1 side, 2 image, 3 name and 4 content, matched by the Read overload.
     /// </summary>
     private static void Write(global::TalkBoxDataElement a, global::ProtoBuf.ProtoWriter b){
-        if(((object)a).GetType() != typeof(TalkBoxDataElement))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TalkBoxDataElement), ((object)a).GetType());
+        if(a.GetType() != typeof(TalkBoxDataElement))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TalkBoxDataElement), a.GetType());
 
 		{
 			int aSide = a.side;
@@ -170,12 +170,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// field 1 entry per pair.
     /// </summary>
     private static void Write(global::VSDictionary<global::GuideQuestTableData> a, global::ProtoBuf.ProtoWriter b){
-        if(((object)a).GetType() != typeof(VSDictionary<GuideQuestTableData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<GuideQuestTableData>), ((object)a).GetType());
+        if(a.GetType() != typeof(VSDictionary<GuideQuestTableData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<GuideQuestTableData>), a.GetType());
 
 		IDictionary<int, GuideQuestTableData> aElements = a.Elements;
 		if(aElements!= null)
 		{
-			foreach(KeyValuePair<int,GuideQuestTableData> aElement in ((IDictionary<int,GuideQuestTableData>)aElements))
+			foreach(KeyValuePair<int,GuideQuestTableData> aElement in aElements)
 			{
                 ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 				SubItemToken token = ProtoWriter.StartSubItem(null, b);
@@ -190,12 +190,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// field 1 entry per pair.
     /// </summary>
     private static void Write(global::VSDictionary<global::UserQuestTableData> a, global::ProtoBuf.ProtoWriter b){
-        if(((object)a).GetType() != typeof(VSDictionary<UserQuestTableData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<UserQuestTableData>), ((object)a).GetType());
+        if(a.GetType() != typeof(VSDictionary<UserQuestTableData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<UserQuestTableData>), a.GetType());
 
 		IDictionary<int, UserQuestTableData> aElements = a.Elements;
 		if(aElements!= null)
 		{
-			foreach(KeyValuePair<int,UserQuestTableData> aElement in ((IDictionary<int,UserQuestTableData>)aElements))
+			foreach(KeyValuePair<int,UserQuestTableData> aElement in aElements)
 			{
                 ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 				SubItemToken token = ProtoWriter.StartSubItem(null, b);
@@ -210,12 +210,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// field 1 entry per pair.
     /// </summary>
     private static void Write(global::VSDictionary<global::EventGiftData> a, global::ProtoBuf.ProtoWriter b){
-        if(((object)a).GetType() != typeof(VSDictionary<EventGiftData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<EventGiftData>), ((object)a).GetType());
+        if(a.GetType() != typeof(VSDictionary<EventGiftData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<EventGiftData>), a.GetType());
 
 		IDictionary<int, EventGiftData> aElements = a.Elements;
 		if(aElements!= null)
 		{
-			foreach(KeyValuePair<int,EventGiftData> aElement in ((IDictionary<int,EventGiftData>)aElements))
+			foreach(KeyValuePair<int,EventGiftData> aElement in aElements)
 			{
                 ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 				SubItemToken token = ProtoWriter.StartSubItem(null, b);
@@ -230,12 +230,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// field 1 entry per pair.
     /// </summary>
     private static void Write(global::VSDictionary<global::DecorationData> a, global::ProtoBuf.ProtoWriter b){
-        if(((object)a).GetType() != typeof(VSDictionary<DecorationData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<DecorationData>), ((object)a).GetType());
+        if(a.GetType() != typeof(VSDictionary<DecorationData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<DecorationData>), a.GetType());
 
 		IDictionary<int, DecorationData> aElements = a.Elements;
 		if(aElements!= null)
 		{
-			foreach(KeyValuePair<int,DecorationData> aElement in ((IDictionary<int,DecorationData>)aElements))
+			foreach(KeyValuePair<int,DecorationData> aElement in aElements)
 			{
                 ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 				SubItemToken token = ProtoWriter.StartSubItem(null, b);
@@ -250,12 +250,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// field 1 entry per pair.
     /// </summary>
     private static void Write(global::VSDictionary<global::SpecialMissionData> a, global::ProtoBuf.ProtoWriter b){
-        if(((object)a).GetType() != typeof(VSDictionary<SpecialMissionData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<SpecialMissionData>), ((object)a).GetType());
+        if(a.GetType() != typeof(VSDictionary<SpecialMissionData>))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<SpecialMissionData>), a.GetType());
 
 		IDictionary<int, SpecialMissionData> aElements = a.Elements;
 		if(aElements!= null)
 		{
-			foreach(KeyValuePair<int,SpecialMissionData> aElement in ((IDictionary<int,SpecialMissionData>)aElements))
+			foreach(KeyValuePair<int,SpecialMissionData> aElement in aElements)
 			{
                 ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 				SubItemToken token = ProtoWriter.StartSubItem(null, b);

@@ -8,8 +8,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(CampaignBuffData obj, ProtoBuf.ProtoWriter writer) {
       // Only the exact declared type is accepted. A subclass would carry members this writer does
       // not know, so it is rejected rather than written partially.
-      if (((object) obj).GetType() != typeof (CampaignBuffData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CampaignBuffData), ((object) obj).GetType());
+      if (obj.GetType() != typeof (CampaignBuffData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CampaignBuffData), obj.GetType());
       // Zero and null values are not written, to keep the output compact. On reading, a missing
       // field keeps the target's own value, so a member whose initial value is not zero or null
       // would not round-trip a stored zero.
@@ -52,7 +52,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(211, writer);
             break;
           default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) campaignBuffType);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, campaignBuffType);
             break;
         }
       }
@@ -195,8 +195,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// so an empty string is still written but a null one is not.
     /// </summary>
     private static void Write(UserSpellItemData obj, ProtoBuf.ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof (UserSpellItemData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (UserSpellItemData), ((object) obj).GetType());
+      if (obj.GetType() != typeof (UserSpellItemData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (UserSpellItemData), obj.GetType());
       int code = obj.code;
       if (code != 0) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -262,7 +262,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) resourceType);
+          ProtoBuf.ProtoWriter.ThrowEnumException(writer, resourceType);
           break;
       }
     }
@@ -400,8 +400,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes the code, then one length-delimited sub-message per dialogue element.
     /// </summary>
     private static void Write(TalkBoxData obj, ProtoBuf.ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof (TalkBoxData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TalkBoxData), ((object) obj).GetType());
+      if (obj.GetType() != typeof (TalkBoxData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (TalkBoxData), obj.GetType());
       int code = obj.code;
       if (code != 0) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -420,7 +420,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             // opened by StartSubItem. EndSubItem must come after the nested write so the writer
             // can close that length.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
             DataSerializer.Write(current, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
         }
@@ -474,7 +474,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             // nothing is reassigned. Only a freshly created list is stored back. Reading into an
             // existing TalkBoxData therefore adds to its dialogue elements rather than replacing
             // them.
-            List<TalkBoxDataElement> talkBoxDataElementList = local != list ? list : (List<TalkBoxDataElement>) null;
+            List<TalkBoxDataElement> talkBoxDataElementList = local != list ? list : null;
             if (talkBoxDataElementList != null) {
               obj.dataList = talkBoxDataElementList;
               continue;
@@ -503,8 +503,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// spell item cost.
     /// </summary>
     private static void Write(EventGiftData obj, ProtoBuf.ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof (EventGiftData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (EventGiftData), ((object) obj).GetType());
+      if (obj.GetType() != typeof (EventGiftData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (EventGiftData), obj.GetType());
       int code = obj.code;
       if (code != 0) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -542,7 +542,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
           default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) resourceType);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, resourceType);
             break;
         }
       }
@@ -644,8 +644,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// than as plain fields.
     /// </summary>
     private static void Write(DecorationData obj, ProtoBuf.ProtoWriter writer) {
-      if (((object) obj).GetType() != typeof (DecorationData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (DecorationData), ((object) obj).GetType());
+      if (obj.GetType() != typeof (DecorationData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (DecorationData), obj.GetType());
       int code = obj.code;
       if (code != 0) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -669,7 +669,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // With AsReference, a SoundData instance shared by several decorations is written once,
         // and later occurrences refer back to it. With UseConstructor, the reading side builds the
         // object through its constructor.
-        ProtoBuf.BclHelpers.WriteNetObject((object) selectSound, writer, 317, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+        ProtoBuf.BclHelpers.WriteNetObject(selectSound, writer, 317, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
       }
       int size = obj.size;
       // size is the last field, so this early return is where writing ends. A field added after it

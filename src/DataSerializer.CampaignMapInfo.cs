@@ -16,20 +16,20 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				{
 					// Every branch creates obj before touching it. That way the instance exists,
 					// and is noted with the reader, whichever field happens to come first.
-					if(unchecked((object)(obj) == (object)(null))) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.code = value;
 					break;
 				}
 				case 2:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					// Only values 0 to 3 are accepted. Any other value throws through
 					// ThrowEnumException and is never stored. Extending UpgradeType needs a new
 					// case here.
 					switch(value) {
-						case 0: upgradeType = (UpgradeType)0; break;
+						case 0: upgradeType = 0; break;
 						case 1: upgradeType = (UpgradeType)1; break;
 						case 2: upgradeType = (UpgradeType)2; break;
 						case 3: upgradeType = (UpgradeType)3; break;
@@ -40,10 +40,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				case 3:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					switch(value) {
-						case 0: subType = (UpgradeSubType)0; break;
+						case 0: subType = 0; break;
 						case 1: subType = (UpgradeSubType)1; break;
 						case 2: subType = (UpgradeSubType)2; break;
 						case 3: subType = (UpgradeSubType)3; break;
@@ -57,19 +57,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				case 4:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.townhall = value;
 					break;
 				}
 				case 5:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					// Only values 0 to 8 map to ResourceType. Anything else throws rather than
 					// storing an undefined enum value.
 					switch(value) {
-						case 0: costType = (ResourceType)0; break;
+						case 0: costType = 0; break;
 						case 1: costType = (ResourceType)1; break;
 						case 2: costType = (ResourceType)2; break;
 						case 3: costType = (ResourceType)3; break;
@@ -85,21 +85,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				case 6:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.cost = value;
 					break;
 				}
 				case 7:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.trainingtime = value;
 					break;
 				}
 				case 8:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.uppercent = value;
 					break;
@@ -108,14 +108,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				// fields still loads.
 				default:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.SkipField();
 					break;
 				}
 			}
 		}
 		// An empty message still returns a fresh AcademyUpgrade with all fields at their defaults.
-		if(unchecked((object)(obj) == (object)(null))) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+		if(unchecked(obj == null)) { obj = new AcademyUpgrade(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 		return obj;
 	}
 
@@ -126,13 +126,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	static void Write(ContinentInfo obj, ProtoBuf.ProtoWriter writer) {
 		// Only the exact ContinentInfo type is written. A subclass instance throws instead of
 		// losing its extra data.
-		if (unchecked((object)(((ContinentInfo)obj).GetType()) != (object)(typeof(ContinentInfo)))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ContinentInfo), ((ContinentInfo)obj).GetType());
+		if (unchecked(obj.GetType() != (object)(typeof(ContinentInfo)))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ContinentInfo), obj.GetType());
 		{
-			int value = (int)(obj.code);
+			int value = obj.code;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.world_index);
+			int value = obj.world_index;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
@@ -166,21 +166,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 					// The instance is noted with the reader as soon as it is created. A
 					// MissionInfo read later in this message can then point its parentContinent
 					// back at it.
-					if(unchecked((object)(obj) == (object)(null))) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.code = value;
 					break;
 				}
 				case 2:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.world_index = value;
 					break;
 				}
 				case 3:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					string value = reader.ReadString();
 					if (value != null) {
 						obj.name = value;
@@ -189,7 +189,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				case 4:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					// Entries are added to any dictionary the object already holds. They do not
 					// replace it.
 					System.Collections.Generic.Dictionary<int, MissionInfo> map = obj.missionInfo;
@@ -215,7 +215,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 					// If entries went into the dictionary the object already held, result becomes
 					// null and nothing is reassigned. A newly built dictionary is stored on the
 					// object.
-					result = unchecked((object)(result) == (object)(map)) ? null : map;
+					result = unchecked(result == map) ? null : map;
 					if (result != null) {
 						obj.missionInfo = result;
 					}
@@ -223,13 +223,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				default:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.SkipField();
 					break;
 				}
 			}
 		}
-		if(unchecked((object)(obj) == (object)(null))) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+		if(unchecked(obj == null)) { obj = (ContinentInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ContinentInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 		return obj;
 	}
 
@@ -238,7 +238,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// null strings are omitted.
 	/// </summary>
 	static void Write(MissionInfo obj, ProtoBuf.ProtoWriter writer) {
-		if (unchecked((object)(((MissionInfo)obj).GetType()) != (object)(typeof(MissionInfo)))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MissionInfo), ((MissionInfo)obj).GetType());
+		if (unchecked(obj.GetType() != (object)(typeof(MissionInfo)))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MissionInfo), obj.GetType());
 		{
 			ContinentInfo value = obj.parentContinent;
 			// The continent is written as a reference, so every mission pointing at the same
@@ -248,15 +248,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			if (value != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.BclHelpers.WriteNetObject(value, writer, 475, ProtoBuf.BclHelpers.NetObjectOptions.AsReference); }
 		}
 		{
-			int value = (int)(obj.code);
+			int value = obj.code;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.world);
+			int value = obj.world;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.mission);
+			int value = obj.mission;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
@@ -268,11 +268,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			if (value != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(value, writer); }
 		}
 		{
-			int value = (int)(obj.grade);
+			int value = obj.grade;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.heroLimit);
+			int value = obj.heroLimit;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
@@ -306,40 +306,40 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			switch(field) {
 				case 1:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					// This resolves the reference written with key 475. If the continent was seen
 					// earlier in the stream, the same instance is returned rather than a copy.
 					ContinentInfo parent = (ContinentInfo)ProtoBuf.BclHelpers.ReadNetObject(obj.parentContinent, reader, 475, typeof(ContinentInfo), ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
 					// A null result leaves any existing parentContinent in place.
-					if (unchecked((object)(parent) != (object)(null))) {
+					if (unchecked(parent != null)) {
 						obj.parentContinent = parent;
 					}
 					break;
 				}
 				case 2:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.code = value;
 					break;
 				}
 				case 3:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.world = value;
 					break;
 				}
 				case 4:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.mission = value;
 					break;
 				}
 				case 5:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					string value = reader.ReadString();
 					if (value != null) {
 						obj.title = value;
@@ -348,7 +348,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				case 6:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					string value = reader.ReadString();
 					if (value != null) {
 						obj.subTitle = value;
@@ -357,21 +357,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				case 7:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.grade = value;
 					break;
 				}
 				case 8:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					int value = reader.ReadInt32();
 					obj.heroLimit = value;
 					break;
 				}
 				case 9:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					string value = reader.ReadString();
 					if (value != null) {
 						obj.worldmapFilename = value;
@@ -380,7 +380,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				case 10:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					string value = reader.ReadString();
 					if (value != null) {
 						obj.desc = value;
@@ -389,7 +389,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				case 11:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					// Stage entries merge into an existing stageInfo dictionary in the same way. A
 					// duplicate stage key throws.
 					System.Collections.Generic.Dictionary<int, StageInfo> map = obj.stageInfo;
@@ -405,7 +405,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<int, StageInfo>>)target).Add(entry);
 					} while (reader.TryReadFieldHeader(fieldNumber));
-					result = unchecked((object)(result) == (object)(map)) ? null : map;
+					result = unchecked(result == map) ? null : map;
 					if (result != null) {
 						obj.stageInfo = result;
 					}
@@ -413,13 +413,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				default:
 				{
-					if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+					if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.SkipField();
 					break;
 				}
 			}
 		}
-		if(unchecked((object)(obj) == (object)(null))) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+		if(unchecked(obj == null)) { obj = (MissionInfo)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(MissionInfo)); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 		return obj;
 	}
 
@@ -428,36 +428,36 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// written.
 	/// </summary>
 	static void Write(StageInfo obj, ProtoBuf.ProtoWriter writer) {
-		if (unchecked((object)(((StageInfo)obj).GetType()) != (object)(typeof(StageInfo)))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StageInfo), ((StageInfo)obj).GetType());
+		if (unchecked(obj.GetType() != (object)(typeof(StageInfo)))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StageInfo), obj.GetType());
 		{
-			int value = (int)(obj.code);
+			int value = obj.code;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.world);
+			int value = obj.world;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.mission);
+			int value = obj.mission;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.stage);
+			int value = obj.stage;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			MissionStageType value = (MissionStageType)(obj.type);
+			MissionStageType value = obj.type;
 			// Stage type 0 is the default and is never written. Values outside 0 to 4 throw after
 			// the field header has already been emitted.
 			if(unchecked(value != default(MissionStageType))) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				switch(value) {
-					case (MissionStageType)(0): ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+					case 0: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
 					case (MissionStageType)(1): ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
 					case (MissionStageType)(2): ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
 					case (MissionStageType)(3): ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
 					case (MissionStageType)(4): ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-					default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value); break;
+					default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
 				}
 			}
 		}
@@ -478,27 +478,27 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			if (value != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(value, writer); }
 		}
 		{
-			int value = (int)(obj.gold);
+			int value = obj.gold;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.mana);
+			int value = obj.mana;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.egg);
+			int value = obj.egg;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.buff);
+			int value = obj.buff;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.stamina_cost);
+			int value = obj.stamina_cost;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
-			int value = (int)(obj.dropIndex);
+			int value = obj.dropIndex;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 		{
@@ -506,7 +506,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			if (value != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(value, writer); }
 		}
 		{
-			int value = (int)(obj.entranceCount);
+			int value = obj.entranceCount;
 			if(unchecked(value != default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
 		}
 	}

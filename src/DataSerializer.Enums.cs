@@ -19,15 +19,15 @@ public sealed partial class DataSerializer : TypeModel
         // Members are matched by name and written as fixed wire numbers, so the enum's own
         // underlying values never reach the stream. Changing a number here means changing the
         // matching case in Read as well.
-        if((a == CampaignBuffType.Atk)) ProtoWriter.WriteInt32(((int)(100)), b);
-        else if((a == CampaignBuffType.Def)) ProtoWriter.WriteInt32(((int)(101)), b);
-        else if((a == CampaignBuffType.Hp)) ProtoWriter.WriteInt32(((int)(110)), b);
-        else if((a == CampaignBuffType.Cost)) ProtoWriter.WriteInt32(((int)(111)), b);
-        else if((a == CampaignBuffType.AtkWarrior)) ProtoWriter.WriteInt32(((int)(200)), b);
-        else if((a == CampaignBuffType.AtkArcher)) ProtoWriter.WriteInt32(((int)(201)), b);
-        else if((a == CampaignBuffType.CostWarrior)) ProtoWriter.WriteInt32(((int)(210)), b);
-        else if((a == CampaignBuffType.CostArcher)) ProtoWriter.WriteInt32(((int)(211)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == CampaignBuffType.Atk)) ProtoWriter.WriteInt32(100, b);
+        else if((a == CampaignBuffType.Def)) ProtoWriter.WriteInt32(101, b);
+        else if((a == CampaignBuffType.Hp)) ProtoWriter.WriteInt32(110, b);
+        else if((a == CampaignBuffType.Cost)) ProtoWriter.WriteInt32(111, b);
+        else if((a == CampaignBuffType.AtkWarrior)) ProtoWriter.WriteInt32(200, b);
+        else if((a == CampaignBuffType.AtkArcher)) ProtoWriter.WriteInt32(201, b);
+        else if((a == CampaignBuffType.CostWarrior)) ProtoWriter.WriteInt32(210, b);
+        else if((a == CampaignBuffType.CostArcher)) ProtoWriter.WriteInt32(211, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     /// <summary>
@@ -43,14 +43,14 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(100)) : result = CampaignBuffType.Atk; break;
-            case ((int)(101)) : result = CampaignBuffType.Def; break;
-            case ((int)(110)) : result = CampaignBuffType.Hp; break;
-            case ((int)(111)) : result = CampaignBuffType.Cost; break;
-            case ((int)(200)) : result = CampaignBuffType.AtkWarrior; break;
-            case ((int)(201)) : result = CampaignBuffType.AtkArcher; break;
-            case ((int)(210)) : result = CampaignBuffType.CostWarrior; break;
-            case ((int)(211)) : result = CampaignBuffType.CostArcher; break;
+            case 100: result = CampaignBuffType.Atk; break;
+            case 101: result = CampaignBuffType.Def; break;
+            case 110: result = CampaignBuffType.Hp; break;
+            case 111: result = CampaignBuffType.Cost; break;
+            case 200: result = CampaignBuffType.AtkWarrior; break;
+            case 201: result = CampaignBuffType.AtkArcher; break;
+            case 210: result = CampaignBuffType.CostWarrior; break;
+            case 211: result = CampaignBuffType.CostArcher; break;
             // An unmapped number such as 102 throws instead of falling back to a default member. A
             // sender with extra members therefore fails here.
             default : b.ThrowEnumException(typeof (CampaignBuffType), value);  break;
@@ -62,9 +62,9 @@ public sealed partial class DataSerializer : TypeModel
     {
         // The framing is the same as above: field 1, varint. System goes out as 0x08 0x00.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == MailType.system)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == MailType.character)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == MailType.system)) ProtoWriter.WriteInt32(0, b);
+        else if((a == MailType.character)) ProtoWriter.WriteInt32(1, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static MailType Read(MailType a, ProtoReader b)
@@ -74,8 +74,8 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = MailType.system; break;
-            case ((int)(1)) : result = MailType.character; break;
+            case 0: result = MailType.system; break;
+            case 1: result = MailType.character; break;
             default : b.ThrowEnumException(typeof (MailType), value);  break;
         }
         return result;
@@ -84,11 +84,11 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(VSEventType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == VSEventType.cleared)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == VSEventType.nextWave)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else if((a == VSEventType.gameOver)) ProtoWriter.WriteInt32(((int)(2)), b);
-        else if((a == VSEventType.end)) ProtoWriter.WriteInt32(((int)(3)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == VSEventType.cleared)) ProtoWriter.WriteInt32(0, b);
+        else if((a == VSEventType.nextWave)) ProtoWriter.WriteInt32(1, b);
+        else if((a == VSEventType.gameOver)) ProtoWriter.WriteInt32(2, b);
+        else if((a == VSEventType.end)) ProtoWriter.WriteInt32(3, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static VSEventType Read(VSEventType a, ProtoReader b)
@@ -99,10 +99,10 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = VSEventType.cleared; break;
-            case ((int)(1)) : result = VSEventType.nextWave; break;
-            case ((int)(2)) : result = VSEventType.gameOver; break;
-            case ((int)(3)) : result = VSEventType.end; break;
+            case 0: result = VSEventType.cleared; break;
+            case 1: result = VSEventType.nextWave; break;
+            case 2: result = VSEventType.gameOver; break;
+            case 3: result = VSEventType.end; break;
             default : b.ThrowEnumException(typeof (VSEventType), value);  break;
         }
         return result;
@@ -111,9 +111,9 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(LoginType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == LoginType.EmailLogin)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == LoginType.GuestLogin)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == LoginType.EmailLogin)) ProtoWriter.WriteInt32(0, b);
+        else if((a == LoginType.GuestLogin)) ProtoWriter.WriteInt32(1, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     /// <summary>
@@ -127,8 +127,8 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = LoginType.EmailLogin; break;
-            case ((int)(1)) : result = LoginType.GuestLogin; break;
+            case 0: result = LoginType.EmailLogin; break;
+            case 1: result = LoginType.GuestLogin; break;
             default : b.ThrowEnumException(typeof (LoginType), value);  break;
         }
         return result;
@@ -141,9 +141,9 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(ServerStatus a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == ServerStatus.RUNNING)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == ServerStatus.MAINTENANCE)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == ServerStatus.RUNNING)) ProtoWriter.WriteInt32(0, b);
+        else if((a == ServerStatus.MAINTENANCE)) ProtoWriter.WriteInt32(1, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static ServerStatus Read(ServerStatus a, ProtoReader b)
@@ -153,8 +153,8 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = ServerStatus.RUNNING; break;
-            case ((int)(1)) : result = ServerStatus.MAINTENANCE; break;
+            case 0: result = ServerStatus.RUNNING; break;
+            case 1: result = ServerStatus.MAINTENANCE; break;
             default : b.ThrowEnumException(typeof (ServerStatus), value);  break;
         }
         return result;
@@ -163,9 +163,9 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(GuildMemberType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == GuildMemberType.Master)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == GuildMemberType.Member)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == GuildMemberType.Master)) ProtoWriter.WriteInt32(0, b);
+        else if((a == GuildMemberType.Member)) ProtoWriter.WriteInt32(1, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static GuildMemberType Read(GuildMemberType a, ProtoReader b)
@@ -175,8 +175,8 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = GuildMemberType.Master; break;
-            case ((int)(1)) : result = GuildMemberType.Member; break;
+            case 0: result = GuildMemberType.Master; break;
+            case 1: result = GuildMemberType.Member; break;
             default : b.ThrowEnumException(typeof (GuildMemberType), value);  break;
         }
         return result;
@@ -185,11 +185,11 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(HeroDeckType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == HeroDeckType.AtkDeck)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == HeroDeckType.SupporterDeck)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else if((a == HeroDeckType.BuffSupporterDeck)) ProtoWriter.WriteInt32(((int)(2)), b);
-        else if((a == HeroDeckType.ResurrectionDeck)) ProtoWriter.WriteInt32(((int)(3)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == HeroDeckType.AtkDeck)) ProtoWriter.WriteInt32(0, b);
+        else if((a == HeroDeckType.SupporterDeck)) ProtoWriter.WriteInt32(1, b);
+        else if((a == HeroDeckType.BuffSupporterDeck)) ProtoWriter.WriteInt32(2, b);
+        else if((a == HeroDeckType.ResurrectionDeck)) ProtoWriter.WriteInt32(3, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static HeroDeckType Read(HeroDeckType a, ProtoReader b)
@@ -199,11 +199,11 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = HeroDeckType.AtkDeck; break;
-            case ((int)(1)) : result = HeroDeckType.SupporterDeck; break;
-            case ((int)(2)) : result = HeroDeckType.BuffSupporterDeck; break;
-            case ((int)(3)) : result = HeroDeckType.ResurrectionDeck; break;
-            case ((int)(4)) : result = HeroDeckType.ResurrectionDeck; break;
+            case 0: result = HeroDeckType.AtkDeck; break;
+            case 1: result = HeroDeckType.SupporterDeck; break;
+            case 2: result = HeroDeckType.BuffSupporterDeck; break;
+            case 3: result = HeroDeckType.ResurrectionDeck; break;
+            case 4: result = HeroDeckType.ResurrectionDeck; break;
             default : b.ThrowEnumException(typeof (HeroDeckType), value);  break;
         }
         return result;
@@ -212,11 +212,11 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(UpgradeType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == UpgradeType.HeroUpgradeType)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == UpgradeType.CastleUpgradeType)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else if((a == UpgradeType.GoldUpgradeType)) ProtoWriter.WriteInt32(((int)(2)), b);
-        else if((a == UpgradeType.FruitUpgradeType)) ProtoWriter.WriteInt32(((int)(3)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == UpgradeType.HeroUpgradeType)) ProtoWriter.WriteInt32(0, b);
+        else if((a == UpgradeType.CastleUpgradeType)) ProtoWriter.WriteInt32(1, b);
+        else if((a == UpgradeType.GoldUpgradeType)) ProtoWriter.WriteInt32(2, b);
+        else if((a == UpgradeType.FruitUpgradeType)) ProtoWriter.WriteInt32(3, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static UpgradeType Read(UpgradeType a, ProtoReader b)
@@ -226,10 +226,10 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = UpgradeType.HeroUpgradeType; break;
-            case ((int)(1)) : result = UpgradeType.CastleUpgradeType; break;
-            case ((int)(2)) : result = UpgradeType.GoldUpgradeType; break;
-            case ((int)(3)) : result = UpgradeType.FruitUpgradeType; break;
+            case 0: result = UpgradeType.HeroUpgradeType; break;
+            case 1: result = UpgradeType.CastleUpgradeType; break;
+            case 2: result = UpgradeType.GoldUpgradeType; break;
+            case 3: result = UpgradeType.FruitUpgradeType; break;
             default : b.ThrowEnumException(typeof (UpgradeType), value);  break;
         }
         return result;
@@ -238,22 +238,22 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(UpgradeSubType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == UpgradeSubType.Attack)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == UpgradeSubType.Life)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else if((a == UpgradeSubType.Gem)) ProtoWriter.WriteInt32(((int)(2)), b);
-        else if((a == UpgradeSubType.Wall)) ProtoWriter.WriteInt32(((int)(3)), b);
-        else if((a == UpgradeSubType.Warrior)) ProtoWriter.WriteInt32(((int)(4)), b);
-        else if((a == UpgradeSubType.Archer)) ProtoWriter.WriteInt32(((int)(5)), b);
-        else if((a == UpgradeSubType.Support)) ProtoWriter.WriteInt32(((int)(6)), b);
-        else if((a == UpgradeSubType.Income)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == UpgradeSubType.Capacity)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else if((a == UpgradeSubType.CharacterLevelCap)) ProtoWriter.WriteInt32(((int)(2)), b);
-        else if((a == UpgradeSubType.Bonus)) ProtoWriter.WriteInt32(((int)(3)), b);
-        else if((a == UpgradeSubType.Decrease)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == UpgradeSubType.Recharge)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else if((a == UpgradeSubType.Price)) ProtoWriter.WriteInt32(((int)(2)), b);
-        else if((a == UpgradeSubType.Density)) ProtoWriter.WriteInt32(((int)(3)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == UpgradeSubType.Attack)) ProtoWriter.WriteInt32(0, b);
+        else if((a == UpgradeSubType.Life)) ProtoWriter.WriteInt32(1, b);
+        else if((a == UpgradeSubType.Gem)) ProtoWriter.WriteInt32(2, b);
+        else if((a == UpgradeSubType.Wall)) ProtoWriter.WriteInt32(3, b);
+        else if((a == UpgradeSubType.Warrior)) ProtoWriter.WriteInt32(4, b);
+        else if((a == UpgradeSubType.Archer)) ProtoWriter.WriteInt32(5, b);
+        else if((a == UpgradeSubType.Support)) ProtoWriter.WriteInt32(6, b);
+        else if((a == UpgradeSubType.Income)) ProtoWriter.WriteInt32(0, b);
+        else if((a == UpgradeSubType.Capacity)) ProtoWriter.WriteInt32(1, b);
+        else if((a == UpgradeSubType.CharacterLevelCap)) ProtoWriter.WriteInt32(2, b);
+        else if((a == UpgradeSubType.Bonus)) ProtoWriter.WriteInt32(3, b);
+        else if((a == UpgradeSubType.Decrease)) ProtoWriter.WriteInt32(0, b);
+        else if((a == UpgradeSubType.Recharge)) ProtoWriter.WriteInt32(1, b);
+        else if((a == UpgradeSubType.Price)) ProtoWriter.WriteInt32(2, b);
+        else if((a == UpgradeSubType.Density)) ProtoWriter.WriteInt32(3, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static UpgradeSubType Read(UpgradeSubType a, ProtoReader b)
@@ -263,13 +263,13 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = UpgradeSubType.Attack; break;
-            case ((int)(1)) : result = UpgradeSubType.Life; break;
-            case ((int)(2)) : result = UpgradeSubType.Gem; break;
-            case ((int)(3)) : result = UpgradeSubType.Wall; break;
-            case ((int)(4)) : result = UpgradeSubType.Warrior; break;
-            case ((int)(5)) : result = UpgradeSubType.Archer; break;
-            case ((int)(6)) : result = UpgradeSubType.Support; break;
+            case 0: result = UpgradeSubType.Attack; break;
+            case 1: result = UpgradeSubType.Life; break;
+            case 2: result = UpgradeSubType.Gem; break;
+            case 3: result = UpgradeSubType.Wall; break;
+            case 4: result = UpgradeSubType.Warrior; break;
+            case 5: result = UpgradeSubType.Archer; break;
+            case 6: result = UpgradeSubType.Support; break;
             default : b.ThrowEnumException(typeof (UpgradeSubType), value);  break;
         }
         return result;
@@ -282,21 +282,21 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(AssetObjectType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == AssetObjectType.QUEST)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == AssetObjectType.ITEM)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else if((a == AssetObjectType.JEWEL)) ProtoWriter.WriteInt32(((int)(2)), b);
-        else if((a == AssetObjectType.CHARACTER)) ProtoWriter.WriteInt32(((int)(3)), b);
-        else if((a == AssetObjectType.EQUIP)) ProtoWriter.WriteInt32(((int)(4)), b);
-        else if((a == AssetObjectType.UPGRADE)) ProtoWriter.WriteInt32(((int)(5)), b);
-        else if((a == AssetObjectType.CAMPAIGN)) ProtoWriter.WriteInt32(((int)(6)), b);
-        else if((a == AssetObjectType.DAILYMISSION)) ProtoWriter.WriteInt32(((int)(7)), b);
-        else if((a == AssetObjectType.FRIEND)) ProtoWriter.WriteInt32(((int)(8)), b);
-        else if((a == AssetObjectType.ALLIANCE)) ProtoWriter.WriteInt32(((int)(9)), b);
-        else if((a == AssetObjectType.MAIL)) ProtoWriter.WriteInt32(((int)(10)), b);
-        else if((a == AssetObjectType.NARRATIVELOG)) ProtoWriter.WriteInt32(((int)(11)), b);
-        else if((a == AssetObjectType.ITEMBOX)) ProtoWriter.WriteInt32(((int)(12)), b);
-        else if((a == AssetObjectType.EQUIPBOX)) ProtoWriter.WriteInt32(((int)(13)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == AssetObjectType.QUEST)) ProtoWriter.WriteInt32(0, b);
+        else if((a == AssetObjectType.ITEM)) ProtoWriter.WriteInt32(1, b);
+        else if((a == AssetObjectType.JEWEL)) ProtoWriter.WriteInt32(2, b);
+        else if((a == AssetObjectType.CHARACTER)) ProtoWriter.WriteInt32(3, b);
+        else if((a == AssetObjectType.EQUIP)) ProtoWriter.WriteInt32(4, b);
+        else if((a == AssetObjectType.UPGRADE)) ProtoWriter.WriteInt32(5, b);
+        else if((a == AssetObjectType.CAMPAIGN)) ProtoWriter.WriteInt32(6, b);
+        else if((a == AssetObjectType.DAILYMISSION)) ProtoWriter.WriteInt32(7, b);
+        else if((a == AssetObjectType.FRIEND)) ProtoWriter.WriteInt32(8, b);
+        else if((a == AssetObjectType.ALLIANCE)) ProtoWriter.WriteInt32(9, b);
+        else if((a == AssetObjectType.MAIL)) ProtoWriter.WriteInt32(10, b);
+        else if((a == AssetObjectType.NARRATIVELOG)) ProtoWriter.WriteInt32(11, b);
+        else if((a == AssetObjectType.ITEMBOX)) ProtoWriter.WriteInt32(12, b);
+        else if((a == AssetObjectType.EQUIPBOX)) ProtoWriter.WriteInt32(13, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     /// <summary>
@@ -310,20 +310,20 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = AssetObjectType.QUEST; break;
-            case ((int)(1)) : result = AssetObjectType.ITEM; break;
-            case ((int)(2)) : result = AssetObjectType.JEWEL; break;
-            case ((int)(3)) : result = AssetObjectType.CHARACTER; break;
-            case ((int)(4)) : result = AssetObjectType.EQUIP; break;
-            case ((int)(5)) : result = AssetObjectType.UPGRADE; break;
-            case ((int)(6)) : result = AssetObjectType.CAMPAIGN; break;
-            case ((int)(7)) : result = AssetObjectType.DAILYMISSION; break;
-            case ((int)(8)) : result = AssetObjectType.FRIEND; break;
-            case ((int)(9)) : result = AssetObjectType.ALLIANCE; break;
-            case ((int)(10)) : result = AssetObjectType.MAIL; break;
-            case ((int)(11)) : result = AssetObjectType.NARRATIVELOG; break;
-            case ((int)(12)) : result = AssetObjectType.ITEMBOX; break;
-            case ((int)(13)) : result = AssetObjectType.EQUIPBOX; break;
+            case 0: result = AssetObjectType.QUEST; break;
+            case 1: result = AssetObjectType.ITEM; break;
+            case 2: result = AssetObjectType.JEWEL; break;
+            case 3: result = AssetObjectType.CHARACTER; break;
+            case 4: result = AssetObjectType.EQUIP; break;
+            case 5: result = AssetObjectType.UPGRADE; break;
+            case 6: result = AssetObjectType.CAMPAIGN; break;
+            case 7: result = AssetObjectType.DAILYMISSION; break;
+            case 8: result = AssetObjectType.FRIEND; break;
+            case 9: result = AssetObjectType.ALLIANCE; break;
+            case 10: result = AssetObjectType.MAIL; break;
+            case 11: result = AssetObjectType.NARRATIVELOG; break;
+            case 12: result = AssetObjectType.ITEMBOX; break;
+            case 13: result = AssetObjectType.EQUIPBOX; break;
             default : b.ThrowEnumException(typeof (AssetObjectType), value);  break;
         }
         return result;
@@ -335,15 +335,15 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(AttachPoint a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == AttachPoint.None)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == AttachPoint.Head)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else if((a == AttachPoint.Central)) ProtoWriter.WriteInt32(((int)(2)), b);
-        else if((a == AttachPoint.Base)) ProtoWriter.WriteInt32(((int)(3)), b);
-        else if((a == AttachPoint.Skill_1)) ProtoWriter.WriteInt32(((int)(4)), b);
-        else if((a == AttachPoint.Skill_2)) ProtoWriter.WriteInt32(((int)(5)), b);
-        else if((a == AttachPoint.Skill_3)) ProtoWriter.WriteInt32(((int)(6)), b);
-        else if((a == AttachPoint.Skill_4)) ProtoWriter.WriteInt32(((int)(7)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == AttachPoint.None)) ProtoWriter.WriteInt32(0, b);
+        else if((a == AttachPoint.Head)) ProtoWriter.WriteInt32(1, b);
+        else if((a == AttachPoint.Central)) ProtoWriter.WriteInt32(2, b);
+        else if((a == AttachPoint.Base)) ProtoWriter.WriteInt32(3, b);
+        else if((a == AttachPoint.Skill_1)) ProtoWriter.WriteInt32(4, b);
+        else if((a == AttachPoint.Skill_2)) ProtoWriter.WriteInt32(5, b);
+        else if((a == AttachPoint.Skill_3)) ProtoWriter.WriteInt32(6, b);
+        else if((a == AttachPoint.Skill_4)) ProtoWriter.WriteInt32(7, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static AttachPoint Read(AttachPoint a, ProtoReader b)
@@ -353,14 +353,14 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = AttachPoint.None; break;
-            case ((int)(1)) : result = AttachPoint.Head; break;
-            case ((int)(2)) : result = AttachPoint.Central; break;
-            case ((int)(3)) : result = AttachPoint.Base; break;
-            case ((int)(4)) : result = AttachPoint.Skill_1; break;
-            case ((int)(5)) : result = AttachPoint.Skill_2; break;
-            case ((int)(6)) : result = AttachPoint.Skill_3; break;
-            case ((int)(7)) : result = AttachPoint.Skill_4; break;
+            case 0: result = AttachPoint.None; break;
+            case 1: result = AttachPoint.Head; break;
+            case 2: result = AttachPoint.Central; break;
+            case 3: result = AttachPoint.Base; break;
+            case 4: result = AttachPoint.Skill_1; break;
+            case 5: result = AttachPoint.Skill_2; break;
+            case 6: result = AttachPoint.Skill_3; break;
+            case 7: result = AttachPoint.Skill_4; break;
             default : b.ThrowEnumException(typeof (AttachPoint), value);  break;
         }
         return result;
@@ -369,9 +369,9 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(AttachLifeTime a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == AttachLifeTime.Forever)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == AttachLifeTime.TimeSeconds)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == AttachLifeTime.Forever)) ProtoWriter.WriteInt32(0, b);
+        else if((a == AttachLifeTime.TimeSeconds)) ProtoWriter.WriteInt32(1, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static AttachLifeTime Read(AttachLifeTime a, ProtoReader b)
@@ -381,8 +381,8 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = AttachLifeTime.Forever; break;
-            case ((int)(1)) : result = AttachLifeTime.TimeSeconds; break;
+            case 0: result = AttachLifeTime.Forever; break;
+            case 1: result = AttachLifeTime.TimeSeconds; break;
             default : b.ThrowEnumException(typeof (AttachLifeTime), value);  break;
         }
         return result;
@@ -391,12 +391,12 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(DirectionType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == DirectionType.Left)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == DirectionType.Right)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else if((a == DirectionType.Up)) ProtoWriter.WriteInt32(((int)(2)), b);
-        else if((a == DirectionType.Down)) ProtoWriter.WriteInt32(((int)(3)), b);
-        else if((a == DirectionType.LeftModel)) ProtoWriter.WriteInt32(((int)(4)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == DirectionType.Left)) ProtoWriter.WriteInt32(0, b);
+        else if((a == DirectionType.Right)) ProtoWriter.WriteInt32(1, b);
+        else if((a == DirectionType.Up)) ProtoWriter.WriteInt32(2, b);
+        else if((a == DirectionType.Down)) ProtoWriter.WriteInt32(3, b);
+        else if((a == DirectionType.LeftModel)) ProtoWriter.WriteInt32(4, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static DirectionType Read(DirectionType a, ProtoReader b)
@@ -406,11 +406,11 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = DirectionType.Left; break;
-            case ((int)(1)) : result = DirectionType.Right; break;
-            case ((int)(2)) : result = DirectionType.Up; break;
-            case ((int)(3)) : result = DirectionType.Down; break;
-            case ((int)(4)) : result = DirectionType.LeftModel; break;
+            case 0: result = DirectionType.Left; break;
+            case 1: result = DirectionType.Right; break;
+            case 2: result = DirectionType.Up; break;
+            case 3: result = DirectionType.Down; break;
+            case 4: result = DirectionType.LeftModel; break;
             default : b.ThrowEnumException(typeof (DirectionType), value);  break;
         }
         return result;
@@ -419,12 +419,12 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(ColorBlinkType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == ColorBlinkType.None)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == ColorBlinkType.Damage)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else if((a == ColorBlinkType.Die)) ProtoWriter.WriteInt32(((int)(2)), b);
-        else if((a == ColorBlinkType.Heal)) ProtoWriter.WriteInt32(((int)(3)), b);
-        else if((a == ColorBlinkType.Dot)) ProtoWriter.WriteInt32(((int)(4)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == ColorBlinkType.None)) ProtoWriter.WriteInt32(0, b);
+        else if((a == ColorBlinkType.Damage)) ProtoWriter.WriteInt32(1, b);
+        else if((a == ColorBlinkType.Die)) ProtoWriter.WriteInt32(2, b);
+        else if((a == ColorBlinkType.Heal)) ProtoWriter.WriteInt32(3, b);
+        else if((a == ColorBlinkType.Dot)) ProtoWriter.WriteInt32(4, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static ColorBlinkType Read(ColorBlinkType a, ProtoReader b)
@@ -434,11 +434,11 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = ColorBlinkType.None; break;
-            case ((int)(1)) : result = ColorBlinkType.Damage; break;
-            case ((int)(2)) : result = ColorBlinkType.Die; break;
-            case ((int)(3)) : result = ColorBlinkType.Heal; break;
-            case ((int)(4)) : result = ColorBlinkType.Dot; break;
+            case 0: result = ColorBlinkType.None; break;
+            case 1: result = ColorBlinkType.Damage; break;
+            case 2: result = ColorBlinkType.Die; break;
+            case 3: result = ColorBlinkType.Heal; break;
+            case 4: result = ColorBlinkType.Dot; break;
             default : b.ThrowEnumException(typeof (ColorBlinkType), value);  break;
         }
         return result;
@@ -447,12 +447,12 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(JewelGrade a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if((a == JewelGrade.F)) ProtoWriter.WriteInt32(((int)(0)), b);
-        else if((a == JewelGrade.E)) ProtoWriter.WriteInt32(((int)(1)), b);
-        else if((a == JewelGrade.D)) ProtoWriter.WriteInt32(((int)(2)), b);
-        else if((a == JewelGrade.C)) ProtoWriter.WriteInt32(((int)(3)), b);
-        else if((a == JewelGrade.B)) ProtoWriter.WriteInt32(((int)(4)), b);
-        else ProtoWriter.ThrowEnumException(b, ((object)a));
+        if((a == JewelGrade.F)) ProtoWriter.WriteInt32(0, b);
+        else if((a == JewelGrade.E)) ProtoWriter.WriteInt32(1, b);
+        else if((a == JewelGrade.D)) ProtoWriter.WriteInt32(2, b);
+        else if((a == JewelGrade.C)) ProtoWriter.WriteInt32(3, b);
+        else if((a == JewelGrade.B)) ProtoWriter.WriteInt32(4, b);
+        else ProtoWriter.ThrowEnumException(b, a);
     }
 
     private static JewelGrade Read(JewelGrade a, ProtoReader b)
@@ -462,11 +462,11 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case ((int)(0)) : result = JewelGrade.F; break;
-            case ((int)(1)) : result = JewelGrade.E; break;
-            case ((int)(2)) : result = JewelGrade.D; break;
-            case ((int)(3)) : result = JewelGrade.C; break;
-            case ((int)(4)) : result = JewelGrade.B; break;
+            case 0: result = JewelGrade.F; break;
+            case 1: result = JewelGrade.E; break;
+            case 2: result = JewelGrade.D; break;
+            case 3: result = JewelGrade.C; break;
+            case 4: result = JewelGrade.B; break;
             default : b.ThrowEnumException(typeof (JewelGrade), value);  break;
         }
         return result;
@@ -479,12 +479,12 @@ public sealed partial class DataSerializer : TypeModel
     {
         // Only an exact RealmRanking is accepted. A subclass throws rather than being written
         // without its extra members.
-        if ((object)((object)(a as RealmRanking)).GetType() != typeof(RealmRanking))
-            TypeModel.ThrowUnexpectedSubtype(typeof(RealmRanking), ((object)(a as RealmRanking)).GetType());
+        if ((object)a.GetType() != typeof(RealmRanking))
+            TypeModel.ThrowUnexpectedSubtype(typeof(RealmRanking), a.GetType());
         {
             // Zero is not written at all. The reader then leaves the field untouched, so 0 reads
             // back only if RealmRanking starts it at 0.
-            int num = (a as RealmRanking).ranking;
+            int num = a.ranking;
             if ((num != 0))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -494,7 +494,7 @@ public sealed partial class DataSerializer : TypeModel
             }
         }
         {
-            string s = (a as RealmRanking).playerName;
+            string s = a.playerName;
             // Null is skipped. An empty string is still written, as header 0x12 plus a zero length
             // byte.
             if (s != null)
@@ -506,7 +506,7 @@ public sealed partial class DataSerializer : TypeModel
             }
         }
         {
-            int num = (a as RealmRanking).realmPoint;
+            int num = a.realmPoint;
             if ((num != 0))
             {
                 // Points follow the same rule as the rank: omitted when 0, one byte up to 127, ten
@@ -546,7 +546,7 @@ public sealed partial class DataSerializer : TypeModel
                         // Int32 is read back from the same varint encoding the writer used. A
                         // 10-byte negative value decodes back to the original int.
                         val = b.ReadInt32();
-                        (a as RealmRanking).ranking = val;
+                        a.ranking = val;
                         break;
                     }
                 case 2:
@@ -562,7 +562,7 @@ public sealed partial class DataSerializer : TypeModel
                         // A null result leaves any name already on the instance in place instead
                         // of clearing it.
                         if ((s != null))
-                            (a as RealmRanking).playerName = s;
+                            a.playerName = s;
                         break;
                     }
                 case 3:
@@ -576,7 +576,7 @@ public sealed partial class DataSerializer : TypeModel
                         int val;
                         // Points use the same varint decoding as the rank.
                         val = b.ReadInt32();
-                        (a as RealmRanking).realmPoint = val;
+                        a.realmPoint = val;
                         break;
                     }
                 default:
@@ -601,6 +601,6 @@ public sealed partial class DataSerializer : TypeModel
             ProtoReader.NoteObject(newObj, b);
             a = newObj;
         }
-        return a as RealmRanking;
+        return a;
     }
 }

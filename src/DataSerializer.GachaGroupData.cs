@@ -13,9 +13,9 @@ public sealed partial class DataSerializer : TypeModel
     {
         // The exact type is required. A subclass throws rather than being written as the base
         // table.
-        if(((object)((object)(value)).GetType()) != typeof(global::VSDictionary<GachaGroupData>))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VSDictionary<GachaGroupData>), ((object)(value)).GetType());
-        {var elements = value.Elements; if ((elements) != (null)) {foreach (var entry in elements) { ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(((global::System.Collections.Generic.KeyValuePair<int, GachaGroupData>)(entry)), writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}}}
+        if(((object)value.GetType()) != typeof(global::VSDictionary<GachaGroupData>))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VSDictionary<GachaGroupData>), value.GetType());
+        {var elements = value.Elements; if ((elements) != (null)) {foreach (var entry in elements) { ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(entry, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}}}
     }
     /// <summary>
     /// Reads field 1 entries and skips any other field. It never returns null: empty input still
@@ -28,20 +28,20 @@ public sealed partial class DataSerializer : TypeModel
         {
             case 0x01 :
                 {
-                    if (((object)value) == (null)) {value = new global::VSDictionary<GachaGroupData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+                    if (value == (null)) {value = new global::VSDictionary<GachaGroupData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
                     global::System.Collections.Generic.Dictionary<int, GachaGroupData> elements = value.Elements; 
                     if ((elements) == (null)) elements = new global::System.Collections.Generic.Dictionary<int, GachaGroupData>();
                     var fieldNumber = reader.FieldNumber;
                     // Consecutive field 1 entries are consumed in this loop, each as its own
                     // sub-message. A key seen twice makes Dictionary's Add throw.
-                    do ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, GachaGroupData>>)elements).Add(((Func<global::System.Collections.Generic.KeyValuePair<int, GachaGroupData>>)(() => { var token = ProtoBuf.ProtoReader.StartSubItem(reader); var entry = Read((global::System.Collections.Generic.KeyValuePair<int, GachaGroupData>) default(global::System.Collections.Generic.KeyValuePair<int, GachaGroupData>), reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); return entry; }))()); while (reader.TryReadFieldHeader(fieldNumber));
+                    do ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, GachaGroupData>>)elements).Add(((Func<global::System.Collections.Generic.KeyValuePair<int, GachaGroupData>>)(() => { var token = ProtoBuf.ProtoReader.StartSubItem(reader); var entry = Read(default(global::System.Collections.Generic.KeyValuePair<int, GachaGroupData>), reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); return entry; }))()); while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
         default:
-            if (((object)value)==null) {value = new global::VSDictionary<GachaGroupData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+            if (value == null) {value = new global::VSDictionary<GachaGroupData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
             	reader.SkipField(); break;
         }
-        if (((object)value)==null) {value = new global::VSDictionary<GachaGroupData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+        if (value == null) {value = new global::VSDictionary<GachaGroupData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
         return value;
     }
 }

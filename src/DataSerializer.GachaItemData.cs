@@ -13,9 +13,9 @@ public sealed partial class DataSerializer : TypeModel
     {
         // Only the exact table type passes. A subclass throws rather than being written as the
         // base.
-        if(((object)((object)(value)).GetType()) != typeof(global::VSDictionary<GachaItemData>))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VSDictionary<GachaItemData>), ((object)(value)).GetType());
-        {var elements = value.Elements; if ((elements) != (null)) {foreach (var entry in elements) { ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(((global::System.Collections.Generic.KeyValuePair<int, GachaItemData>)(entry)), writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}}}
+        if(((object)value.GetType()) != typeof(global::VSDictionary<GachaItemData>))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VSDictionary<GachaItemData>), value.GetType());
+        {var elements = value.Elements; if ((elements) != (null)) {foreach (var entry in elements) { ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(entry, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}}}
     }
     /// <summary>
     /// Other fields are skipped, and field 1 entries fill the table. Empty input returns an empty
@@ -28,20 +28,20 @@ public sealed partial class DataSerializer : TypeModel
         {
             case 0x01 :
                 {
-                    if (((object)value) == (null)) {value = new global::VSDictionary<GachaItemData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+                    if (value == (null)) {value = new global::VSDictionary<GachaItemData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
                     global::System.Collections.Generic.Dictionary<int, GachaItemData> elements = value.Elements; 
                     if ((elements) == (null)) elements = new global::System.Collections.Generic.Dictionary<int, GachaItemData>();
                     var fieldNumber = reader.FieldNumber;
                     // TryReadFieldHeader keeps this loop on field 1. Each entry is a separate
                     // sub-message, and a duplicate key throws from Dictionary's Add.
-                    do ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, GachaItemData>>)elements).Add(((Func<global::System.Collections.Generic.KeyValuePair<int, GachaItemData>>)(() => { var token = ProtoBuf.ProtoReader.StartSubItem(reader); var entry = Read((global::System.Collections.Generic.KeyValuePair<int, GachaItemData>) default(global::System.Collections.Generic.KeyValuePair<int, GachaItemData>), reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); return entry; }))()); while (reader.TryReadFieldHeader(fieldNumber));
+                    do ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, GachaItemData>>)elements).Add(((Func<global::System.Collections.Generic.KeyValuePair<int, GachaItemData>>)(() => { var token = ProtoBuf.ProtoReader.StartSubItem(reader); var entry = Read(default(global::System.Collections.Generic.KeyValuePair<int, GachaItemData>), reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); return entry; }))()); while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
         default:
-            if (((object)value)==null) {value = new global::VSDictionary<GachaItemData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+            if (value == null) {value = new global::VSDictionary<GachaItemData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
             	reader.SkipField(); break;
         }
-        if (((object)value)==null) {value = new global::VSDictionary<GachaItemData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+        if (value == null) {value = new global::VSDictionary<GachaItemData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
         return value;
     }
 }

@@ -315,7 +315,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoReader.EndSubItem(token0, reader);
 				val2.Add(val6);
 			} while(reader.TryReadFieldHeader(_temp2_));
-			obj0 = ((object) obj0 == (object) val2) ? null : val2;
+			obj0 = (obj0 == val2) ? null : val2;
 			if(obj0 != null) obj.heroes = obj0;
 		} break;
 	case 4:
@@ -372,7 +372,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoReader.EndSubItem(token0, reader);
 				val1.Add(val5);
 			} while(reader.TryReadFieldHeader(_temp1_));
-			obj0 = ((object) obj0 == (object) val1) ? null : val1;
+			obj0 = (obj0 == val1) ? null : val1;
 			if(obj0 != null) obj.gems = obj0;
 		} break;
 	default:

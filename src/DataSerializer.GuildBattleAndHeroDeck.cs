@@ -202,7 +202,7 @@ public sealed partial class DataSerializer
                     while (reader.TryReadFieldHeader(heroField));
                     // A fresh list is assigned only if one had to be created; an existing list is
                     // filled in place.
-                    if ((object)heroes != existingHeroes)
+                    if (heroes != existingHeroes)
                     {
                         instance.heroes = heroes;
                     }
@@ -366,7 +366,7 @@ public sealed partial class DataSerializer
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                     }
-                    if ((object)heroes != existingHeroes)
+                    if (heroes != existingHeroes)
                     {
                         instance.heroes = heroes;
                     }
@@ -461,7 +461,7 @@ public sealed partial class DataSerializer
                         items.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
-                    if ((object)items != existingItems)
+                    if (items != existingItems)
                     {
                         instance.dropItemList = items;
                     }

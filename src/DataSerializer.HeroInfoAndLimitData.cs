@@ -142,7 +142,7 @@ public sealed partial class DataSerializer : TypeModel
             if (tmp != default)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
 
             var tmp1 = instance.heroKind;
@@ -157,45 +157,45 @@ public sealed partial class DataSerializer : TypeModel
                 switch (tmp1)
                 {
                     case HeroKind.Default1:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                     case HeroKind.Retirement:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                     case HeroKind.TestStop:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                     case HeroKind.Angle:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                     case HeroKind.Hallo:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
                     case HeroKind.Kuma:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
                     case HeroKind.Kow:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
                     case HeroKind.Dog:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
                     case HeroKind.Jugem:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
                     case HeroKind.Jugemjugem:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
                     case HeroKind.Wake:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
                     case HeroKind.Massage:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
                     case HeroKind.sugar:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
                     case HeroKind.Fox:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
                     case HeroKind.KekeLoom:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
                     case HeroKind.Coolkids:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
                     case HeroKind.KomosuTaiyo:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
                     case HeroKind.OkojoMama:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
                     case HeroKind.SmileBumpy:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
                     case HeroKind.BumpyMarianTomal:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
                     default:
                         // A value outside the listed members throws; the field header has already
                         // been written by this point.
@@ -207,7 +207,7 @@ public sealed partial class DataSerializer : TypeModel
             if (tmp2 != default)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
             }
 
             // Each element gets its own header. A null or empty array writes nothing, so the
@@ -218,7 +218,7 @@ public sealed partial class DataSerializer : TypeModel
                 foreach (var item in arr)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)item, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
 
@@ -252,7 +252,7 @@ public sealed partial class DataSerializer : TypeModel
                 foreach (var item in arr3)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((int)item, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
         }
@@ -495,7 +495,7 @@ public sealed partial class DataSerializer : TypeModel
             if (tmp != default)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
 
             // Only null is omitted; an empty string is written and reads back as empty.
@@ -526,21 +526,21 @@ public sealed partial class DataSerializer : TypeModel
             if (tmp1 != default)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32((int)tmp1, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
             }
 
             var tmp2 = instance.cost_bylevel;
             if (tmp2 != default)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
             }
 
             var tmp3 = instance.skill_index;
             if (tmp3 != default)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32((int)tmp3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
             }
         }
     }
@@ -643,7 +643,7 @@ public sealed partial class DataSerializer : TypeModel
             if (tmp != default)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
 
             var tmp1 = instance.type;
@@ -657,23 +657,23 @@ public sealed partial class DataSerializer : TypeModel
                 switch (tmp1)
                 {
                     case ResourceType.gold:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                     case ResourceType.exp:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                     case ResourceType.stamina:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                     case ResourceType.dlc:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                     case ResourceType.heroSoulstone:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
                     case ResourceType.soulstorn:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
                     case ResourceType.pack:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
                     case ResourceType.hero:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
                     case ResourceType.resource:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp1); break;
                 }
@@ -683,7 +683,7 @@ public sealed partial class DataSerializer : TypeModel
             if (tmp2 != default)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
             }
         }
     }
@@ -780,7 +780,7 @@ public sealed partial class DataSerializer : TypeModel
             if (tmp != default)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
 
             var tmp1 = instance.type;
@@ -790,23 +790,23 @@ public sealed partial class DataSerializer : TypeModel
                 switch (tmp1)
                 {
                     case ResourceType.gold:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                     case ResourceType.exp:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                     case ResourceType.stamina:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                     case ResourceType.dlc:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                     case ResourceType.heroSoulstone:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
                     case ResourceType.soulstorn:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
                     case ResourceType.pack:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
                     case ResourceType.hero:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
                     case ResourceType.resource:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+                        ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp1); break;
                 }
@@ -816,7 +816,7 @@ public sealed partial class DataSerializer : TypeModel
             if (tmp2 != default)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
             }
         }
     }

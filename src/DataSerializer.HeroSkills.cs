@@ -87,7 +87,7 @@ public sealed partial class DataSerializer : TypeModel
 	{
 		for (;;)
 		{
-			long num = (long)reader.ReadFieldHeader();
+			long num = reader.ReadFieldHeader();
 			if (num <= 0L)
 			{
 				break;

@@ -143,18 +143,18 @@ public sealed partial class DataSerializer: TypeModel {
     int no=(instance).no;
     // Zero is not written. On read an absent field keeps whatever value a new Mail starts with, so
     // a zero only round-trips as that starting value.
-    if(no!=(int)0) {
+    if(no!= 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(no,dest);
     }
     var type=(instance).type;
     // The default enum value (0) is skipped like any zero. Any value outside the listed cases
     // throws. A new MailType member must be added to this switch and to the one in Read.
-    if(type!=(BriviDex.Models.MailType)0) { 
+    if(type!= 0) { 
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch(type) {
-        case (BriviDex.Models.MailType)0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0,dest); break;
-        case (BriviDex.Models.MailType)1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1,dest); break;
+        case 0: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case (BriviDex.Models.MailType)1: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,type); break;
       }
     }
@@ -174,28 +174,28 @@ public sealed partial class DataSerializer: TypeModel {
     var giftType=(instance).giftType;
     // The numbers written here must match the cases in Read exactly. A ResourceType member not
     // listed here throws rather than being written.
-    if(giftType!=(BriviDex.Models.ResourceType)0) { 
+    if(giftType!= 0) { 
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       switch(giftType) {
-        case (BriviDex.Models.ResourceType)0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0,dest); break;
-        case (BriviDex.Models.ResourceType)1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1,dest); break;
-        case (BriviDex.Models.ResourceType)2: global::ProtoBuf.ProtoWriter.WriteInt32((int)2,dest); break;
-        case (BriviDex.Models.ResourceType)3: global::ProtoBuf.ProtoWriter.WriteInt32((int)3,dest); break;
-        case (BriviDex.Models.ResourceType)4: global::ProtoBuf.ProtoWriter.WriteInt32((int)4,dest); break;
-        case (BriviDex.Models.ResourceType)5: global::ProtoBuf.ProtoWriter.WriteInt32((int)5,dest); break;
-        case (BriviDex.Models.ResourceType)6: global::ProtoBuf.ProtoWriter.WriteInt32((int)6,dest); break;
-        case (BriviDex.Models.ResourceType)7: global::ProtoBuf.ProtoWriter.WriteInt32((int)7,dest); break;
-        case (BriviDex.Models.ResourceType)8: global::ProtoBuf.ProtoWriter.WriteInt32((int)8,dest); break;
+        case 0: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case (BriviDex.Models.ResourceType)1: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case (BriviDex.Models.ResourceType)2: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case (BriviDex.Models.ResourceType)3: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case (BriviDex.Models.ResourceType)4: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case (BriviDex.Models.ResourceType)5: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case (BriviDex.Models.ResourceType)6: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+        case (BriviDex.Models.ResourceType)7: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+        case (BriviDex.Models.ResourceType)8: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,giftType); break;
       }
     }
     int amount=(instance).amount;
-    if(amount!=(int)0) {
+    if(amount!= 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(amount,dest);
     }
     bool read=(instance).read;
-    if(read!=(bool)false) {
+    if(read!= false) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(read,dest);
     }
@@ -228,7 +228,7 @@ public sealed partial class DataSerializer: TypeModel {
           }
           var typeValue=source.ReadInt32();
           switch (typeValue) {
-            case 0: mailType=(BriviDex.Models.MailType)0; break;
+            case 0: mailType= 0; break;
             case 1: mailType=(BriviDex.Models.MailType)1; break;
             // Unlike unknown fields, an unknown enum number is an error, not skipped. Data written
             // with a newer MailType member fails to load here.
@@ -258,7 +258,7 @@ public sealed partial class DataSerializer: TypeModel {
           }
           var giftTypeValue=source.ReadInt32();
           switch (giftTypeValue) {
-            case 0: resourceType=(BriviDex.Models.ResourceType)0; break;
+            case 0: resourceType= 0; break;
             case 1: resourceType=(BriviDex.Models.ResourceType)1; break;
             case 2: resourceType=(BriviDex.Models.ResourceType)2; break;
             case 3: resourceType=(BriviDex.Models.ResourceType)3; break;
@@ -316,13 +316,13 @@ public sealed partial class DataSerializer: TypeModel {
     if(instance.GetType()!=typeof(BriviDex.Models.Event)) TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.Event),instance.GetType());
     var type=(instance).type;
     // Type 0 and count 0 are omitted. The date in field 2 is always written.
-    if(type!=(BriviDex.Models.VSEventType)0) { 
+    if(type!= 0) { 
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(type) {
-        case (BriviDex.Models.VSEventType)0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0,dest); break;
-        case (BriviDex.Models.VSEventType)1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1,dest); break;
-        case (BriviDex.Models.VSEventType)2: global::ProtoBuf.ProtoWriter.WriteInt32((int)2,dest); break;
-        case (BriviDex.Models.VSEventType)3: global::ProtoBuf.ProtoWriter.WriteInt32((int)3,dest); break;
+        case 0: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case (BriviDex.Models.VSEventType)1: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case (BriviDex.Models.VSEventType)2: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case (BriviDex.Models.VSEventType)3: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,type); break;
       }
     }
@@ -330,7 +330,7 @@ public sealed partial class DataSerializer: TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.BclHelpers.WriteDateTime(lastEventDate,dest);
     int count=(instance).count;
-    if(count!=(int)0) {
+    if(count!= 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(count,dest);
     }
@@ -348,7 +348,7 @@ public sealed partial class DataSerializer: TypeModel {
           }
           var typeValue=source.ReadInt32();
           switch (typeValue) {
-            case 0: eventType=(BriviDex.Models.VSEventType)0; break;
+            case 0: eventType= 0; break;
             case 1: eventType=(BriviDex.Models.VSEventType)1; break;
             case 2: eventType=(BriviDex.Models.VSEventType)2; break;
             case 3: eventType=(BriviDex.Models.VSEventType)3; break;
@@ -392,7 +392,7 @@ public sealed partial class DataSerializer: TypeModel {
     // A zero buff code or index is not written, while start and end are always written, including
     // default dates.
     int campBuffCode=(instance).campbuffcode;
-    if(campBuffCode!=(int)0) {
+    if(campBuffCode!= 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(campBuffCode,dest);
     }
@@ -404,7 +404,7 @@ public sealed partial class DataSerializer: TypeModel {
     global::ProtoBuf.BclHelpers.WriteDateTime(end,dest);
     // The member is named indext. Its field number 4 is the format contract, not the name.
     int index=(instance).indext;
-    if(index!=(int)0) {
+    if(index!= 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(index,dest);
     }
@@ -461,7 +461,7 @@ public sealed partial class DataSerializer: TypeModel {
   private static void Write(BriviDex.Models.Mission instance, global::ProtoBuf.ProtoWriter dest) {
     if(instance.GetType()!=typeof(BriviDex.Models.Mission)) TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.Mission),instance.GetType());
     int code=(instance).code;
-    if(code!=(int)0) {
+    if(code!= 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(code,dest);
     }
@@ -486,12 +486,12 @@ var heroList=heroes;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
     global::ProtoBuf.BclHelpers.WriteDateTime(missionEnd,dest);
     bool gem=(instance).gem;
-    if(gem!=(bool)false) {
+    if(gem!= false) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(gem,dest);
     }
     int gemRate=(instance).gemrate;
-    if(gemRate!=(int)0) {
+    if(gemRate!= 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(gemRate,dest);
     }
@@ -582,24 +582,24 @@ var heroList=heroes;
   private static void Write(BriviDex.Models.DailyEggsHistory instance, global::ProtoBuf.ProtoWriter dest) {
     if(instance.GetType()!=typeof(BriviDex.Models.DailyEggsHistory)) TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.DailyEggsHistory),instance.GetType());
     int code=(instance).code;
-    if(code!=(int)0) {
+    if(code!= 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(code,dest);
     }
     // All four values are plain ints with zero skipped. Any of them that is 0 reads back as a new
     // DailyEggsHistory's starting value.
     int received=(instance).received;
-    if(received!=(int)0) {
+    if(received!= 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(received,dest);
     }
     int start=(instance).start;
-    if(start!=(int)0) {
+    if(start!= 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(start,dest);
     }
     int validThru=(instance).validthru;
-    if(validThru!=(int)0) {
+    if(validThru!= 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(validThru,dest);
     }

@@ -56,9 +56,9 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(QuestRequireOp_RevengeCount instance, ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(QuestRequireOp_RevengeCount))
+		if (instance.GetType() != typeof(QuestRequireOp_RevengeCount))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(QuestRequireOp_RevengeCount), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(QuestRequireOp_RevengeCount), instance.GetType());
 		}
 		int num = instance.count;
 		// Zero is not written. A reader then gets whatever the constructor leaves, so a non-zero
@@ -110,9 +110,9 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(QuestRequireOp_FriendCount instance, ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(QuestRequireOp_FriendCount))
+		if (instance.GetType() != typeof(QuestRequireOp_FriendCount))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(QuestRequireOp_FriendCount), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(QuestRequireOp_FriendCount), instance.GetType());
 		}
 		int num = instance.count;
 		if (num != 0)
@@ -160,9 +160,9 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(QuestRequireOp_Campaign instance, ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(QuestRequireOp_Campaign))
+		if (instance.GetType() != typeof(QuestRequireOp_Campaign))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(QuestRequireOp_Campaign), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(QuestRequireOp_Campaign), instance.GetType());
 		}
 		int num = instance.code;
 		if (num != 0)
@@ -214,9 +214,9 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(ParamPhaser_UnitLevel instance, ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(ParamPhaser_UnitLevel))
+		if (instance.GetType() != typeof(ParamPhaser_UnitLevel))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ParamPhaser_UnitLevel), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ParamPhaser_UnitLevel), instance.GetType());
 		}
 	}
 
@@ -276,9 +276,9 @@ public sealed partial class DataSerializer : TypeModel
 			Write(instance4, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
-		else if (((object)instance).GetType() != typeof(ParamPhaser))
+		else if (instance.GetType() != typeof(ParamPhaser))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ParamPhaser), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ParamPhaser), instance.GetType());
 		}
 		// Each dictionary entry becomes its own field-1 item. The output order follows the
 		// dictionary's enumerator.
@@ -421,9 +421,9 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(ParamPhaser_ProjMoveOp instance, ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(ParamPhaser_ProjMoveOp))
+		if (instance.GetType() != typeof(ParamPhaser_ProjMoveOp))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ParamPhaser_ProjMoveOp), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ParamPhaser_ProjMoveOp), instance.GetType());
 		}
 	}
 
@@ -452,9 +452,9 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(ParamPhaser_ProjHitOp instance, ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(ParamPhaser_ProjHitOp))
+		if (instance.GetType() != typeof(ParamPhaser_ProjHitOp))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ParamPhaser_ProjHitOp), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ParamPhaser_ProjHitOp), instance.GetType());
 		}
 	}
 
@@ -483,9 +483,9 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(ParamPhaser_QuestRequireOp instance, ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(ParamPhaser_QuestRequireOp))
+		if (instance.GetType() != typeof(ParamPhaser_QuestRequireOp))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ParamPhaser_QuestRequireOp), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ParamPhaser_QuestRequireOp), instance.GetType());
 		}
 	}
 
@@ -518,9 +518,9 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(ProjectileData instance, ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(ProjectileData))
+		if (instance.GetType() != typeof(ProjectileData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ProjectileData), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ProjectileData), instance.GetType());
 		}
 		string prefab = instance.prefab;
 		if (prefab != null)

@@ -23,7 +23,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo, source);
+					ProtoReader.NoteObject(stageInfo, source);
 					value = stageInfo;
 				}
 				int num2 = source.ReadInt32();
@@ -35,7 +35,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo2 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo2, source);
+					ProtoReader.NoteObject(stageInfo2, source);
 					value = stageInfo2;
 				}
 				int num7 = source.ReadInt32();
@@ -47,7 +47,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo3 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo3, source);
+					ProtoReader.NoteObject(stageInfo3, source);
 					value = stageInfo3;
 				}
 				int num9 = source.ReadInt32();
@@ -59,7 +59,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo4 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo4, source);
+					ProtoReader.NoteObject(stageInfo4, source);
 					value = stageInfo4;
 				}
 				int num3 = source.ReadInt32();
@@ -71,7 +71,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo5 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo5, source);
+					ProtoReader.NoteObject(stageInfo5, source);
 					value = stageInfo5;
 				}
 				int num5 = source.ReadInt32();
@@ -108,7 +108,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo6 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo6, source);
+					ProtoReader.NoteObject(stageInfo6, source);
 					value = stageInfo6;
 				}
 				string text4 = source.ReadString();
@@ -124,7 +124,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo7 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo7, source);
+					ProtoReader.NoteObject(stageInfo7, source);
 					value = stageInfo7;
 				}
 				string text3 = source.ReadString();
@@ -139,7 +139,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo8 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo8, source);
+					ProtoReader.NoteObject(stageInfo8, source);
 					value = stageInfo8;
 				}
 				string text2 = source.ReadString();
@@ -154,7 +154,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo9 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo9, source);
+					ProtoReader.NoteObject(stageInfo9, source);
 					value = stageInfo9;
 				}
 				string text = source.ReadString();
@@ -169,7 +169,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo10 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo10, source);
+					ProtoReader.NoteObject(stageInfo10, source);
 					value = stageInfo10;
 				}
 				int num4 = source.ReadInt32();
@@ -181,7 +181,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo11 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo11, source);
+					ProtoReader.NoteObject(stageInfo11, source);
 					value = stageInfo11;
 				}
 				int num12 = source.ReadInt32();
@@ -193,7 +193,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo12 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo12, source);
+					ProtoReader.NoteObject(stageInfo12, source);
 					value = stageInfo12;
 				}
 				int num14 = source.ReadInt32();
@@ -205,7 +205,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo13 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo13, source);
+					ProtoReader.NoteObject(stageInfo13, source);
 					value = stageInfo13;
 				}
 				int num11 = source.ReadInt32();
@@ -217,7 +217,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo14 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo14, source);
+					ProtoReader.NoteObject(stageInfo14, source);
 					value = stageInfo14;
 				}
 				int num8 = source.ReadInt32();
@@ -229,7 +229,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo15 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo15, source);
+					ProtoReader.NoteObject(stageInfo15, source);
 					value = stageInfo15;
 				}
 				int num6 = source.ReadInt32();
@@ -241,7 +241,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo16 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo16, source);
+					ProtoReader.NoteObject(stageInfo16, source);
 					value = stageInfo16;
 				}
 				string text5 = source.ReadString();
@@ -256,7 +256,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo17 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo17, source);
+					ProtoReader.NoteObject(stageInfo17, source);
 					value = stageInfo17;
 				}
 				int num13 = source.ReadInt32();
@@ -268,7 +268,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					StageInfo stageInfo18 = new StageInfo();
-					ProtoReader.NoteObject((object)stageInfo18, source);
+					ProtoReader.NoteObject(stageInfo18, source);
 					value = stageInfo18;
 				}
 				// Unknown field numbers are skipped, so data carrying extra fields still reads.
@@ -281,7 +281,7 @@ public sealed partial class DataSerializer : TypeModel
 		if (value == null)
 		{
 			StageInfo stageInfo19 = new StageInfo();
-			ProtoReader.NoteObject((object)stageInfo19, source);
+			ProtoReader.NoteObject(stageInfo19, source);
 			value = stageInfo19;
 		}
 		return value;
@@ -291,9 +291,9 @@ public sealed partial class DataSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass instance is rejected rather than written
 		// with this field layout.
-		if (((object)data).GetType() != typeof(PlayerPresetData))
+		if (data.GetType() != typeof(PlayerPresetData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PlayerPresetData), ((object)data).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PlayerPresetData), data.GetType());
 		}
 		int num = data.code;
 		// Zero is the default and is not written, so a reader leaves code untouched when it is
@@ -375,7 +375,7 @@ public sealed partial class DataSerializer : TypeModel
 					PlayerPresetData playerPresetData = (PlayerPresetData)BclHelpers.GetUninitializedObject(typeof(PlayerPresetData));
 					// The new instance is registered with the reader before any field is read into
 					// it.
-					ProtoReader.NoteObject((object)playerPresetData, source);
+					ProtoReader.NoteObject(playerPresetData, source);
 					value = playerPresetData;
 				}
 				int num6 = source.ReadInt32();
@@ -387,7 +387,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					PlayerPresetData playerPresetData2 = (PlayerPresetData)BclHelpers.GetUninitializedObject(typeof(PlayerPresetData));
-					ProtoReader.NoteObject((object)playerPresetData2, source);
+					ProtoReader.NoteObject(playerPresetData2, source);
 					value = playerPresetData2;
 				}
 				int num3 = source.ReadInt32();
@@ -399,7 +399,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					PlayerPresetData playerPresetData3 = (PlayerPresetData)BclHelpers.GetUninitializedObject(typeof(PlayerPresetData));
-					ProtoReader.NoteObject((object)playerPresetData3, source);
+					ProtoReader.NoteObject(playerPresetData3, source);
 					value = playerPresetData3;
 				}
 				string text2 = source.ReadString();
@@ -414,7 +414,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					PlayerPresetData playerPresetData4 = (PlayerPresetData)BclHelpers.GetUninitializedObject(typeof(PlayerPresetData));
-					ProtoReader.NoteObject((object)playerPresetData4, source);
+					ProtoReader.NoteObject(playerPresetData4, source);
 					value = playerPresetData4;
 				}
 				int num5 = source.ReadInt32();
@@ -426,7 +426,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					PlayerPresetData playerPresetData5 = (PlayerPresetData)BclHelpers.GetUninitializedObject(typeof(PlayerPresetData));
-					ProtoReader.NoteObject((object)playerPresetData5, source);
+					ProtoReader.NoteObject(playerPresetData5, source);
 					value = playerPresetData5;
 				}
 				int[] unitLevels = value.unitLevels;
@@ -470,7 +470,7 @@ public sealed partial class DataSerializer : TypeModel
 				int[] array2 = new int[num + list2.Count];
 				if (num != 0)
 				{
-					unitLevels.CopyTo((Array)array2, 0);
+					unitLevels.CopyTo(array2, 0);
 				}
 				list2.CopyTo(array2, num);
 				if (array2 != null)
@@ -484,7 +484,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					PlayerPresetData playerPresetData6 = (PlayerPresetData)BclHelpers.GetUninitializedObject(typeof(PlayerPresetData));
-					ProtoReader.NoteObject((object)playerPresetData6, source);
+					ProtoReader.NoteObject(playerPresetData6, source);
 					value = playerPresetData6;
 				}
 				List<int> squads = value.squads;
@@ -525,7 +525,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					PlayerPresetData playerPresetData7 = (PlayerPresetData)BclHelpers.GetUninitializedObject(typeof(PlayerPresetData));
-					ProtoReader.NoteObject((object)playerPresetData7, source);
+					ProtoReader.NoteObject(playerPresetData7, source);
 					value = playerPresetData7;
 				}
 				int squadCode = source.ReadInt32();
@@ -537,7 +537,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (value == null)
 				{
 					PlayerPresetData playerPresetData8 = (PlayerPresetData)BclHelpers.GetUninitializedObject(typeof(PlayerPresetData));
-					ProtoReader.NoteObject((object)playerPresetData8, source);
+					ProtoReader.NoteObject(playerPresetData8, source);
 					value = playerPresetData8;
 				}
 				source.SkipField();
@@ -549,7 +549,7 @@ public sealed partial class DataSerializer : TypeModel
 		if (value == null)
 		{
 			PlayerPresetData playerPresetData9 = (PlayerPresetData)BclHelpers.GetUninitializedObject(typeof(PlayerPresetData));
-			ProtoReader.NoteObject((object)playerPresetData9, source);
+			ProtoReader.NoteObject(playerPresetData9, source);
 			value = playerPresetData9;
 		}
 		return value;
@@ -557,9 +557,9 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(EffectData data, ProtoWriter dest)
 	{
-		if (((object)data).GetType() != typeof(EffectData))
+		if (data.GetType() != typeof(EffectData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(EffectData), ((object)data).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(EffectData), data.GetType());
 		}
 		int num = data.code;
 		if (num != 0)
@@ -626,7 +626,7 @@ public sealed partial class DataSerializer : TypeModel
 				ProtoWriter.WriteInt32(13, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, (object)type);
+				ProtoWriter.ThrowEnumException(dest, type);
 				break;
 			}
 		}
@@ -675,7 +675,7 @@ public sealed partial class DataSerializer : TypeModel
 				ProtoWriter.WriteInt32(7, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, (object)attach_point);
+				ProtoWriter.ThrowEnumException(dest, attach_point);
 				break;
 			}
 		}
@@ -694,7 +694,7 @@ public sealed partial class DataSerializer : TypeModel
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, (object)attach_lifetime);
+				ProtoWriter.ThrowEnumException(dest, attach_lifetime);
 				break;
 			}
 		}
@@ -720,7 +720,7 @@ public sealed partial class DataSerializer : TypeModel
 				ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, (object)dir_type);
+				ProtoWriter.ThrowEnumException(dest, dir_type);
 				break;
 			}
 		}
@@ -758,7 +758,7 @@ public sealed partial class DataSerializer : TypeModel
 			// The nested color is written as a length-prefixed sub-message. StartSubItem must
 			// precede the nested write and EndSubItem must follow it, or the length prefix is
 			// wrong.
-			SubItemToken token = ProtoWriter.StartSubItem((object)blink_color, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(blink_color, dest);
 			Write(blink_color, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
@@ -790,7 +790,7 @@ public sealed partial class DataSerializer : TypeModel
 				ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, (object)blink_type);
+				ProtoWriter.ThrowEnumException(dest, blink_type);
 				break;
 			}
 		}

@@ -38,9 +38,9 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			switch(obj.moveType)
 			{
-				case ProjectileMoveType.Direct: ProtoWriter.WriteInt32((int)1, writer); break;
-				case ProjectileMoveType.Straight: ProtoWriter.WriteInt32((int)2, writer); break;
-				case ProjectileMoveType.DirectNoY: ProtoWriter.WriteInt32((int)3, writer); break;
+				case ProjectileMoveType.Direct: ProtoWriter.WriteInt32(1, writer); break;
+				case ProjectileMoveType.Straight: ProtoWriter.WriteInt32(2, writer); break;
+				case ProjectileMoveType.DirectNoY: ProtoWriter.WriteInt32(3, writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, obj.moveType); break;
 			}
 		}
@@ -98,10 +98,10 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			switch(obj.targetEntity)
 			{
-				case ObjectEntity.None: ProtoWriter.WriteInt32((int)0, writer); break;
-				case ObjectEntity.Player: ProtoWriter.WriteInt32((int)1, writer); break;
-				case ObjectEntity.Aileen: ProtoWriter.WriteInt32((int)2, writer); break;
-				case ObjectEntity.Fiana: ProtoWriter.WriteInt32((int)3, writer); break;
+				case ObjectEntity.None: ProtoWriter.WriteInt32(0, writer); break;
+				case ObjectEntity.Player: ProtoWriter.WriteInt32(1, writer); break;
+				case ObjectEntity.Aileen: ProtoWriter.WriteInt32(2, writer); break;
+				case ObjectEntity.Fiana: ProtoWriter.WriteInt32(3, writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, obj.targetEntity); break;
 			}
 		}
@@ -110,8 +110,8 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			switch(obj.targetingType)
 			{
-				case TargetingType.Direct: ProtoWriter.WriteInt32((int)1, writer); break;
-				case TargetingType.Free: ProtoWriter.WriteInt32((int)2, writer); break;
+				case TargetingType.Direct: ProtoWriter.WriteInt32(1, writer); break;
+				case TargetingType.Free: ProtoWriter.WriteInt32(2, writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, obj.targetingType); break;
 			}
 		}
@@ -141,9 +141,9 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 			switch(obj.targetObj)
 			{
-				case TargetObject.HomingTarget: ProtoWriter.WriteInt32((int)1, writer); break;
-				case TargetObject.Player: ProtoWriter.WriteInt32((int)2, writer); break;
-				case TargetObject.HitPos: ProtoWriter.WriteInt32((int)3, writer); break;
+				case TargetObject.HomingTarget: ProtoWriter.WriteInt32(1, writer); break;
+				case TargetObject.Player: ProtoWriter.WriteInt32(2, writer); break;
+				case TargetObject.HitPos: ProtoWriter.WriteInt32(3, writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, obj.targetObj); break;
 			}
 		}
@@ -158,19 +158,19 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
-            case BonusDamageType.None: ProtoWriter.WriteInt32((int)0, writer); break;
-            case BonusDamageType.NPC: ProtoWriter.WriteInt32((int)1, writer); break;
-            case BonusDamageType.Boss: ProtoWriter.WriteInt32((int)2, writer); break;
-            case BonusDamageType.Player: ProtoWriter.WriteInt32((int)3, writer); break;
-            case BonusDamageType.Monster: ProtoWriter.WriteInt32((int)4, writer); break;
-            case BonusDamageType.Frost: ProtoWriter.WriteInt32((int)5, writer); break;
-            case BonusDamageType.MonsterStun: ProtoWriter.WriteInt32((int)6, writer); break;
-            case BonusDamageType.MissingMana: ProtoWriter.WriteInt32((int)7, writer); break;
-            case BonusDamageType.MissingHealth: ProtoWriter.WriteInt32((int)8, writer); break;
-            case BonusDamageType.Alone: ProtoWriter.WriteInt32((int)9, writer); break;
-            case BonusDamageType.Once: ProtoWriter.WriteInt32((int)10, writer); break;
-            case BonusDamageType.Cool: ProtoWriter.WriteInt32((int)11, writer); break;
-            case BonusDamageType.Slow: ProtoWriter.WriteInt32((int)12, writer); break;
+            case BonusDamageType.None: ProtoWriter.WriteInt32(0, writer); break;
+            case BonusDamageType.NPC: ProtoWriter.WriteInt32(1, writer); break;
+            case BonusDamageType.Boss: ProtoWriter.WriteInt32(2, writer); break;
+            case BonusDamageType.Player: ProtoWriter.WriteInt32(3, writer); break;
+            case BonusDamageType.Monster: ProtoWriter.WriteInt32(4, writer); break;
+            case BonusDamageType.Frost: ProtoWriter.WriteInt32(5, writer); break;
+            case BonusDamageType.MonsterStun: ProtoWriter.WriteInt32(6, writer); break;
+            case BonusDamageType.MissingMana: ProtoWriter.WriteInt32(7, writer); break;
+            case BonusDamageType.MissingHealth: ProtoWriter.WriteInt32(8, writer); break;
+            case BonusDamageType.Alone: ProtoWriter.WriteInt32(9, writer); break;
+            case BonusDamageType.Once: ProtoWriter.WriteInt32(10, writer); break;
+            case BonusDamageType.Cool: ProtoWriter.WriteInt32(11, writer); break;
+            case BonusDamageType.Slow: ProtoWriter.WriteInt32(12, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, obj); break;
         }
 	}
@@ -183,10 +183,10 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
-            case CCType.Stun: ProtoWriter.WriteInt32((int)0, writer); break;
-            case CCType.Slow: ProtoWriter.WriteInt32((int)1, writer); break;
-            case CCType.Neutralize: ProtoWriter.WriteInt32((int)2, writer); break;
-            case CCType.MoveSpeed: ProtoWriter.WriteInt32((int)3, writer); break;
+            case CCType.Stun: ProtoWriter.WriteInt32(0, writer); break;
+            case CCType.Slow: ProtoWriter.WriteInt32(1, writer); break;
+            case CCType.Neutralize: ProtoWriter.WriteInt32(2, writer); break;
+            case CCType.MoveSpeed: ProtoWriter.WriteInt32(3, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, obj); break;
         }
 	}
@@ -196,11 +196,11 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
-            case RangeType.None: ProtoWriter.WriteInt32((int)0, writer); break;
-            case RangeType.Always: ProtoWriter.WriteInt32((int)1, writer); break;
-            case RangeType.Range: ProtoWriter.WriteInt32((int)2, writer); break;
-            case RangeType.RangeInLooseDonut: ProtoWriter.WriteInt32((int)3, writer); break;
-            case RangeType.RangeInStrictDonut: ProtoWriter.WriteInt32((int)4, writer); break;
+            case RangeType.None: ProtoWriter.WriteInt32(0, writer); break;
+            case RangeType.Always: ProtoWriter.WriteInt32(1, writer); break;
+            case RangeType.Range: ProtoWriter.WriteInt32(2, writer); break;
+            case RangeType.RangeInLooseDonut: ProtoWriter.WriteInt32(3, writer); break;
+            case RangeType.RangeInStrictDonut: ProtoWriter.WriteInt32(4, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, obj); break;
         }
 	}
@@ -210,9 +210,9 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
-            case TargetType.None: ProtoWriter.WriteInt32((int)0, writer); break;
-            case TargetType.Default: ProtoWriter.WriteInt32((int)1, writer); break;
-            case TargetType.NotTarget: ProtoWriter.WriteInt32((int)2, writer); break;
+            case TargetType.None: ProtoWriter.WriteInt32(0, writer); break;
+            case TargetType.Default: ProtoWriter.WriteInt32(1, writer); break;
+            case TargetType.NotTarget: ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, obj); break;
         }
 	}
@@ -225,9 +225,9 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
-            case TargetPositionType.Position: ProtoWriter.WriteInt32((int)1, writer); break;
-            case TargetPositionType.TargetHeight: ProtoWriter.WriteInt32((int)2, writer); break;
-            case TargetPositionType.Ground: ProtoWriter.WriteInt32((int)3, writer); break;
+            case TargetPositionType.Position: ProtoWriter.WriteInt32(1, writer); break;
+            case TargetPositionType.TargetHeight: ProtoWriter.WriteInt32(2, writer); break;
+            case TargetPositionType.Ground: ProtoWriter.WriteInt32(3, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, obj); break;
         }
 	}
@@ -237,8 +237,8 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
-            case AttackType.Melee: ProtoWriter.WriteInt32((int)1, writer); break;
-            case AttackType.Magic: ProtoWriter.WriteInt32((int)2, writer); break;
+            case AttackType.Melee: ProtoWriter.WriteInt32(1, writer); break;
+            case AttackType.Magic: ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, obj); break;
         }
 	}
@@ -248,8 +248,8 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
-            case TargetingType.Direct: ProtoWriter.WriteInt32((int)1, writer); break;
-            case TargetingType.Free: ProtoWriter.WriteInt32((int)2, writer); break;
+            case TargetingType.Direct: ProtoWriter.WriteInt32(1, writer); break;
+            case TargetingType.Free: ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, obj); break;
         }
 	}

@@ -13,8 +13,8 @@ public sealed partial class DataSerializer : TypeModel
   {
     // The type must match exactly. A subclass of UnitLevelsOP is rejected rather than written with
     // only the base fields.
-    if (((object) value).GetType() != typeof (UnitLevelsOP))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (UnitLevelsOP), ((object) value).GetType());
+    if (value.GetType() != typeof (UnitLevelsOP))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (UnitLevelsOP), value.GetType());
     int[] levels = value.levels;
     if (levels == null)
       return;
@@ -37,7 +37,7 @@ public sealed partial class DataSerializer : TypeModel
       if (field == 1)
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = (UnitLevelsOP) ProtoBuf.BclHelpers.GetUninitializedObject(typeof (UnitLevelsOP))), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = (UnitLevelsOP)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(UnitLevelsOP)), reader);
         int[] levels = value.levels;
         System.Collections.Generic.List<int> objs = new System.Collections.Generic.List<int>();
         int tag;
@@ -69,7 +69,7 @@ public sealed partial class DataSerializer : TypeModel
         int[] combined = new int[oldLength + objs.Count];
         // levels may be null here, so the old entries are copied only when there are some.
         if (tag != 0)
-          levels.CopyTo((Array) combined, 0);
+          levels.CopyTo(combined, 0);
         // The new values start at index oldLength, after the old ones.
         objs.CopyTo(combined, tag);
         int[] array = combined;
@@ -80,13 +80,13 @@ public sealed partial class DataSerializer : TypeModel
       {
         // Even an unknown field creates an instance, so the result is never null.
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = (UnitLevelsOP) ProtoBuf.BclHelpers.GetUninitializedObject(typeof (UnitLevelsOP))), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = (UnitLevelsOP)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(UnitLevelsOP)), reader);
         reader.SkipField();
       }
     }
     // An empty message yields an instance whose levels are still null, not an empty array.
     if (value == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (value = (UnitLevelsOP) ProtoBuf.BclHelpers.GetUninitializedObject(typeof (UnitLevelsOP))), reader);
+      ProtoBuf.ProtoReader.NoteObject(value = (UnitLevelsOP)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(UnitLevelsOP)), reader);
     return value;
   }
 
@@ -105,7 +105,7 @@ public sealed partial class DataSerializer : TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
       // StartSubItem reserves room for the length prefix and EndSubItem fills it in. Every start
       // must be paired with its end on the same writer.
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
       Write(spin, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -115,15 +115,15 @@ public sealed partial class DataSerializer : TypeModel
       if (value is ProjectilMoveOP_Angle)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(angle, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       else
       {
         // A plain ProjectileMoveOP writes no fields at all. Any other subtype throws.
-        if (((object) value).GetType() != typeof (ProjectileMoveOP))
-          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileMoveOP), ((object) value).GetType());
+        if (value.GetType() != typeof (ProjectileMoveOP))
+          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileMoveOP), value.GetType());
       }
     }
   }
@@ -145,8 +145,8 @@ public sealed partial class DataSerializer : TypeModel
         if (value != null && !(value is ProjectilMoveOP_Spin))
         {
           ProjectilMoveOP_Spin target = new ProjectilMoveOP_Spin();
-          ProtoBuf.ProtoReader.NoteObject((object) target, reader);
-          value = (ProjectileMoveOP) ProtoBuf.ProtoReader.Merge(reader, (object) value, (object) target);
+          ProtoBuf.ProtoReader.NoteObject(target, reader);
+          value = (ProjectileMoveOP) ProtoBuf.ProtoReader.Merge(reader, value, target);
         }
         // When value is null the cast passes null through, and the variant's Read creates the
         // instance itself.
@@ -154,7 +154,7 @@ public sealed partial class DataSerializer : TypeModel
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
         ProjectilMoveOP_Spin result = Read(current, reader);
         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        value = (ProjectileMoveOP) result;
+        value = result;
       }
       else
       {
@@ -163,14 +163,14 @@ public sealed partial class DataSerializer : TypeModel
           if (value != null && !(value is ProjectilMoveOP_Angle))
           {
             ProjectilMoveOP_Angle target = new ProjectilMoveOP_Angle();
-            ProtoBuf.ProtoReader.NoteObject((object) target, reader);
-            value = (ProjectileMoveOP) ProtoBuf.ProtoReader.Merge(reader, (object) value, (object) target);
+            ProtoBuf.ProtoReader.NoteObject(target, reader);
+            value = (ProjectileMoveOP) ProtoBuf.ProtoReader.Merge(reader, value, target);
           }
           ProjectilMoveOP_Angle current = (ProjectilMoveOP_Angle) value;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
           ProjectilMoveOP_Angle result = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
-          value = (ProjectileMoveOP) result;
+          value = result;
         }
         else
         {
@@ -179,7 +179,7 @@ public sealed partial class DataSerializer : TypeModel
           if (value == null)
           {
             ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof (ProjectileMoveOP));
-            value = (ProjectileMoveOP) null;
+            value = null;
           }
           reader.SkipField();
         }
@@ -189,15 +189,15 @@ public sealed partial class DataSerializer : TypeModel
     if (value == null)
     {
       ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof (ProjectileMoveOP));
-      value = (ProjectileMoveOP) null;
+      value = null;
     }
     return value;
   }
 
   private static void Write(ProjectilMoveOP_Spin value, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) value).GetType() != typeof (ProjectilMoveOP_Spin))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectilMoveOP_Spin), ((object) value).GetType());
+    if (value.GetType() != typeof (ProjectilMoveOP_Spin))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectilMoveOP_Spin), value.GetType());
     // Zero counts as the default and is omitted. -0.0 is omitted as well, because it compares
     // equal to 0.0, while NaN compares unequal and is written. On read the field is then absent,
     // and speed keeps whatever the new instance holds.
@@ -222,7 +222,7 @@ public sealed partial class DataSerializer : TypeModel
       if (field == 1)
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectilMoveOP_Spin()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectilMoveOP_Spin(), reader);
         // If field 1 repeats, the last value wins.
         float single = reader.ReadSingle();
         value.speed = single;
@@ -230,19 +230,19 @@ public sealed partial class DataSerializer : TypeModel
       else
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectilMoveOP_Spin()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectilMoveOP_Spin(), reader);
         reader.SkipField();
       }
     }
     if (value == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectilMoveOP_Spin()), reader);
+      ProtoBuf.ProtoReader.NoteObject(value = new ProjectilMoveOP_Spin(), reader);
     return value;
   }
 
   private static void Write(ProjectilMoveOP_Angle value, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) value).GetType() != typeof (ProjectilMoveOP_Angle))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectilMoveOP_Angle), ((object) value).GetType());
+    if (value.GetType() != typeof (ProjectilMoveOP_Angle))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectilMoveOP_Angle), value.GetType());
     // Same zero rule as Spin.speed: 0 and -0.0 are omitted and read back as the instance's own
     // value.
     float angle = value.angle;
@@ -260,19 +260,19 @@ public sealed partial class DataSerializer : TypeModel
       if (field == 1)
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectilMoveOP_Angle()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectilMoveOP_Angle(), reader);
         float single = reader.ReadSingle();
         value.angle = single;
       }
       else
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectilMoveOP_Angle()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectilMoveOP_Angle(), reader);
         reader.SkipField();
       }
     }
     if (value == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectilMoveOP_Angle()), reader);
+      ProtoBuf.ProtoReader.NoteObject(value = new ProjectilMoveOP_Angle(), reader);
     return value;
   }
 
@@ -286,7 +286,7 @@ public sealed partial class DataSerializer : TypeModel
     if (value is ProjectileHitOP_CameraShake)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
       Write(cameraShake, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -296,7 +296,7 @@ public sealed partial class DataSerializer : TypeModel
       if (value is ProjectileHitOP_DelayHit)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(delayHit, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -306,7 +306,7 @@ public sealed partial class DataSerializer : TypeModel
         if (value is ProjectileHitOP_AttachToTarget)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.String, writer);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
           Write(attachToTarget, writer);
           ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -316,7 +316,7 @@ public sealed partial class DataSerializer : TypeModel
           if (value is ProjectileHitOP_KnockBack)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
             Write(knockBack, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
@@ -326,14 +326,14 @@ public sealed partial class DataSerializer : TypeModel
             if (value is ProjectileHitOP_Stun)
             {
               ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.String, writer);
-              ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
               Write(stun, writer);
               ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             else
             {
-              if (((object) value).GetType() != typeof (ProjectileHitOP))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP), ((object) value).GetType());
+              if (value.GetType() != typeof (ProjectileHitOP))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP), value.GetType());
             }
           }
         }
@@ -355,14 +355,14 @@ public sealed partial class DataSerializer : TypeModel
         if (value != null && !(value is ProjectileHitOP_CameraShake))
         {
           ProjectileHitOP_CameraShake target = new ProjectileHitOP_CameraShake();
-          ProtoBuf.ProtoReader.NoteObject((object) target, reader);
-          value = (ProjectileHitOP) ProtoBuf.ProtoReader.Merge(reader, (object) value, (object) target);
+          ProtoBuf.ProtoReader.NoteObject(target, reader);
+          value = (ProjectileHitOP) ProtoBuf.ProtoReader.Merge(reader, value, target);
         }
         ProjectileHitOP_CameraShake current = (ProjectileHitOP_CameraShake) value;
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
         ProjectileHitOP_CameraShake result = Read(current, reader);
         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        value = (ProjectileHitOP) result;
+        value = result;
       }
       else
       {
@@ -371,14 +371,14 @@ public sealed partial class DataSerializer : TypeModel
           if (value != null && !(value is ProjectileHitOP_DelayHit))
           {
             ProjectileHitOP_DelayHit target = new ProjectileHitOP_DelayHit();
-            ProtoBuf.ProtoReader.NoteObject((object) target, reader);
-            value = (ProjectileHitOP) ProtoBuf.ProtoReader.Merge(reader, (object) value, (object) target);
+            ProtoBuf.ProtoReader.NoteObject(target, reader);
+            value = (ProjectileHitOP) ProtoBuf.ProtoReader.Merge(reader, value, target);
           }
           ProjectileHitOP_DelayHit current = (ProjectileHitOP_DelayHit) value;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
           ProjectileHitOP_DelayHit result = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
-          value = (ProjectileHitOP) result;
+          value = result;
         }
         else
         {
@@ -387,14 +387,14 @@ public sealed partial class DataSerializer : TypeModel
             if (value != null && !(value is ProjectileHitOP_AttachToTarget))
             {
               ProjectileHitOP_AttachToTarget target = new ProjectileHitOP_AttachToTarget();
-              ProtoBuf.ProtoReader.NoteObject((object) target, reader);
-              value = (ProjectileHitOP) ProtoBuf.ProtoReader.Merge(reader, (object) value, (object) target);
+              ProtoBuf.ProtoReader.NoteObject(target, reader);
+              value = (ProjectileHitOP) ProtoBuf.ProtoReader.Merge(reader, value, target);
             }
             ProjectileHitOP_AttachToTarget current = (ProjectileHitOP_AttachToTarget) value;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             ProjectileHitOP_AttachToTarget result = Read(current, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            value = (ProjectileHitOP) result;
+            value = result;
           }
           else
           {
@@ -403,14 +403,14 @@ public sealed partial class DataSerializer : TypeModel
               if (value != null && !(value is ProjectileHitOP_KnockBack))
               {
                 ProjectileHitOP_KnockBack target = new ProjectileHitOP_KnockBack();
-                ProtoBuf.ProtoReader.NoteObject((object) target, reader);
-                value = (ProjectileHitOP) ProtoBuf.ProtoReader.Merge(reader, (object) value, (object) target);
+                ProtoBuf.ProtoReader.NoteObject(target, reader);
+                value = (ProjectileHitOP) ProtoBuf.ProtoReader.Merge(reader, value, target);
               }
               ProjectileHitOP_KnockBack current = (ProjectileHitOP_KnockBack) value;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               ProjectileHitOP_KnockBack result = Read(current, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              value = (ProjectileHitOP) result;
+              value = result;
             }
             else
             {
@@ -419,14 +419,14 @@ public sealed partial class DataSerializer : TypeModel
                 if (value != null && !(value is ProjectileHitOP_Stun))
                 {
                   ProjectileHitOP_Stun target = new ProjectileHitOP_Stun();
-                  ProtoBuf.ProtoReader.NoteObject((object) target, reader);
-                  value = (ProjectileHitOP) ProtoBuf.ProtoReader.Merge(reader, (object) value, (object) target);
+                  ProtoBuf.ProtoReader.NoteObject(target, reader);
+                  value = (ProjectileHitOP) ProtoBuf.ProtoReader.Merge(reader, value, target);
                 }
                 ProjectileHitOP_Stun current = (ProjectileHitOP_Stun) value;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 ProjectileHitOP_Stun result = Read(current, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                value = (ProjectileHitOP) result;
+                value = result;
               }
               else
               {
@@ -434,7 +434,7 @@ public sealed partial class DataSerializer : TypeModel
                 if (value == null)
                 {
                   ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof (ProjectileHitOP));
-                  value = (ProjectileHitOP) null;
+                  value = null;
                 }
                 reader.SkipField();
               }
@@ -446,15 +446,15 @@ public sealed partial class DataSerializer : TypeModel
     if (value == null)
     {
       ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof (ProjectileHitOP));
-      value = (ProjectileHitOP) null;
+      value = null;
     }
     return value;
   }
 
   private static void Write(ProjectileHitOP_CameraShake value, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) value).GetType() != typeof (ProjectileHitOP_CameraShake))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP_CameraShake), ((object) value).GetType());
+    if (value.GetType() != typeof (ProjectileHitOP_CameraShake))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP_CameraShake), value.GetType());
     // amount and time are omitted independently. With amount 0 and time 1.5, only field 2 is
     // written.
     float amount = value.amount;
@@ -483,7 +483,7 @@ public sealed partial class DataSerializer : TypeModel
       if (field == 1)
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_CameraShake()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_CameraShake(), reader);
         float single = reader.ReadSingle();
         value.amount = single;
       }
@@ -492,27 +492,27 @@ public sealed partial class DataSerializer : TypeModel
         if (field == 2)
         {
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_CameraShake()), reader);
+            ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_CameraShake(), reader);
           float single = reader.ReadSingle();
           value.time = single;
         }
         else
         {
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_CameraShake()), reader);
+            ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_CameraShake(), reader);
           reader.SkipField();
         }
       }
     }
     if (value == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_CameraShake()), reader);
+      ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_CameraShake(), reader);
     return value;
   }
 
   private static void Write(ProjectileHitOP_DelayHit value, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) value).GetType() != typeof (ProjectileHitOP_DelayHit))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP_DelayHit), ((object) value).GetType());
+    if (value.GetType() != typeof (ProjectileHitOP_DelayHit))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP_DelayHit), value.GetType());
     // Same zero rule: a time of 0 writes an empty sub-message.
     float time = value.time;
     if ((double) time == 0.0)
@@ -529,26 +529,26 @@ public sealed partial class DataSerializer : TypeModel
       if (field == 1)
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_DelayHit()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_DelayHit(), reader);
         float single = reader.ReadSingle();
         value.time = single;
       }
       else
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_DelayHit()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_DelayHit(), reader);
         reader.SkipField();
       }
     }
     if (value == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_DelayHit()), reader);
+      ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_DelayHit(), reader);
     return value;
   }
 
   private static void Write(ProjectileHitOP_AttachToTarget value, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) value).GetType() != typeof (ProjectileHitOP_AttachToTarget))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP_AttachToTarget), ((object) value).GetType());
+    if (value.GetType() != typeof (ProjectileHitOP_AttachToTarget))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP_AttachToTarget), value.GetType());
     float time = value.time;
     if ((double) time == 0.0)
       return;
@@ -564,26 +564,26 @@ public sealed partial class DataSerializer : TypeModel
       if (field == 1)
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_AttachToTarget()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_AttachToTarget(), reader);
         float single = reader.ReadSingle();
         value.time = single;
       }
       else
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_AttachToTarget()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_AttachToTarget(), reader);
         reader.SkipField();
       }
     }
     if (value == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_AttachToTarget()), reader);
+      ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_AttachToTarget(), reader);
     return value;
   }
 
   private static void Write(ProjectileHitOP_KnockBack value, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) value).GetType() != typeof (ProjectileHitOP_KnockBack))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP_KnockBack), ((object) value).GetType());
+    if (value.GetType() != typeof (ProjectileHitOP_KnockBack))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP_KnockBack), value.GetType());
     float knockbackPower = value.knockback_power;
     if ((double) knockbackPower == 0.0)
       return;
@@ -599,26 +599,26 @@ public sealed partial class DataSerializer : TypeModel
       if (field == 1)
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_KnockBack()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_KnockBack(), reader);
         float single = reader.ReadSingle();
         value.knockback_power = single;
       }
       else
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_KnockBack()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_KnockBack(), reader);
         reader.SkipField();
       }
     }
     if (value == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_KnockBack()), reader);
+      ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_KnockBack(), reader);
     return value;
   }
 
   private static void Write(ProjectileHitOP_Stun value, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) value).GetType() != typeof (ProjectileHitOP_Stun))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP_Stun), ((object) value).GetType());
+    if (value.GetType() != typeof (ProjectileHitOP_Stun))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProjectileHitOP_Stun), value.GetType());
     // Same zero rule: a stun_time of 0 leaves the sub-message empty.
     float stunTime = value.stun_time;
     if ((double) stunTime == 0.0)
@@ -635,19 +635,19 @@ public sealed partial class DataSerializer : TypeModel
       if (field == 1)
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_Stun()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_Stun(), reader);
         float single = reader.ReadSingle();
         value.stun_time = single;
       }
       else
       {
         if (value == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_Stun()), reader);
+          ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_Stun(), reader);
         reader.SkipField();
       }
     }
     if (value == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (value = new ProjectileHitOP_Stun()), reader);
+      ProtoBuf.ProtoReader.NoteObject(value = new ProjectileHitOP_Stun(), reader);
     return value;
   }
 
@@ -661,7 +661,7 @@ public sealed partial class DataSerializer : TypeModel
     if (value is QuestRequireOp_Gold)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
       Write(gold, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -671,7 +671,7 @@ public sealed partial class DataSerializer : TypeModel
       if (value is QuestRequireOp_Mana)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(mana, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -681,7 +681,7 @@ public sealed partial class DataSerializer : TypeModel
         if (value is QuestRequireOp_Hero)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.String, writer);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
           Write(hero, writer);
           ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -691,7 +691,7 @@ public sealed partial class DataSerializer : TypeModel
           if (value is QuestRequireOp_Honor)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
             Write(honor, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
@@ -701,7 +701,7 @@ public sealed partial class DataSerializer : TypeModel
             if (value is QuestRequireOp_Egg)
             {
               ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.String, writer);
-              ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
               Write(egg, writer);
               ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -711,7 +711,7 @@ public sealed partial class DataSerializer : TypeModel
               if (value is QuestRequireOp_Building)
               {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(60, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                 Write(building, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
               }
@@ -721,7 +721,7 @@ public sealed partial class DataSerializer : TypeModel
                 if (value is QuestRequireOp_IdleWorker)
                 {
                   ProtoBuf.ProtoWriter.WriteFieldHeader(70, ProtoBuf.WireType.String, writer);
-                  ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+                  ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                   Write(idleWorker, writer);
                   ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -731,7 +731,7 @@ public sealed partial class DataSerializer : TypeModel
                   if (value is QuestRequireOp_ShieldEnable)
                   {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(80, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                     Write(shieldEnable, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                   }
@@ -741,7 +741,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (value is QuestRequireOp_RevengeCount)
                     {
                       ProtoBuf.ProtoWriter.WriteFieldHeader(90, ProtoBuf.WireType.String, writer);
-                      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+                      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                       Write(revengeCount, writer);
                       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
@@ -751,7 +751,7 @@ public sealed partial class DataSerializer : TypeModel
                       if (value is QuestRequireOp_FriendCount)
                       {
                         ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.String, writer);
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                         Write(friendCount, writer);
                         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                       }
@@ -761,15 +761,15 @@ public sealed partial class DataSerializer : TypeModel
                         if (value is QuestRequireOp_Campaign)
                         {
                           ProtoBuf.ProtoWriter.WriteFieldHeader(110, ProtoBuf.WireType.String, writer);
-                          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+                          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                           Write(campaign, writer);
                           ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                         }
                         else
                         {
                           // A plain QuestRequireOp writes an empty body. Any other subtype throws.
-                          if (((object) value).GetType() != typeof (QuestRequireOp))
-                            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (QuestRequireOp), ((object) value).GetType());
+                          if (value.GetType() != typeof (QuestRequireOp))
+                            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (QuestRequireOp), value.GetType());
                         }
                       }
                     }

@@ -177,8 +177,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// losing its extra data.
     /// </summary>
     private static void Write(global::QuestRequireOp_Gold obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::QuestRequireOp_Gold)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Gold), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::QuestRequireOp_Gold)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Gold), obj.GetType());
         }
         int quantity = obj.quantity;
         // Zero is left out of the stream. On reading, quantity then keeps whatever the target
@@ -237,8 +237,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// Mana uses the same layout as Gold: field 1, omitted when zero.
     /// </summary>
     private static void Write(global::QuestRequireOp_Mana obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::QuestRequireOp_Mana)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Mana), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::QuestRequireOp_Mana)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Mana), obj.GetType());
         }
         int quantity = obj.quantity;
         if (quantity != 0) {
@@ -285,8 +285,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// level 3 becomes 0x08 0x01 0x10 0x03; Boy at level 0 writes no bytes at all.
     /// </summary>
     private static void Write(global::QuestRequireOp_Hero obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::QuestRequireOp_Hero)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Hero), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::QuestRequireOp_Hero)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Hero), obj.GetType());
         }
         global::HeroKind kind = obj.kind;
         // Boy is the kind written as 0. It is omitted like a zero number, and a fresh instance
@@ -498,8 +498,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(global::QuestRequireOp_Honor obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::QuestRequireOp_Honor)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Honor), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::QuestRequireOp_Honor)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Honor), obj.GetType());
         }
         int quantity = obj.quantity;
         if (quantity != 0) {
@@ -548,8 +548,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// Egg also stores one quantity in field 1 and omits it when zero.
     /// </summary>
     private static void Write(global::QuestRequireOp_Egg obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::QuestRequireOp_Egg)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Egg), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::QuestRequireOp_Egg)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Egg), obj.GetType());
         }
         int quantity = obj.quantity;
         if (quantity != 0) {
@@ -597,8 +597,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// Watchtower at level 2 becomes 0x08 0x11 0x10 0x02.
     /// </summary>
     private static void Write(global::QuestRequireOp_Building obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::QuestRequireOp_Building)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Building), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::QuestRequireOp_Building)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_Building), obj.GetType());
         }
         global::BuildingKind kind = obj.kind;
         if (kind != global::BuildingKind.CaptureBuilding) {
@@ -790,8 +790,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// Gold.
     /// </summary>
     private static void Write(global::QuestRequireOp_IdleWorker obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::QuestRequireOp_IdleWorker)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_IdleWorker), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::QuestRequireOp_IdleWorker)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_IdleWorker), obj.GetType());
         }
         int count = obj.count;
         if (count != 0) {
@@ -841,8 +841,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// empty sub-message, and reading that into a fresh instance gives false.
     /// </summary>
     private static void Write(global::QuestRequireOp_ShieldEnable obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::QuestRequireOp_ShieldEnable)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_ShieldEnable), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::QuestRequireOp_ShieldEnable)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QuestRequireOp_ShieldEnable), obj.GetType());
         }
         bool shieldEnable = obj.shieldEnable;
         if (shieldEnable) {

@@ -1768,7 +1768,7 @@ public sealed partial class DataSerializer : TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-            case 0: result = (global::ResultType)0; break;
+            case 0: result = 0; break;
             case 1: result = (global::ResultType)1; break;
             case 2: result = (global::ResultType)2; break;
             case 3: result = (global::ResultType)3; break;

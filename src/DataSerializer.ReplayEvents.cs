@@ -93,7 +93,7 @@ public sealed partial class DataSerializer : TypeModel
         // Zero is left out of the output. On read, an absent field leaves the member at whatever
         // the newly constructed object holds. Example: tick 300 costs 3 bytes (08 AC 02), while a
         // negative tick is sign-extended to a 10-byte varint plus its tag.
-        if(tick != ((int)0))
+        if(tick != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tick, writer);
@@ -102,16 +102,16 @@ public sealed partial class DataSerializer : TypeModel
         // Only members 0–5 are accepted. Any other numeric value, including an undefined cast,
         // throws instead of writing a raw integer. Adding a member to UserEventType needs a branch
         // here and a case in Read.
-        if(type != ((global::UserEventType)0))
+        if(type != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             global::UserEventType enumValueCopy = type;
-            if (enumValueCopy == ((global::UserEventType)0)) ProtoWriter.WriteInt32((int)0, writer);
-            else if (enumValueCopy == ((global::UserEventType)1)) ProtoWriter.WriteInt32((int)1, writer);
-            else if (enumValueCopy == ((global::UserEventType)2)) ProtoWriter.WriteInt32((int)2, writer);
-            else if (enumValueCopy == ((global::UserEventType)3)) ProtoWriter.WriteInt32((int)3, writer);
-            else if (enumValueCopy == ((global::UserEventType)4)) ProtoWriter.WriteInt32((int)4, writer);
-            else if (enumValueCopy == ((global::UserEventType)5)) ProtoWriter.WriteInt32((int)5, writer);
+            if (enumValueCopy == 0) ProtoWriter.WriteInt32(0, writer);
+            else if (enumValueCopy == ((global::UserEventType)1)) ProtoWriter.WriteInt32(1, writer);
+            else if (enumValueCopy == ((global::UserEventType)2)) ProtoWriter.WriteInt32(2, writer);
+            else if (enumValueCopy == ((global::UserEventType)3)) ProtoWriter.WriteInt32(3, writer);
+            else if (enumValueCopy == ((global::UserEventType)4)) ProtoWriter.WriteInt32(4, writer);
+            else if (enumValueCopy == ((global::UserEventType)5)) ProtoWriter.WriteInt32(5, writer);
             else ProtoWriter.ThrowEnumException(writer, enumValueCopy);
         }
     }
@@ -137,7 +137,7 @@ public sealed partial class DataSerializer : TypeModel
                     if(obj == null) { object newObj=new BriviDex.Models.UserEvent(); ProtoReader.NoteObject(newObj, reader); obj = (BriviDex.Models.UserEvent)newObj; }
                     var typeValue = reader.ReadInt32();
                     switch(typeValue) {
-                    case 0: obj.type = ((global::UserEventType)0); break;
+                    case 0: obj.type = 0; break;
                     case 1: obj.type = ((global::UserEventType)1); break;
                     case 2: obj.type = ((global::UserEventType)2); break;
                     case 3: obj.type = ((global::UserEventType)3); break;
@@ -217,13 +217,13 @@ public sealed partial class DataSerializer : TypeModel
         // ends up throwing here.
         if(obj.GetType() != typeof(BriviDex.Models.SpawnSquad)) TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.SpawnSquad), obj.GetType());
         int slot = obj.slot;
-        if(slot != ((int)0))
+        if(slot != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(slot, writer);
         }
         int tileno = obj.tileno;
-        if(tileno != ((int)0))
+        if(tileno != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tileno, writer);
@@ -231,23 +231,23 @@ public sealed partial class DataSerializer : TypeModel
         global::Team team = obj.team;
         // Team and TeamIDentity accept only 0–2 on both write and read. Zero is left out like the
         // integer fields.
-        if(team != ((global::Team)0))
+        if(team != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             global::Team enumValueCopy = team;
-            if (enumValueCopy == ((global::Team)0)) ProtoWriter.WriteInt32((int)0, writer);
-            else if (enumValueCopy == ((global::Team)1)) ProtoWriter.WriteInt32((int)1, writer);
-            else if (enumValueCopy == ((global::Team)2)) ProtoWriter.WriteInt32((int)2, writer);
+            if (enumValueCopy == 0) ProtoWriter.WriteInt32(0, writer);
+            else if (enumValueCopy == ((global::Team)1)) ProtoWriter.WriteInt32(1, writer);
+            else if (enumValueCopy == ((global::Team)2)) ProtoWriter.WriteInt32(2, writer);
             else ProtoWriter.ThrowEnumException(writer, enumValueCopy);
         }
         global::TeamIDentity teamIdentity = obj.teamIdentity;
-        if(teamIdentity != ((global::TeamIDentity)0))
+        if(teamIdentity != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             global::TeamIDentity enumValueCopy = teamIdentity;
-            if (enumValueCopy == ((global::TeamIDentity)0)) ProtoWriter.WriteInt32((int)0, writer);
-            else if (enumValueCopy == ((global::TeamIDentity)1)) ProtoWriter.WriteInt32((int)1, writer);
-            else if (enumValueCopy == ((global::TeamIDentity)2)) ProtoWriter.WriteInt32((int)2, writer);
+            if (enumValueCopy == 0) ProtoWriter.WriteInt32(0, writer);
+            else if (enumValueCopy == ((global::TeamIDentity)1)) ProtoWriter.WriteInt32(1, writer);
+            else if (enumValueCopy == ((global::TeamIDentity)2)) ProtoWriter.WriteInt32(2, writer);
             else ProtoWriter.ThrowEnumException(writer, enumValueCopy);
         }
     }
@@ -272,7 +272,7 @@ public sealed partial class DataSerializer : TypeModel
                     if(obj == null) { object newObj=new BriviDex.Models.SpawnSquad(); ProtoReader.NoteObject(newObj, reader); obj = (BriviDex.Models.SpawnSquad)newObj; }
                     var teamValue = reader.ReadInt32();
                     switch(teamValue) {
-                    case 0: obj.team = ((global::Team)0); break;
+                    case 0: obj.team = 0; break;
                     case 1: obj.team = ((global::Team)1); break;
                     case 2: obj.team = ((global::Team)2); break;
                     default: reader.ThrowEnumException(typeof(global::Team), teamValue); break;
@@ -282,7 +282,7 @@ public sealed partial class DataSerializer : TypeModel
                     if(obj == null) { object newObj=new BriviDex.Models.SpawnSquad(); ProtoReader.NoteObject(newObj, reader); obj = (BriviDex.Models.SpawnSquad)newObj; }
                     var identityValue = reader.ReadInt32();
                     switch(identityValue) {
-                    case 0: obj.teamIdentity = ((global::TeamIDentity)0); break;
+                    case 0: obj.teamIdentity = 0; break;
                     case 1: obj.teamIdentity = ((global::TeamIDentity)1); break;
                     case 2: obj.teamIdentity = ((global::TeamIDentity)2); break;
                     default: reader.ThrowEnumException(typeof(global::TeamIDentity), identityValue); break;
@@ -305,13 +305,13 @@ public sealed partial class DataSerializer : TypeModel
         // UseSkill and UseUserSpell share this layout, so only the parent field number, 200 or
         // 500, tells them apart.
         int slot = obj.slot;
-        if(slot != ((int)0))
+        if(slot != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(slot, writer);
         }
         int tileno = obj.tileno;
-        if(tileno != ((int)0))
+        if(tileno != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tileno, writer);
@@ -347,7 +347,7 @@ public sealed partial class DataSerializer : TypeModel
         // DoSkill and EndSkill share this layout, so only the parent field number, 300 or 400,
         // tells them apart.
         int uid = obj.uid;
-        if(uid != ((int)0))
+        if(uid != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(uid, writer);
@@ -377,7 +377,7 @@ public sealed partial class DataSerializer : TypeModel
     {
         if(obj.GetType() != typeof(BriviDex.Models.EndSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.EndSkill), obj.GetType());
         int uid = obj.uid;
-        if(uid != ((int)0))
+        if(uid != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(uid, writer);
@@ -407,13 +407,13 @@ public sealed partial class DataSerializer : TypeModel
     {
         if(obj.GetType() != typeof(BriviDex.Models.UseUserSpell)) TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.UseUserSpell), obj.GetType());
         int slot = obj.slot;
-        if(slot != ((int)0))
+        if(slot != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(slot, writer);
         }
         int tileno = obj.tileno;
-        if(tileno != ((int)0))
+        if(tileno != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tileno, writer);
@@ -447,19 +447,19 @@ public sealed partial class DataSerializer : TypeModel
     {
         if(obj.GetType() != typeof(BriviDex.Models.AIUseSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.AIUseSkill), obj.GetType());
         int squadUID = obj.squadUID;
-        if(squadUID != ((int)0))
+        if(squadUID != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(squadUID, writer);
         }
         int tileno = obj.tileno;
-        if(tileno != ((int)0))
+        if(tileno != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tileno, writer);
         }
         int skillLevel = obj.skillLevel;
-        if(skillLevel != ((int)0))
+        if(skillLevel != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skillLevel, writer);
@@ -500,13 +500,13 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(global::PayGate obj, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (obj == ((global::PayGate)0)) ProtoWriter.WriteInt32((int)0, writer);
-        else if (obj == ((global::PayGate)1)) ProtoWriter.WriteInt32((int)1, writer);
-        else if (obj == ((global::PayGate)2)) ProtoWriter.WriteInt32((int)2, writer);
-        else if (obj == ((global::PayGate)3)) ProtoWriter.WriteInt32((int)3, writer);
-        else if (obj == ((global::PayGate)4)) ProtoWriter.WriteInt32((int)4, writer);
-        else if (obj == ((global::PayGate)5)) ProtoWriter.WriteInt32((int)5, writer);
-        else if (obj == ((global::PayGate)6)) ProtoWriter.WriteInt32((int)6, writer);
+        if (obj == 0) ProtoWriter.WriteInt32(0, writer);
+        else if (obj == ((global::PayGate)1)) ProtoWriter.WriteInt32(1, writer);
+        else if (obj == ((global::PayGate)2)) ProtoWriter.WriteInt32(2, writer);
+        else if (obj == ((global::PayGate)3)) ProtoWriter.WriteInt32(3, writer);
+        else if (obj == ((global::PayGate)4)) ProtoWriter.WriteInt32(4, writer);
+        else if (obj == ((global::PayGate)5)) ProtoWriter.WriteInt32(5, writer);
+        else if (obj == ((global::PayGate)6)) ProtoWriter.WriteInt32(6, writer);
         else ProtoWriter.ThrowEnumException(writer, obj);
     }
     /// <summary>
@@ -518,7 +518,7 @@ public sealed partial class DataSerializer : TypeModel
         global::PayGate result = default(global::PayGate);
         var value = reader.ReadInt32();
         switch(value) {
-        case 0: result = ((global::PayGate)0); break;
+        case 0: result = 0; break;
         case 1: result = ((global::PayGate)1); break;
         case 2: result = ((global::PayGate)2); break;
         case 3: result = ((global::PayGate)3); break;

@@ -18,7 +18,7 @@ private static ResponseType Read(ResponseType x, ProtoReader source) {
 // A new ResponseType member needs a case here, or every message carrying its code fails to
 // deserialize.
 switch(value) {
-case 0: result = (ResponseType)0;break;
+case 0: result = 0; break;
 case 1: result = (ResponseType)1;break;
 case 2: result = (ResponseType)2;break;
 case 3: result = (ResponseType)3;break;
@@ -148,7 +148,7 @@ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 switch(x) {
 // Each case writes the number it matches, so renumbering a ResultType member changes what the web
 // service receives.
-case (ResultType)0: ProtoWriter.WriteInt32(0, dest); break;
+case 0: ProtoWriter.WriteInt32(0, dest); break;
 case (ResultType)1: ProtoWriter.WriteInt32(1, dest); break;
 case (ResultType)2: ProtoWriter.WriteInt32(2, dest); break;
 case (ResultType)3: ProtoWriter.WriteInt32(3, dest); break;

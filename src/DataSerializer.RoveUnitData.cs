@@ -13,9 +13,9 @@ public sealed partial class DataSerializer : TypeModel
     {
         // Only the exact table type is accepted. A subclass throws rather than being written as
         // the base.
-        if(((object)((object)(value)).GetType()) != typeof(global::VSDictionary<RoveUnitData>))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VSDictionary<RoveUnitData>), ((object)(value)).GetType());
-        {var elements = value.Elements; if ((elements) != (null)) {foreach (var entry in elements) { ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(((global::System.Collections.Generic.KeyValuePair<int, RoveUnitData>)(entry)), writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}}}
+        if(((object)value.GetType()) != typeof(global::VSDictionary<RoveUnitData>))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VSDictionary<RoveUnitData>), value.GetType());
+        {var elements = value.Elements; if ((elements) != (null)) {foreach (var entry in elements) { ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(entry, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}}}
     }
     /// <summary>
     /// Fills the table from field 1 entries and skips all other fields. The result is never null;
@@ -28,21 +28,21 @@ public sealed partial class DataSerializer : TypeModel
         {
             case 0x01 :
                 {
-                    if (((object)value) == (null)) {value = new global::VSDictionary<RoveUnitData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+                    if (value == (null)) {value = new global::VSDictionary<RoveUnitData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
                     global::System.Collections.Generic.Dictionary<int, RoveUnitData> elements = value.Elements; 
                     if ((elements) == (null)) elements = new global::System.Collections.Generic.Dictionary<int, RoveUnitData>();
                     var fieldNumber = reader.FieldNumber;
                     // The inner loop stays on field 1 until another field or the end of input.
                     // Each entry is its own sub-message, and a duplicate key throws from
                     // Dictionary's Add.
-                    do ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, RoveUnitData>>)elements).Add(((Func<global::System.Collections.Generic.KeyValuePair<int, RoveUnitData>>)(() => { var token = ProtoBuf.ProtoReader.StartSubItem(reader); var entry = Read((global::System.Collections.Generic.KeyValuePair<int, RoveUnitData>) default(global::System.Collections.Generic.KeyValuePair<int, RoveUnitData>), reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); return entry; }))()); while (reader.TryReadFieldHeader(fieldNumber));
+                    do ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, RoveUnitData>>)elements).Add(((Func<global::System.Collections.Generic.KeyValuePair<int, RoveUnitData>>)(() => { var token = ProtoBuf.ProtoReader.StartSubItem(reader); var entry = Read(default(global::System.Collections.Generic.KeyValuePair<int, RoveUnitData>), reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); return entry; }))()); while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
         default:
-            if (((object)value)==null) {value = new global::VSDictionary<RoveUnitData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+            if (value == null) {value = new global::VSDictionary<RoveUnitData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
             	reader.SkipField(); break;
         }
-        if (((object)value)==null) {value = new global::VSDictionary<RoveUnitData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+        if (value == null) {value = new global::VSDictionary<RoveUnitData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
         return value;
     }
 }

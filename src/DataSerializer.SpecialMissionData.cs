@@ -18,20 +18,20 @@ public sealed partial class DataSerializer : TypeModel
                 {
                     // The new table is registered with the reader for reference tracking before
                     // any entry is read into it.
-                    if (((object)value) == (null)) {value = new global::VSDictionary<SpecialMissionData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+                    if (value == (null)) {value = new global::VSDictionary<SpecialMissionData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
                     global::System.Collections.Generic.Dictionary<int, SpecialMissionData> elements = value.Elements; 
                     if ((elements) == (null)) elements = new global::System.Collections.Generic.Dictionary<int, SpecialMissionData>();
                     var fieldNumber = reader.FieldNumber;
                     // Reads consecutive field 1 entries in one pass. Dictionary's Add throws on a
                     // duplicate key.
-                    do ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, SpecialMissionData>>)elements).Add(((Func<global::System.Collections.Generic.KeyValuePair<int, SpecialMissionData>>)(() => { var token = ProtoBuf.ProtoReader.StartSubItem(reader); var entry = Read((global::System.Collections.Generic.KeyValuePair<int, SpecialMissionData>) default(global::System.Collections.Generic.KeyValuePair<int, SpecialMissionData>), reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); return entry; }))()); while (reader.TryReadFieldHeader(fieldNumber));
+                    do ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, SpecialMissionData>>)elements).Add(((Func<global::System.Collections.Generic.KeyValuePair<int, SpecialMissionData>>)(() => { var token = ProtoBuf.ProtoReader.StartSubItem(reader); var entry = Read(default(global::System.Collections.Generic.KeyValuePair<int, SpecialMissionData>), reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); return entry; }))()); while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
         default:
-            if (((object)value)==null) {value = new global::VSDictionary<SpecialMissionData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+            if (value == null) {value = new global::VSDictionary<SpecialMissionData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
             	reader.SkipField(); break;
         }
-        if (((object)value)==null) {value = new global::VSDictionary<SpecialMissionData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
+        if (value == null) {value = new global::VSDictionary<SpecialMissionData>(); ProtoBuf.ProtoReader.NoteObject(value, reader);}
         return value;
     }
 }

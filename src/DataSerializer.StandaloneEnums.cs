@@ -459,7 +459,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case (global::UserEventType)0: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+            case 0: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
             case (global::UserEventType)1: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
             case (global::UserEventType)2: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
             case (global::UserEventType)3: ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
@@ -474,7 +474,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int num = b.ReadInt32();
         switch (num)
         {
-            case 0: result = (global::UserEventType)0; break;
+            case 0: result = 0; break;
             case 1: result = (global::UserEventType)1; break;
             case 2: result = (global::UserEventType)2; break;
             case 3: result = (global::UserEventType)3; break;
@@ -490,7 +490,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case (global::Team)0: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+            case 0: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
             case (global::Team)1: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
             case (global::Team)2: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
@@ -502,7 +502,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int num = b.ReadInt32();
         switch (num)
         {
-            case 0: result = (global::Team)0; break;
+            case 0: result = 0; break;
             case 1: result = (global::Team)1; break;
             case 2: result = (global::Team)2; break;
             default: b.ThrowEnumException(typeof(global::Team), num); break;
@@ -515,7 +515,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case (global::TeamIDentity)0: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+            case 0: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
             case (global::TeamIDentity)1: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
             case (global::TeamIDentity)2: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
@@ -527,7 +527,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int num = b.ReadInt32();
         switch (num)
         {
-            case 0: result = (global::TeamIDentity)0; break;
+            case 0: result = 0; break;
             case 1: result = (global::TeamIDentity)1; break;
             case 2: result = (global::TeamIDentity)2; break;
             default: b.ThrowEnumException(typeof(global::TeamIDentity), num); break;

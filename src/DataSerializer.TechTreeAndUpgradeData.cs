@@ -13,7 +13,7 @@ public sealed partial class DataSerializer : TypeModel {
 
     {
 
-        if ((object)((object)a).GetType() != (object)typeof(global::TechTree)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TechTree), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(global::TechTree)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TechTree), a.GetType());
 
 
 
@@ -195,7 +195,7 @@ public sealed partial class DataSerializer : TypeModel {
 
     {
 
-        if ((object)((object)a).GetType() != (object)typeof(global::ExpData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ExpData), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(global::ExpData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ExpData), a.GetType());
 
 
 
@@ -351,7 +351,7 @@ public sealed partial class DataSerializer : TypeModel {
 
     {
 
-        if ((object)((object)a).GetType() != (object)typeof(global::AltarData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AltarData), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(global::AltarData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AltarData), a.GetType());
 
 
 
@@ -481,7 +481,7 @@ public sealed partial class DataSerializer : TypeModel {
 
     {
 
-        if ((object)((object)a).GetType() != (object)typeof(global::BuildingButtonData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BuildingButtonData), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(global::BuildingButtonData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BuildingButtonData), a.GetType());
 
 
 
@@ -675,7 +675,7 @@ public sealed partial class DataSerializer : TypeModel {
 
     {
 
-        if ((object)((object)a).GetType() != (object)typeof(global::UnitUpgrade)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnitUpgrade), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(global::UnitUpgrade)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnitUpgrade), a.GetType());
 
 
 
@@ -943,7 +943,7 @@ public sealed partial class DataSerializer : TypeModel {
 
     {
 
-        if ((object)((object)a).GetType() != (object)typeof(global::UnitProduction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnitProduction), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(global::UnitProduction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnitProduction), a.GetType());
 
 
 
@@ -1181,7 +1181,7 @@ public sealed partial class DataSerializer : TypeModel {
 
     {
 
-        if ((object)((object)a).GetType() != (object)typeof(global::AcademyUpgrade)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcademyUpgrade), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(global::AcademyUpgrade)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcademyUpgrade), a.GetType());
 
 
 

@@ -12,8 +12,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 private static void Write(Trap obj, ProtoBuf.ProtoWriter writer) {
 // Exact type check: a Trap subclass would lose its extra members on the wire, so it is rejected
 // instead.
-if(((object)obj).GetType()!=typeof(Trap)) {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Trap), ((object)obj).GetType());
+if(obj.GetType()!=typeof(Trap)) {
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Trap), obj.GetType());
 }
 bool chase = obj.chase;
 if(chase) {
@@ -422,8 +422,8 @@ return obj;
 /// null and an empty dictionary both write nothing and so read back alike.
 /// </summary>
 private static void Write(OptionParamSet<ProjectileMoveOP> obj, ProtoBuf.ProtoWriter writer) {
-if(((object)obj).GetType()!=typeof(OptionParamSet<ProjectileMoveOP>)) {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OptionParamSet<ProjectileMoveOP>), ((object)obj).GetType());
+if(obj.GetType()!=typeof(OptionParamSet<ProjectileMoveOP>)) {
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OptionParamSet<ProjectileMoveOP>), obj.GetType());
 }
 Dictionary<Type,ProjectileMoveOP> opParamSet = obj.OpParamSet;
 if(opParamSet!=null) {
@@ -494,8 +494,8 @@ return obj;
 /// empty.
 /// </summary>
 private static void Write(OptionParamSet<ProjectileHitOP> obj, ProtoBuf.ProtoWriter writer) {
-if(((object)obj).GetType()!=typeof(OptionParamSet<ProjectileHitOP>)) {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OptionParamSet<ProjectileHitOP>), ((object)obj).GetType());
+if(obj.GetType()!=typeof(OptionParamSet<ProjectileHitOP>)) {
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OptionParamSet<ProjectileHitOP>), obj.GetType());
 }
 Dictionary<Type,ProjectileHitOP> opParamSet = obj.OpParamSet;
 if(opParamSet!=null) {
@@ -559,8 +559,8 @@ return obj;
 /// empty.
 /// </summary>
 private static void Write(OptionParamSet<QuestRequireOp> obj, ProtoBuf.ProtoWriter writer) {
-if(((object)obj).GetType()!=typeof(OptionParamSet<QuestRequireOp>)) {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OptionParamSet<QuestRequireOp>), ((object)obj).GetType());
+if(obj.GetType()!=typeof(OptionParamSet<QuestRequireOp>)) {
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OptionParamSet<QuestRequireOp>), obj.GetType());
 }
 Dictionary<Type,QuestRequireOp> opParamSet = obj.OpParamSet;
 if(opParamSet!=null) {
@@ -653,8 +653,8 @@ ProtoBuf.SubItemToken questRequireToken = ProtoBuf.ProtoWriter.StartSubItem(null
 Write(questRequire, writer);
 ProtoBuf.ProtoWriter.EndSubItem(questRequireToken, writer);
 } else {
-if(((object)obj).GetType()!=typeof(OptionParam)) {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OptionParam), ((object)obj).GetType());
+if(obj.GetType()!=typeof(OptionParam)) {
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OptionParam), obj.GetType());
 }
 }
 }

@@ -518,9 +518,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	private static void Write(HeroUltimateSkill value, global::ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact type is accepted; any further subclass throws.
-		if (((object)value).GetType() != typeof(global::HeroUltimateSkill))
+		if (value.GetType() != typeof(global::HeroUltimateSkill))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::HeroUltimateSkill), ((object)value).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::HeroUltimateSkill), value.GetType());
 		}
 		// Zero values are omitted to keep the output compact, and the reader then leaves that
 		// field as the instance already holds it. -0f compares equal to 0f and is omitted as well,
@@ -648,9 +648,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SquadSetNode value, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)value).GetType() != typeof(global::SquadSetNode))
+		if (value.GetType() != typeof(global::SquadSetNode))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SquadSetNode), ((object)value).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SquadSetNode), value.GetType());
 		}
 		int num = value.unit_code;
 		if (num != 0)
@@ -713,9 +713,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(UnitAdjustInto value, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)value).GetType() != typeof(global::UnitAdjustInto))
+		if (value.GetType() != typeof(global::UnitAdjustInto))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnitAdjustInto), ((object)value).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnitAdjustInto), value.GetType());
 		}
 		float num = value.hp_rate;
 		if (num != 0f)
@@ -834,9 +834,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(VSDictionary<SquadSetData> value, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)value).GetType() != typeof(VSDictionary<SquadSetData>))
+		if (value.GetType() != typeof(VSDictionary<SquadSetData>))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<SquadSetData>), ((object)value).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<SquadSetData>), value.GetType());
 		}
 		Dictionary<int, SquadSetData> dictionary = value.Elements;
 		if (dictionary == null)

@@ -63,7 +63,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 					// If obj already had a list, the items were added to it in place, so
 					// __pbn__buildings becomes null and nothing is assigned. Only a newly created
 					// list is stored back on obj. Every list field below uses the same pattern.
-					__pbn__buildings = ((__pbn__buildings == ((object) tmpKnownList1)) ? null : tmpKnownList1);
+					__pbn__buildings = ((__pbn__buildings == tmpKnownList1) ? null : tmpKnownList1);
 					if(__pbn__buildings != null) obj.buildings = __pbn__buildings;
 					continue;
 				case 2:
@@ -83,7 +83,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget2.Add(objTmp2);
                     }
 					while (reader.TryReadFieldHeader(_x2));
-					__pbn__heroes = ((__pbn__heroes == ((object) tmpKnownList2)) ? null : tmpKnownList2);
+					__pbn__heroes = ((__pbn__heroes == tmpKnownList2) ? null : tmpKnownList2);
 					if(__pbn__heroes != null) obj.heroes = __pbn__heroes;
 					continue;
 				case 3:
@@ -118,7 +118,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget4.Add(objTmp4);
                     }
 					while (reader.TryReadFieldHeader(_x4));
-					__pbn__upgrades = ((__pbn__upgrades == ((object) tmpKnownList4)) ? null : tmpKnownList4);
+					__pbn__upgrades = ((__pbn__upgrades == tmpKnownList4) ? null : tmpKnownList4);
 					if(__pbn__upgrades != null) obj.upgrades = __pbn__upgrades;
 					continue;
 				case 5:
@@ -138,7 +138,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget5.Add(objTmp5);
                     }
 					while (reader.TryReadFieldHeader(_x5));
-					__pbn__logs = ((__pbn__logs == ((object) tmpKnownList5)) ? null : tmpKnownList5);
+					__pbn__logs = ((__pbn__logs == tmpKnownList5) ? null : tmpKnownList5);
 					if(__pbn__logs != null) obj.logs = __pbn__logs;
 					continue;
 				case 6:
@@ -175,7 +175,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 						}
 						while(reader.TryReadFieldHeader(_x6));
 					}
-					__pbn__destroyed = ((__pbn__destroyed == ((object) tmpKnownList6)) ? null : tmpKnownList6);
+					__pbn__destroyed = ((__pbn__destroyed == tmpKnownList6) ? null : tmpKnownList6);
 					if(__pbn__destroyed != null) obj.destroyed = __pbn__destroyed;
 					continue;
 				case 7:
@@ -195,7 +195,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget7.Add(objTmp7);
                     }
 					while (reader.TryReadFieldHeader(_x7));
-					__pbn__obstacles = ((__pbn__obstacles == ((object) tmpKnownList7)) ? null : tmpKnownList7);
+					__pbn__obstacles = ((__pbn__obstacles == tmpKnownList7) ? null : tmpKnownList7);
 					if(__pbn__obstacles != null) obj.obstacles = __pbn__obstacles;
 					continue;
 				case 8:
@@ -215,7 +215,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget8.Add(objTmp8);
                     }
 					while (reader.TryReadFieldHeader(_x8));
-					__pbn__camps = ((__pbn__camps == ((object) tmpKnownList8)) ? null : tmpKnownList8);
+					__pbn__camps = ((__pbn__camps == tmpKnownList8) ? null : tmpKnownList8);
 					if(__pbn__camps != null) obj.camps = __pbn__camps;
 					continue;
 				case 9:
@@ -242,7 +242,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget10.Add(objTmp10);
                     }
 					while (reader.TryReadFieldHeader(_x10));
-					__pbn__buffs = ((__pbn__buffs == ((object) tmpKnownList10)) ? null : tmpKnownList10);
+					__pbn__buffs = ((__pbn__buffs == tmpKnownList10) ? null : tmpKnownList10);
 					if(__pbn__buffs != null) obj.buffs = __pbn__buffs;
 					continue;
 				case 11:
@@ -283,7 +283,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 						}
 						while(reader.TryReadFieldHeader(_x12));
 					}
-					__pbn__trainqueue = ((__pbn__trainqueue == ((object) tmpKnownList12)) ? null : tmpKnownList12);
+					__pbn__trainqueue = ((__pbn__trainqueue == tmpKnownList12) ? null : tmpKnownList12);
 					if(__pbn__trainqueue != null) obj.trainqueue = __pbn__trainqueue;
 					continue;
 				case 13:
@@ -303,7 +303,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget13.Add(objTmp13);
                     }
 					while (reader.TryReadFieldHeader(_x13));
-					__pbn__slots = ((__pbn__slots == ((object) tmpKnownList13)) ? null : tmpKnownList13);
+					__pbn__slots = ((__pbn__slots == tmpKnownList13) ? null : tmpKnownList13);
 					if(__pbn__slots != null) obj.slots = __pbn__slots;
 					continue;
 				case 14:
@@ -328,7 +328,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget15.Add(objTmp15);
                     }
 					while (reader.TryReadFieldHeader(_x15));
-					__pbn__revengelist = ((__pbn__revengelist == ((object) tmpKnownList15)) ? null : tmpKnownList15);
+					__pbn__revengelist = ((__pbn__revengelist == tmpKnownList15) ? null : tmpKnownList15);
 					if(__pbn__revengelist != null) obj.revengelist = __pbn__revengelist;
 					continue;
 				case 16:
@@ -359,7 +359,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget17.Add(objTmp17);
                     }
 					while (reader.TryReadFieldHeader(_x17));
-					__pbn__maillist = ((__pbn__maillist == ((object) tmpKnownList17)) ? null : tmpKnownList17);
+					__pbn__maillist = ((__pbn__maillist == tmpKnownList17) ? null : tmpKnownList17);
 					if(__pbn__maillist != null) obj.maillist = __pbn__maillist;
 					continue;
 				case 18:
@@ -384,7 +384,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget19.Add(objTmp19);
                     }
 					while (reader.TryReadFieldHeader(_x19));
-					__pbn__events = ((__pbn__events == ((object) tmpKnownList19)) ? null : tmpKnownList19);
+					__pbn__events = ((__pbn__events == tmpKnownList19) ? null : tmpKnownList19);
 					if(__pbn__events != null) obj.events = __pbn__events;
 					continue;
 				case 20:
@@ -453,7 +453,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget27.Add(objTmp27);
                     }
 					while (reader.TryReadFieldHeader(_x27));
-					__pbn__missions = ((__pbn__missions == ((object) tmpKnownList27)) ? null : tmpKnownList27);
+					__pbn__missions = ((__pbn__missions == tmpKnownList27) ? null : tmpKnownList27);
 					if(__pbn__missions != null) obj.missions = __pbn__missions;
 					continue;
 				case 28:
@@ -475,7 +475,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget28.Add(objTmp28);
                     }
 					while (reader.TryReadFieldHeader(_x28));
-					__pbn__missions_ongoing = ((__pbn__missions_ongoing == ((object) tmpKnownList28)) ? null : tmpKnownList28);
+					__pbn__missions_ongoing = ((__pbn__missions_ongoing == tmpKnownList28) ? null : tmpKnownList28);
 					if(__pbn__missions_ongoing != null) obj.missions_ongoing = __pbn__missions_ongoing;
 					continue;
 				case 29:
@@ -495,7 +495,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         tmpTarget29.Add(objTmp29);
                     }
 					while (reader.TryReadFieldHeader(_x29));
-					__pbn__gems = ((__pbn__gems == ((object) tmpKnownList29)) ? null : tmpKnownList29);
+					__pbn__gems = ((__pbn__gems == tmpKnownList29) ? null : tmpKnownList29);
 					if(__pbn__gems != null) obj.gems = __pbn__gems;
 					continue;
 				case 30:

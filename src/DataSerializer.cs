@@ -224,7 +224,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // A null table and an empty table both write no bytes, so a reader cannot tell them apart.
         if(field_0 != null)
         {
-            using(var refEnum_0 = ((global::System.Collections.Generic.Dictionary<int, ProjectileDataV2>)field_0).GetEnumerator())
+            using(var refEnum_0 = field_0.GetEnumerator())
             {
                 while(refEnum_0.MoveNext())
                 {
@@ -234,7 +234,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     // entry's length.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
                     global::ProtoBuf.SubItemToken token_0 = global::ProtoBuf.ProtoWriter.StartSubItem(null, b);
-                    Write((global::System.Collections.Generic.KeyValuePair<int, ProjectileDataV2>)arrayItem_0, b);
+                    Write(arrayItem_0, b);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token_0, b);
                 }
             }
@@ -310,14 +310,14 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         field_0 = a.Elements;
         if(field_0 != null)
         {
-            using(var refEnum_0 = ((global::System.Collections.Generic.Dictionary<int, QuestTableData>)field_0).GetEnumerator())
+            using(var refEnum_0 = field_0.GetEnumerator())
             {
                 while(refEnum_0.MoveNext())
                 {
                     var arrayItem_0 = refEnum_0.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
                     global::ProtoBuf.SubItemToken token_0 = global::ProtoBuf.ProtoWriter.StartSubItem(null, b);
-                    Write((global::System.Collections.Generic.KeyValuePair<int, QuestTableData>)arrayItem_0, b);
+                    Write(arrayItem_0, b);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token_0, b);
                 }
             }
@@ -387,14 +387,14 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         field_0 = a.Elements;
         if(field_0 != null)
         {
-            using(var refEnum_0 = ((global::System.Collections.Generic.Dictionary<int, BuildingBase>)field_0).GetEnumerator())
+            using(var refEnum_0 = field_0.GetEnumerator())
             {
                 while(refEnum_0.MoveNext())
                 {
                     var arrayItem_0 = refEnum_0.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
                     global::ProtoBuf.SubItemToken token_0 = global::ProtoBuf.ProtoWriter.StartSubItem(null, b);
-                    Write((global::System.Collections.Generic.KeyValuePair<int, BuildingBase>)arrayItem_0, b);
+                    Write(arrayItem_0, b);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token_0, b);
                 }
             }
@@ -474,32 +474,32 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(b, field_0);
                 break;
-                case (ResourceType)0:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+                case 0:
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
                 case (ResourceType)1:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
                 case (ResourceType)2:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
                 case (ResourceType)3:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
                 case (ResourceType)4:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
                 case (ResourceType)5:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
                 case (ResourceType)6:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
                 break;
                 case (ResourceType)7:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
                 break;
                 case (ResourceType)8:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
                 break;
             }
         }
@@ -512,7 +512,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         if(!global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(field_1, default(int)))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)field_1, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(field_1, b);
         }
 
 
@@ -527,32 +527,32 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(b, field_2);
                 break;
-                case (ResourceType)0:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+                case 0:
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
                 case (ResourceType)1:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
                 case (ResourceType)2:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
                 case (ResourceType)3:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
                 case (ResourceType)4:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
                 case (ResourceType)5:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
                 case (ResourceType)6:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
                 break;
                 case (ResourceType)7:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
                 break;
                 case (ResourceType)8:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
                 break;
             }
         }
@@ -563,7 +563,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         if(!global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(field_3, default(int)))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)field_3, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(field_3, b);
         }
 
 
@@ -608,7 +608,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     b.ThrowEnumException(typeof(ResourceType), enumValue_0);
                     break;
                     case 0:
-                    var_0 = (ResourceType)0;
+                    var_0 = 0;
                     break;
                     case 1:
                     var_0 = (ResourceType)1;
@@ -661,7 +661,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     b.ThrowEnumException(typeof(ResourceType), enumValue_2);
                     break;
                     case 0:
-                    var_2 = (ResourceType)0;
+                    var_2 = 0;
                     break;
                     case 1:
                     var_2 = (ResourceType)1;

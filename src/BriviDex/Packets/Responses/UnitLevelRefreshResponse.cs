@@ -10,7 +10,7 @@ namespace BriviDex.Packets.Responses
     /// </summary>
     [Serializable]
     [ProtoContract]
-    [Packets.Attributes.PacketResponse((byte)Opcodes.S.REFRESH_UNIT_COSTS)]
+    [Packets.Attributes.PacketResponse(Opcodes.S.REFRESH_UNIT_COSTS)]
     public class UnitLevelRefreshResponse
     {
         [ProtoMember(1)]
