@@ -15,154 +15,154 @@ public sealed partial class DataSerializer : TypeModel
     /// members as the constructor set them. A runtime type that is neither BuildingBase nor one of
     /// the six listed subtypes throws, so it is never written as a plain base building.
     /// </summary>
-    private static void Write(BuildingBase a, ProtoBuf.ProtoWriter b) {
+    private static void Write(BuildingBase value, ProtoBuf.ProtoWriter writer) {
         // The casts are tested in the order of the if chain below, and the first match wins. That
         // order matters if one of these types derives from another. Each subtype has a fixed field
         // number from 100 to 600, and the reader must use the same numbers.
-        var ser = a as ResourceBuilding; 
-        var ser1 = a as TownHall; 
-        var ser2 = a as DefenseBuilding; 
-        var ser3 = a as MilitaryBuilding; 
-        var ser4 = a as WorkShop; 
-        var ser5 = a as Trap; 
+        var ser = value as ResourceBuilding; 
+        var ser1 = value as TownHall; 
+        var ser2 = value as DefenseBuilding; 
+        var ser3 = value as MilitaryBuilding; 
+        var ser4 = value as WorkShop; 
+        var ser5 = value as Trap; 
         if (null != ser) { 
             // The subtype goes out as a nested message before any base field. The reader therefore
             // meets it first and creates the concrete subtype at once. Base fields then go
             // straight into that instance, with no need to build a plain BuildingBase and merge it
             // into a subtype instance later.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.String, b); 
+            ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.String, writer); 
             // ser is statically typed as ResourceBuilding, so this call resolves to that subtype's
             // writer rather than recursing into this method.
-            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, b); Write(ser, b); 
-            ProtoBuf.ProtoWriter.EndSubItem(tok, b);
+            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(ser, writer); 
+            ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
         } 
         else if (null != ser1) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(200, ProtoBuf.WireType.String, b); 
-            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, b); Write(ser1, b); 
-            ProtoBuf.ProtoWriter.EndSubItem(tok, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(200, ProtoBuf.WireType.String, writer); 
+            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(ser1, writer); 
+            ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
         } 
         else if (null != ser2) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(300, ProtoBuf.WireType.String, b); 
-            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, b); Write(ser2, b); 
-            ProtoBuf.ProtoWriter.EndSubItem(tok, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(300, ProtoBuf.WireType.String, writer); 
+            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(ser2, writer); 
+            ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
         } 
         else if (null != ser3) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(400, ProtoBuf.WireType.String, b); 
-            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, b); Write(ser3, b); 
-            ProtoBuf.ProtoWriter.EndSubItem(tok, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(400, ProtoBuf.WireType.String, writer); 
+            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(ser3, writer); 
+            ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
         } 
         else if (null != ser4) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(500, ProtoBuf.WireType.String, b); 
-            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, b); Write(ser4, b); 
-            ProtoBuf.ProtoWriter.EndSubItem(tok, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(500, ProtoBuf.WireType.String, writer); 
+            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(ser4, writer); 
+            ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
         } 
         else if (null != ser5) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(600, ProtoBuf.WireType.String, b); 
-            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, b); Write(ser5, b); 
-            ProtoBuf.ProtoWriter.EndSubItem(tok, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(600, ProtoBuf.WireType.String, writer); 
+            var tok = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(ser5, writer); 
+            ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
         } 
-        else if (a.GetType() != typeof(BuildingBase)) 
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BuildingBase), a.GetType());
+        else if (value.GetType() != typeof(BuildingBase)) 
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BuildingBase), value.GetType());
         
         // A code of 0 is not written, so such a building reads back with the constructor's value
         // for code.
-        int num = a.code;
+        int num = value.code;
         if (num != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
-        string num2 = a.name;
+        string num2 = value.name;
         // Only null is skipped. An empty string is written and reads back as empty.
         if (num2 != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(num2, writer);
         }
-        string num3 = a.prefab;
+        string num3 = value.prefab;
         if (num3 != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(num3, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(num3, writer);
         }
-        var hasSelectSound = a.selectSound;
+        var hasSelectSound = value.selectSound;
         if (null != hasSelectSound) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
             // Written by reference under model key 317. An instance met again in the same stream
             // is stored as a reference, and the reader gives back one shared SoundData. The reader
             // passes the same key and options, so both sides must change together.
-            ProtoBuf.BclHelpers.WriteNetObject(hasSelectSound, b, 317, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(hasSelectSound, writer, 317, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
-        string num4 = a.ani;
+        string num4 = value.ani;
         if (num4 != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(num4, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(num4, writer);
         }
-        List<int> num5 = a.effect;
+        List<int> num5 = value.effect;
         if (null != num5) {
             foreach (int current in num5) {
                 // Every element gets its own field header (unpacked form). An empty list writes
                 // nothing, exactly like a null one, and reads back as the constructor's value.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(current, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(current, writer);
             }
         } 
-        List<int> num6 = a.working_effect;
+        List<int> num6 = value.working_effect;
         if (num6 != null) {
             foreach (int current2 in num6) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(current2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(current2, writer);
             }
         }
-        List<int> num7 = a.attacked_effect;
+        List<int> num7 = value.attacked_effect;
         if (null != num7) {
             foreach (int current3 in num7) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(current3, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(current3, writer);
             }
         }
-        float num8 = a.effect_scale;
+        float num8 = value.effect_scale;
         // Stored as a 4-byte Fixed32. Both 0f and -0f compare equal to zero and are omitted, so
         // the reader keeps the default for either.
         if (num8 != 0f) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(num8, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(num8, writer);
         }
-        TILE_SIZE num9 = a.size;
+        TILE_SIZE num9 = value.size;
         // A size equal to the enum's zero value is not written, and on read the member keeps its
         // default.
         if (0 != num9) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             TILE_SIZE num10 = num9;
             // The stored number is the position in this table, not the enum's underlying value:
             // VERY_SMALL is 0 through INDEX_10X10 as 6. The reader maps back with the same table.
             // A new TILE_SIZE member needs a branch here and in the reader, or writing it throws.
             if (num10 == TILE_SIZE.VERY_SMALL) {
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
             else {
                 if (num10 == TILE_SIZE.SMALL) {
-                    ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 }
                 else {
                     if (num10 == TILE_SIZE.MEDIUM) {
-                        ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     }
                     else {
                         if (num10 == TILE_SIZE.BIG) {
-                            ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                            ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         }
                         else {
                             if (num10 == TILE_SIZE.LARGE) {
-                                ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             }
                             else {
                                 if (num10 == TILE_SIZE.HUGE) {
-                                    ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                                    ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                                 }
                                 else {
                                     if (num10 != TILE_SIZE.INDEX_10X10) {
-                                        ProtoBuf.ProtoWriter.ThrowEnumException(b, num10);
+                                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num10);
                                     }
                                     else {
-                                        ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                                        ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                                     }
                                 }
                             }
@@ -172,70 +172,70 @@ public sealed partial class DataSerializer : TypeModel
             }
         }
         
-        int num11 = a.pass;
+        int num11 = value.pass;
         if (num11 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             // Negative values are still written, but as a plain varint each one takes ten bytes.
-            ProtoBuf.ProtoWriter.WriteInt32(num11, b);
+            ProtoBuf.ProtoWriter.WriteInt32(num11, writer);
         }
-        int num12 = a.border;
+        int num12 = value.border;
         if (num12 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num12, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num12, writer);
         }
-        int num13 = a.lv;
+        int num13 = value.lv;
         if (num13 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num13, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num13, writer);
         }
-        int num14 = a.hp;
+        int num14 = value.hp;
         if (num14 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num14, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num14, writer);
         }
-        ResourceType resourceType = a.buildResourceType;
+        ResourceType resourceType = value.buildResourceType;
         // As with size, the stored number follows this table: Gold is 1 through Credit as 8. A
         // resource type equal to the enum's zero is not written at all.
         if (0 != resourceType) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
             ResourceType num15 = resourceType;
             if (num15 == 0) {
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
             else {
                 if (num15 == ResourceType.Gold) {
-                    ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 }
                 else {
                     if (num15 == ResourceType.Lumber) {
-                        ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     }
                     else {
                         if (num15 == ResourceType.Food) {
-                            ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                            ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         }
                         else {
                             if (num15 == ResourceType.Oil) {
-                                ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             }
                             else {
                                 if (num15 == ResourceType.ManaCrystal) {
-                                    ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                                    ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                                 }
                                 else {
                                     if (num15 == ResourceType.ToxicCrystal) {
-                                        ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                                        ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                                     }
                                     else {
                                         if (num15 == ResourceType.Story) {
-                                            ProtoBuf.ProtoWriter.WriteInt32(7, b);
+                                            ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                                         }
                                         else {
                                             if (num15 != ResourceType.Credit) {
-                                                ProtoBuf.ProtoWriter.ThrowEnumException(b, num15);
+                                                ProtoBuf.ProtoWriter.ThrowEnumException(writer, num15);
                                             }
                                             else {
-                                                ProtoBuf.ProtoWriter.WriteInt32(8, b);
+                                                ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                                             }
                                         }
                                     }
@@ -246,65 +246,65 @@ public sealed partial class DataSerializer : TypeModel
                 }
             }
         }
-        int num16 = a.buildCost;
+        int num16 = value.buildCost;
         if (0 != num16) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num16, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num16, writer);
         }
-        int num17 = a.buildTime;
+        int num17 = value.buildTime;
         if (0 != num17) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num17, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num17, writer);
         }
-        int num18 = a.townhallLvRequired;
+        int num18 = value.townhallLvRequired;
         if (0 != num18) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num18, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num18, writer);
         }
-        int num19 = a.exp;
+        int num19 = value.exp;
         if (0 != num19) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num19, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num19, writer);
         }
-        BuildingType num20 = a.type;
+        BuildingType num20 = value.type;
         // BuildingType uses its own table, Barrack 1 through Gem 7, and its zero value is omitted.
         // Reader and writer must keep the same numbering.
         if (0 != num20) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
             BuildingType num21 = num20;
             if (num21 == 0) {
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
             else {
                 if (num21 == BuildingType.Barrack) {
-                    ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 }
                 else {
                     if (num21 == BuildingType.TrainCenter) {
-                        ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     }
                     else {
                         if (num21 == BuildingType.Event) {
-                            ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                            ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         }
                         else {
                             if (num21 == BuildingType.Magic) {
-                                ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             }
                             else {
                                 if (num21 == BuildingType.Colony) {
-                                    ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                                    ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                                 }
                                 else {
                                     if (num21 == BuildingType.Diamond) {
-                                        ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                                        ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                                     }
                                     else {
                                         if (num21 != BuildingType.Gem) {
-                                            ProtoBuf.ProtoWriter.ThrowEnumException(b, num21);
+                                            ProtoBuf.ProtoWriter.ThrowEnumException(writer, num21);
                                         }
                                         else {
-                                            ProtoBuf.ProtoWriter.WriteInt32(7, b);
+                                            ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                                         }
                                     }
                                 }
@@ -314,33 +314,33 @@ public sealed partial class DataSerializer : TypeModel
                 }
             }
         }
-        RotateType num22 = a.rotate;
+        RotateType num22 = value.rotate;
         // RotateType is stored as FOURTY_FIVE_DEGREE 0, RIGHT_ANGLE 1, HALF_ROUND 2. A member
         // missing from this table throws.
         if (0 != num22) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
             RotateType num23 = num22;
             if (num23 == RotateType.FOURTY_FIVE_DEGREE) {
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
             else {
                 if (num23 == RotateType.RIGHT_ANGLE) {
-                    ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 }
                 else {
                     if (num23 != RotateType.HALF_ROUND) {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(b, num23);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, num23);
                     }
                     else {
-                        ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     }
                 }
             }
         }
-        string num24 = a.spritename;
+        string num24 = value.spritename;
         if (num24 != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(num24, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(num24, writer);
         }
     }
 
@@ -350,9 +350,9 @@ public sealed partial class DataSerializer : TypeModel
     /// BuildingBase. A subtype field can change the type, so the result may be a different instance
     /// from the one passed in.
     /// </summary>
-    private static BuildingBase Read(BuildingBase a, ProtoBuf.ProtoReader b) {
+    private static BuildingBase Read(BuildingBase value, ProtoBuf.ProtoReader reader) {
             while (true) {
-                        var num = b.ReadFieldHeader();
+                        var num = reader.ReadFieldHeader();
                         // ReadFieldHeader returns zero or less at the end of the message or of the
                         // enclosing sub-item.
                         if (num <= 0) break;
@@ -361,76 +361,76 @@ public sealed partial class DataSerializer : TypeModel
                 // The object is created on the first field and registered with NoteObject straight
                 // away. Reference-tracked data read afterwards can then point back to this
                 // building.
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num2 = b.ReadInt32();
+                    var num2 = reader.ReadInt32();
                     // Numeric fields need no null check because ReadInt32 always yields a value. A
                     // repeated field number overwrites the earlier value.
-                    a.code = num2;
+                    value.code = num2;
                 continue;
             }
             if (num == 2) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num3 = b.ReadString();
+                    var num3 = reader.ReadString();
                     if (num3 != null) {
-                        a.name = num3;
+                        value.name = num3;
                     }
                 continue;
             }
             if (num == 3) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num4 = b.ReadString();
+                    var num4 = reader.ReadString();
                     if (num4 != null) {
-                        a.prefab = num4;
+                        value.prefab = num4;
                     }
                 continue;
             }
             if (num == 4) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
                     // The current selectSound is handed in. A null result leaves the member
                     // untouched.
-                    var obj = (SoundData)ProtoBuf.BclHelpers.ReadNetObject(a.selectSound, b, 317, typeof(SoundData), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    var obj = (SoundData)ProtoBuf.BclHelpers.ReadNetObject(value.selectSound, reader, 317, typeof(SoundData), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
                     if (null != obj) {
-                        a.selectSound = obj;
+                        value.selectSound = obj;
                     }
                 continue;
             }
             if (num == 5) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num5 = b.ReadString();
+                    var num5 = reader.ReadString();
                     if (num5 != null) {
-                        a.ani = num5;
+                        value.ani = num5;
                     }
                 continue;
             }
             if (num == 6) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
                     // Elements are appended to any list already present rather than replacing it,
                     // so a list filled by the constructor keeps its contents and grows.
-                    var list = a.effect;
+                    var list = value.effect;
                     var obj2 = list;
                     if (null == list) {
                         list = new List<int>();
@@ -439,110 +439,110 @@ public sealed partial class DataSerializer : TypeModel
                     // carries its own header, and the packed form, where one length-delimited
                     // field holds all values. TryReadFieldHeader keeps consuming consecutive
                     // entries with the same field number.
-                    if (b.WireType != ProtoBuf.WireType.String) {
-                        var fieldNumber = b.FieldNumber;
+                    if (reader.WireType != ProtoBuf.WireType.String) {
+                        var fieldNumber = reader.FieldNumber;
                         do {
-                            list.Add(b.ReadInt32());
+                            list.Add(reader.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(fieldNumber));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else {
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) {
-                            list.Add(b.ReadInt32());
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
+                            list.Add(reader.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(tok, b);
+                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                     }
                     var obj3 = list;
                     // When the existing list was filled in place, the member already holds it and
                     // no assignment is needed. Only a newly created list is assigned.
                     obj2 = ((obj2 == obj3) ? null : obj3);
                     if (null != obj2) {
-                        a.effect = obj2;
+                        value.effect = obj2;
                     }
                 continue;
             }
             if (num == 7) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var list2 = a.working_effect;
+                    var list2 = value.working_effect;
                     var obj4 = list2;
                     if (null == list2) {
                         list2 = new List<int>();
                     }
-                    if (b.WireType != ProtoBuf.WireType.String) {
-                        var fieldNumber2 = b.FieldNumber;
+                    if (reader.WireType != ProtoBuf.WireType.String) {
+                        var fieldNumber2 = reader.FieldNumber;
                         do {
-                            list2.Add(b.ReadInt32());
+                            list2.Add(reader.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(fieldNumber2));
+                        while (reader.TryReadFieldHeader(fieldNumber2));
                     }
                     else {
-                        var tok2 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) {
-                            list2.Add(b.ReadInt32());
+                        var tok2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
+                            list2.Add(reader.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(tok2, b);
+                        ProtoBuf.ProtoReader.EndSubItem(tok2, reader);
                     }
                     var obj5 = list2;
                     obj4 = ((obj4 == obj5) ? null : obj5);
                     if (null != obj4) {
-                        a.working_effect = obj4;
+                        value.working_effect = obj4;
                     }
                 continue;
             }
             if (num == 8) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var list3 = a.attacked_effect;
+                    var list3 = value.attacked_effect;
                     var obj6 = list3;
                     if (null == list3) {
                         list3 = new List<int>();
                     }
-                    if (b.WireType != ProtoBuf.WireType.String) {
-                        var fieldNumber3 = b.FieldNumber;
+                    if (reader.WireType != ProtoBuf.WireType.String) {
+                        var fieldNumber3 = reader.FieldNumber;
                         do {
-                            list3.Add(b.ReadInt32());
+                            list3.Add(reader.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(fieldNumber3));
+                        while (reader.TryReadFieldHeader(fieldNumber3));
                     }
                     else {
-                        var tok3 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) {
-                            list3.Add(b.ReadInt32());
+                        var tok3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
+                            list3.Add(reader.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(tok3, b);
+                        ProtoBuf.ProtoReader.EndSubItem(tok3, reader);
                     }
                     var obj7 = list3;
                     obj6 = ((obj6 == obj7) ? null : obj7);
                     if (null != obj6) {
-                        a.attacked_effect = obj6;
+                        value.attacked_effect = obj6;
                     }
                 continue;
             }
             if (num == 9) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num8 = b.ReadSingle();
-                    a.effect_scale = num8;
+                    var num8 = reader.ReadSingle();
+                    value.effect_scale = num8;
                 continue;
             }
             if (num == 10) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var test = b.ReadInt32();
+                    var test = reader.ReadInt32();
                     // Wire numbers 0 to 6 map back to the members in the writer's table. Any other
                     // number throws, so a stream carrying a size outside this table cannot be read
                     // here.
@@ -554,7 +554,7 @@ public sealed partial class DataSerializer : TypeModel
                                     if (test != 4) {
                                         if (test != 5) {
                                             if (test != 6) {
-                                                b.ThrowEnumException(typeof(TILE_SIZE), test);
+                                                reader.ThrowEnumException(typeof(TILE_SIZE), test);
                                             }
                                             else {
                                                 num9 = TILE_SIZE.INDEX_10X10;
@@ -584,56 +584,56 @@ public sealed partial class DataSerializer : TypeModel
                         num9 = TILE_SIZE.VERY_SMALL;
                     }
                     TILE_SIZE size = num9;
-                    a.size = size;
+                    value.size = size;
                 continue;
             }
             if (num == 11) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num10 = b.ReadInt32();
-                    a.pass = num10;
+                    var num10 = reader.ReadInt32();
+                    value.pass = num10;
                 continue;
             }
             if (num == 12) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num11 = b.ReadInt32();
-                    a.border = num11;
+                    var num11 = reader.ReadInt32();
+                    value.border = num11;
                 continue;
             }
             if (num == 13) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num12 = b.ReadInt32();
-                    a.lv = num12;
+                    var num12 = reader.ReadInt32();
+                    value.lv = num12;
                 continue;
             }
             if (num == 14) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num13 = b.ReadInt32();
-                    a.hp = num13;
+                    var num13 = reader.ReadInt32();
+                    value.hp = num13;
                 continue;
             }
             if (num == 15) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var test2 = b.ReadInt32();
+                    var test2 = reader.ReadInt32();
                     // Wire 0 reads as ResourceType.None, and 1 to 8 follow the writer's table.
                     // Anything else throws.
                     ResourceType num14 = default(ResourceType);
@@ -646,7 +646,7 @@ public sealed partial class DataSerializer : TypeModel
                                             if (test2 != 6) {
                                                 if (test2 != 7) {
                                                     if (test2 != 8) {
-                                                        b.ThrowEnumException(typeof(ResourceType), test2);
+                                                        reader.ThrowEnumException(typeof(ResourceType), test2);
                                                     }
                                                     else {
                                                         num14 = ResourceType.Credit;
@@ -684,56 +684,56 @@ public sealed partial class DataSerializer : TypeModel
                         num14 = ResourceType.None;
                     }
                     ResourceType buildResourceType = num14;
-                    a.buildResourceType = buildResourceType;
+                    value.buildResourceType = buildResourceType;
                 continue;
             }
             if (num == 16) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num15 = b.ReadInt32();
-                    a.buildCost = num15;
+                    var num15 = reader.ReadInt32();
+                    value.buildCost = num15;
                 continue;
             }
             if (num == 17) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num16 = b.ReadInt32();
-                    a.buildTime = num16;
+                    var num16 = reader.ReadInt32();
+                    value.buildTime = num16;
                 continue;
             }
             if (num == 18) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num17 = b.ReadInt32();
-                    a.townhallLvRequired = num17;
+                    var num17 = reader.ReadInt32();
+                    value.townhallLvRequired = num17;
                 continue;
             }
             if (num == 19) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num18 = b.ReadInt32();
-                    a.exp = num18;
+                    var num18 = reader.ReadInt32();
+                    value.exp = num18;
                 continue;
             }
             if (num == 20) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var test3 = b.ReadInt32();
+                    var test3 = reader.ReadInt32();
                     BuildingType num19 = default(BuildingType);
                     if (test3 != 0) {
                         if (test3 != 1) {
@@ -743,7 +743,7 @@ public sealed partial class DataSerializer : TypeModel
                                         if (test3 != 5) {
                                             if (test3 != 6) {
                                                 if (test3 != 7) {
-                                                    b.ThrowEnumException(typeof(BuildingType), test3);
+                                                    reader.ThrowEnumException(typeof(BuildingType), test3);
                                                 }
                                                 else {
                                                     num19 = BuildingType.Gem;
@@ -777,21 +777,21 @@ public sealed partial class DataSerializer : TypeModel
                         num19 = BuildingType.None;
                     }
                     BuildingType type = num19;
-                    a.type = type;
+                    value.type = type;
                 continue;
             }
             if (num == 21) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var test4 = b.ReadInt32();
+                    var test4 = reader.ReadInt32();
                     RotateType num20 = default(RotateType);
                     if (test4 != 0) {
                         if (test4 != 1) {
                             if (test4 != 2) {
-                                b.ThrowEnumException(typeof(RotateType), test4);
+                                reader.ThrowEnumException(typeof(RotateType), test4);
                             }
                             else {
                                 num20 = RotateType.HALF_ROUND;
@@ -805,124 +805,124 @@ public sealed partial class DataSerializer : TypeModel
                         num20 = RotateType.FOURTY_FIVE_DEGREE;
                     }
                     RotateType rotate = num20;
-                    a.rotate = rotate;
+                    value.rotate = rotate;
                 continue;
             }
             if (num == 22) {
-                if (a == null) {
+                if (value == null) {
                     var  tmp = new BuildingBase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                    a = tmp;
+                    ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
                     }
-                    var num21 = b.ReadString();
+                    var num21 = reader.ReadString();
                     if (num21 != null) {
-                        a.spritename = num21;
+                        value.spritename = num21;
                     }
                 continue;
             }
             if (num == 100) {
                 // If a plain or differently typed building already exists, its values are merged
                 // into a new ResourceBuilding that is registered in its place, so base fields read
-                // earlier survive the type change. When a is still null, null is passed on, and
-                // the instance the subtype reader returns becomes a.
-                ResourceBuilding ser = a as ResourceBuilding;
-                            if (null != a && null == ser) {
+                // earlier survive the type change. When value is still null, null is passed on, and
+                // the instance the subtype reader returns becomes value.
+                ResourceBuilding ser = value as ResourceBuilding;
+                            if (null != value && null == ser) {
                             var sub = new ResourceBuilding();
-                            ProtoBuf.ProtoReader.NoteObject(sub, b);
-                            a = (BuildingBase)ProtoBuf.ProtoReader.Merge(b, a, sub);
+                            ProtoBuf.ProtoReader.NoteObject(sub, reader);
+                            value = (BuildingBase)ProtoBuf.ProtoReader.Merge(reader, value, sub);
                             }
-                            ser = (ResourceBuilding)a;
+                            ser = (ResourceBuilding)value;
                         // StartSubItem limits the nested read to the sub-message's length.
                         // EndSubItem must follow so the outer loop resumes at the next field of
                         // this message.
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(b); var result = Read(ser, b);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, b);
-                        a = result;
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader); var result = Read(ser, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+                        value = result;
                 continue;
             }
             if (num == 200) {
                 // Same subtype handling as field 100, for TownHall.
-                TownHall ser = a as TownHall;
-                            if (null != a && null == ser) {
+                TownHall ser = value as TownHall;
+                            if (null != value && null == ser) {
                             var sub = new TownHall();
-                            ProtoBuf.ProtoReader.NoteObject(sub, b);
-                            a = (BuildingBase)ProtoBuf.ProtoReader.Merge(b, a, sub);
+                            ProtoBuf.ProtoReader.NoteObject(sub, reader);
+                            value = (BuildingBase)ProtoBuf.ProtoReader.Merge(reader, value, sub);
                             }
-                            ser = (TownHall)a;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(b); var result = Read(ser, b);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, b);
-                        a = result;
+                            ser = (TownHall)value;
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader); var result = Read(ser, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+                        value = result;
                 continue;
             }
             if (num == 300) {
-                DefenseBuilding ser = a as DefenseBuilding;
-                            if (null != a && null == ser) {
+                DefenseBuilding ser = value as DefenseBuilding;
+                            if (null != value && null == ser) {
                             var sub = new DefenseBuilding();
-                            ProtoBuf.ProtoReader.NoteObject(sub, b);
-                            a = (BuildingBase)ProtoBuf.ProtoReader.Merge(b, a, sub);
+                            ProtoBuf.ProtoReader.NoteObject(sub, reader);
+                            value = (BuildingBase)ProtoBuf.ProtoReader.Merge(reader, value, sub);
                             }
-                            ser = (DefenseBuilding)a;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(b); var result = Read(ser, b);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, b);
-                        a = result;
+                            ser = (DefenseBuilding)value;
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader); var result = Read(ser, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+                        value = result;
                 continue;
             }
             if (num == 400) {
-                MilitaryBuilding ser = a as MilitaryBuilding;
-                            if (null != a && null == ser) {
+                MilitaryBuilding ser = value as MilitaryBuilding;
+                            if (null != value && null == ser) {
                             var sub = new MilitaryBuilding();
-                            ProtoBuf.ProtoReader.NoteObject(sub, b);
-                            a = (BuildingBase)ProtoBuf.ProtoReader.Merge(b, a, sub);
+                            ProtoBuf.ProtoReader.NoteObject(sub, reader);
+                            value = (BuildingBase)ProtoBuf.ProtoReader.Merge(reader, value, sub);
                             }
-                            ser = (MilitaryBuilding)a;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(b); var result = Read(ser, b);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, b);
-                        a = result;
+                            ser = (MilitaryBuilding)value;
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader); var result = Read(ser, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+                        value = result;
                 continue;
             }
             if (num == 500) {
-                WorkShop ser = a as WorkShop;
-                            if (null != a && null == ser) {
+                WorkShop ser = value as WorkShop;
+                            if (null != value && null == ser) {
                             var sub = new WorkShop();
-                            ProtoBuf.ProtoReader.NoteObject(sub, b);
-                            a = (BuildingBase)ProtoBuf.ProtoReader.Merge(b, a, sub);
+                            ProtoBuf.ProtoReader.NoteObject(sub, reader);
+                            value = (BuildingBase)ProtoBuf.ProtoReader.Merge(reader, value, sub);
                             }
-                            ser = (WorkShop)a;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(b); var result = Read(ser, b);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, b);
-                        a = result;
+                            ser = (WorkShop)value;
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader); var result = Read(ser, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+                        value = result;
                 continue;
             }
             if (num == 600) {
-                Trap ser = a as Trap;
-                            if (null != a && null == ser) {
+                Trap ser = value as Trap;
+                            if (null != value && null == ser) {
                             var sub = new Trap();
-                            ProtoBuf.ProtoReader.NoteObject(sub, b);
-                            a = (BuildingBase)ProtoBuf.ProtoReader.Merge(b, a, sub);
+                            ProtoBuf.ProtoReader.NoteObject(sub, reader);
+                            value = (BuildingBase)ProtoBuf.ProtoReader.Merge(reader, value, sub);
                             }
-                            ser = (Trap)a;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(b); var result = Read(ser, b);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, b);
-                        a = result;
+                            ser = (Trap)value;
+                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader); var result = Read(ser, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+                        value = result;
                 continue;
             }
             // Unknown field numbers are skipped, so streams carrying fields this reader does not
             // know still load. The object is created first, so a building made only of unknown
             // fields does not come back as null.
-            if (a == null) {
+            if (value == null) {
                 var  tmp = new BuildingBase();
-                ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                a = tmp;
+                ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                value = tmp;
                 }
-                b.SkipField();
+                reader.SkipField();
         }
         // An empty message still yields a BuildingBase rather than null.
-        if (a == null) {
+        if (value == null) {
             var  tmp = new BuildingBase();
-                ProtoBuf.ProtoReader.NoteObject(tmp, b);
-                a = tmp;
+                ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                value = tmp;
                 }
-            return a;
+            return value;
     }
     
     
@@ -932,20 +932,20 @@ public sealed partial class DataSerializer : TypeModel
     /// same numbers. A type derived from TownHall throws, because there is no further dispatch
     /// here.
     /// </summary>
-    private static void Write(TownHall a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(TownHall)) 
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TownHall), a.GetType());
+    private static void Write(TownHall value, ProtoBuf.ProtoWriter writer) {
+        if (value.GetType() != typeof(TownHall)) 
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TownHall), value.GetType());
         
         // Zero capacities are omitted, and the reader keeps its default for them.
-        int num = a.goldCapacity;
+        int num = value.goldCapacity;
         if (num != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
-        int num2 = a.manaCapacity;
+        int num2 = value.manaCapacity;
         if (num2 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
     }
 }
