@@ -9,503 +9,503 @@ using ProtoBuf.Meta;
 using scg = System.Collections.Generic;
 
 public sealed partial class DataSerializer : TypeModel {
-    private static void Write(global::TechTree a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::TechTree value, global::ProtoBuf.ProtoWriter writer)
 
     {
 
-        if (a.GetType() != (object)typeof(global::TechTree)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TechTree), a.GetType());
+        if (value.GetType() != (object)typeof(global::TechTree)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TechTree), value.GetType());
 
 
 
-        int num = a.code;
+        int num = value.code;
 
         if (num != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         }
 
-        int num2 = a.buildingcode;
+        int num2 = value.buildingcode;
 
         if (num2 != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
         }
 
-        int num3 = a.townhall;
+        int num3 = value.townhall;
 
         if (num3 != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 
         }
 
-        int num4 = a.count;
+        int num4 = value.count;
 
         if (num4 != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 
         }
 
-        int num5 = a.lv;
+        int num5 = value.lv;
 
         if (num5 != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
 
         }
 
     }
 
-    private static global::TechTree Read(global::TechTree a, global::ProtoBuf.ProtoReader b)
+    private static global::TechTree Read(global::TechTree value, global::ProtoBuf.ProtoReader reader)
 
     {
 
         int num;
 
-        while ((num = b.ReadFieldHeader()) > 0) {
+        while ((num = reader.ReadFieldHeader()) > 0) {
 
             int num2;
 
             if (num == 1) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::TechTree technode2 = new global::TechTree();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(technode2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(technode2, reader);
 
-                    a = technode2;
+                    value = technode2;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.code = num2;
+                value.code = num2;
 
             } else if (num == 2) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::TechTree technode3 = new global::TechTree();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(technode3, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(technode3, reader);
 
-                    a = technode3;
+                    value = technode3;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.buildingcode = num2;
+                value.buildingcode = num2;
 
             } else if (num == 3) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::TechTree technode4 = new global::TechTree();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(technode4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(technode4, reader);
 
-                    a = technode4;
+                    value = technode4;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.townhall = num2;
+                value.townhall = num2;
 
             } else if (num == 4) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::TechTree technode5 = new global::TechTree();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(technode5, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(technode5, reader);
 
-                    a = technode5;
+                    value = technode5;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.count = num2;
+                value.count = num2;
 
             } else if (num == 5) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::TechTree technode = new global::TechTree();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(technode, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(technode, reader);
 
-                    a = technode;
+                    value = technode;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.lv = num2;
+                value.lv = num2;
 
             } else {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::TechTree technode6 = new global::TechTree();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(technode6, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(technode6, reader);
 
-                    a = technode6;
+                    value = technode6;
 
                 }
 
-                b.SkipField();
+                reader.SkipField();
 
             }
 
         }
 
-        if (a == null) {
+        if (value == null) {
 
             global::TechTree technode7 = new global::TechTree();
 
-            global::ProtoBuf.ProtoReader.NoteObject(technode7, b);
+            global::ProtoBuf.ProtoReader.NoteObject(technode7, reader);
 
-            a = technode7;
+            value = technode7;
 
         }
 
-        return a;
+        return value;
 
     }
 
-    private static void Write(global::ExpData a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::ExpData value, global::ProtoBuf.ProtoWriter writer)
 
     {
 
-        if (a.GetType() != (object)typeof(global::ExpData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ExpData), a.GetType());
+        if (value.GetType() != (object)typeof(global::ExpData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ExpData), value.GetType());
 
 
 
-        int num = a.lv;
+        int num = value.lv;
 
         if (num != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         }
 
-        int num2 = a.exp;
+        int num2 = value.exp;
 
         if (num2 != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
         }
 
-        int num3 = a.honor_max;
+        int num3 = value.honor_max;
 
         if (num3 != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 
         }
 
-        int num4 = a.stamina_max;
+        int num4 = value.stamina_max;
 
         if (num4 != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 
         }
 
     }
 
-    private static global::ExpData Read(global::ExpData a, global::ProtoBuf.ProtoReader b)
+    private static global::ExpData Read(global::ExpData value, global::ProtoBuf.ProtoReader reader)
 
     {
 
         int num;
 
-        while ((num = b.ReadFieldHeader()) > 0) {
+        while ((num = reader.ReadFieldHeader()) > 0) {
 
             int num2;
 
             if (num == 1) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::ExpData expdata2 = new global::ExpData();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(expdata2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(expdata2, reader);
 
-                    a = expdata2;
+                    value = expdata2;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.lv = num2;
+                value.lv = num2;
 
             } else if (num == 2) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::ExpData expdata3 = new global::ExpData();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(expdata3, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(expdata3, reader);
 
-                    a = expdata3;
+                    value = expdata3;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.exp = num2;
+                value.exp = num2;
 
             } else if (num == 3) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::ExpData expdata4 = new global::ExpData();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(expdata4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(expdata4, reader);
 
-                    a = expdata4;
+                    value = expdata4;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.honor_max = num2;
+                value.honor_max = num2;
 
             } else if (num == 4) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::ExpData expdata5 = new global::ExpData();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(expdata5, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(expdata5, reader);
 
-                    a = expdata5;
+                    value = expdata5;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.stamina_max = num2;
+                value.stamina_max = num2;
 
             } else {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::ExpData expdata6 = new global::ExpData();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(expdata6, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(expdata6, reader);
 
-                    a = expdata6;
+                    value = expdata6;
 
                 }
 
-                b.SkipField();
+                reader.SkipField();
 
             }
 
         }
 
-        if (a == null) {
+        if (value == null) {
 
             global::ExpData expdata7 = new global::ExpData();
 
-            global::ProtoBuf.ProtoReader.NoteObject(expdata7, b);
+            global::ProtoBuf.ProtoReader.NoteObject(expdata7, reader);
 
-            a = expdata7;
+            value = expdata7;
 
         }
 
-        return a;
+        return value;
 
     }
 
-    private static void Write(global::AltarData a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::AltarData value, global::ProtoBuf.ProtoWriter writer)
 
     {
 
-        if (a.GetType() != (object)typeof(global::AltarData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AltarData), a.GetType());
+        if (value.GetType() != (object)typeof(global::AltarData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AltarData), value.GetType());
 
 
 
-        int num = a.level;
+        int num = value.level;
 
         if (num != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         }
 
-        int num2 = a.attack;
+        int num2 = value.attack;
 
         if (num2 != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
         }
 
-        int num3 = a.defense;
+        int num3 = value.defense;
 
         if (num3 != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 
         }
 
     }
 
-    private static global::AltarData Read(global::AltarData a, global::ProtoBuf.ProtoReader b)
+    private static global::AltarData Read(global::AltarData value, global::ProtoBuf.ProtoReader reader)
 
     {
 
         int num;
 
-        while ((num = b.ReadFieldHeader()) > 0) {
+        while ((num = reader.ReadFieldHeader()) > 0) {
 
             int num2;
 
             if (num == 1) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::AltarData altarData = new global::AltarData();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(altarData, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(altarData, reader);
 
-                    a = altarData;
+                    value = altarData;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.level = num2;
+                value.level = num2;
 
             } else if (num == 2) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::AltarData altarData2 = new global::AltarData();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(altarData2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(altarData2, reader);
 
-                    a = altarData2;
+                    value = altarData2;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.attack = num2;
+                value.attack = num2;
 
             } else if (num == 3) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::AltarData altarData3 = new global::AltarData();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(altarData3, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(altarData3, reader);
 
-                    a = altarData3;
+                    value = altarData3;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.defense = num2;
+                value.defense = num2;
 
             } else {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::AltarData altarData4 = new global::AltarData();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(altarData4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(altarData4, reader);
 
-                    a = altarData4;
+                    value = altarData4;
 
                 }
 
-                b.SkipField();
+                reader.SkipField();
 
             }
 
         }
 
-        if (a == null) {
+        if (value == null) {
 
             global::AltarData altarData6 = new global::AltarData();
 
-            global::ProtoBuf.ProtoReader.NoteObject(altarData6, b);
+            global::ProtoBuf.ProtoReader.NoteObject(altarData6, reader);
 
-            a = altarData6;
+            value = altarData6;
 
         }
 
-        return a;
+        return value;
 
     }
 
-    private static void Write(global::BuildingButtonData a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::BuildingButtonData value, global::ProtoBuf.ProtoWriter writer)
 
     {
 
-        if (a.GetType() != (object)typeof(global::BuildingButtonData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BuildingButtonData), a.GetType());
+        if (value.GetType() != (object)typeof(global::BuildingButtonData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BuildingButtonData), value.GetType());
 
 
 
-        int num = a.code;
+        int num = value.code;
 
         if (num != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         }
 
-        int num2 = a.state;
+        int num2 = value.state;
 
         if (num2 != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
         }
 
-        int[] buttons = a.buttons;
+        int[] buttons = value.buttons;
 
         if (buttons != null) {
 
@@ -515,9 +515,9 @@ public sealed partial class DataSerializer : TypeModel {
 
                 int num3 = array[i];
 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 
             }
 
@@ -525,87 +525,87 @@ public sealed partial class DataSerializer : TypeModel {
 
     }
 
-    private static global::BuildingButtonData Read(global::BuildingButtonData a, global::ProtoBuf.ProtoReader b)
+    private static global::BuildingButtonData Read(global::BuildingButtonData value, global::ProtoBuf.ProtoReader reader)
 
     {
 
         int num;
 
-        while ((num = b.ReadFieldHeader()) > 0) {
+        while ((num = reader.ReadFieldHeader()) > 0) {
 
             int num2;
 
             if (num == 1) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::BuildingButtonData buildingButtonData2 = (global::BuildingButtonData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::BuildingButtonData));
 
-                    global::ProtoBuf.ProtoReader.NoteObject(buildingButtonData2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(buildingButtonData2, reader);
 
-                    a = buildingButtonData2;
+                    value = buildingButtonData2;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.code = num2;
+                value.code = num2;
 
             } else if (num == 2) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::BuildingButtonData buildingButtonData3 = (global::BuildingButtonData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::BuildingButtonData));
 
-                    global::ProtoBuf.ProtoReader.NoteObject(buildingButtonData3, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(buildingButtonData3, reader);
 
-                    a = buildingButtonData3;
+                    value = buildingButtonData3;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.state = num2;
+                value.state = num2;
 
             } else if (num == 3) {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::BuildingButtonData buildingButtonData = (global::BuildingButtonData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::BuildingButtonData));
 
-                    global::ProtoBuf.ProtoReader.NoteObject(buildingButtonData, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(buildingButtonData, reader);
 
-                    a = buildingButtonData;
+                    value = buildingButtonData;
 
                 }
 
-                int[] buttons = a.buttons;
+                int[] buttons = value.buttons;
 
                 int[] array;
 
                 scg.List<int> list = new scg.List<int>();
 
-                if (b.WireType == global::ProtoBuf.WireType.String) {
+                if (reader.WireType == global::ProtoBuf.WireType.String) {
 
-                    SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                    SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b)) {
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
 
-                        list.Add(b.ReadInt32());
+                        list.Add(reader.ReadInt32());
 
                     }
 
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
                 } else {
 
-                    int fieldNumber = b.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
 
                     do {
 
-                        list.Add(b.ReadInt32());
+                        list.Add(reader.ReadInt32());
 
-                    } while (b.TryReadFieldHeader(fieldNumber));
+                    } while (reader.TryReadFieldHeader(fieldNumber));
 
                 }
 
@@ -635,125 +635,125 @@ public sealed partial class DataSerializer : TypeModel {
 
                 if (array != null) {
 
-                    a.buttons = array;
+                    value.buttons = array;
 
                 }
 
             } else {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::BuildingButtonData buildingButtonData4 = (global::BuildingButtonData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::BuildingButtonData));
 
-                    global::ProtoBuf.ProtoReader.NoteObject(buildingButtonData4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(buildingButtonData4, reader);
 
-                    a = buildingButtonData4;
+                    value = buildingButtonData4;
 
                 }
 
-                b.SkipField();
+                reader.SkipField();
 
             }
 
         }
 
-        if (a == null) {
+        if (value == null) {
 
             global::BuildingButtonData buildingButtonData5 = (global::BuildingButtonData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::BuildingButtonData));
 
-            global::ProtoBuf.ProtoReader.NoteObject(buildingButtonData5, b);
+            global::ProtoBuf.ProtoReader.NoteObject(buildingButtonData5, reader);
 
-            a = buildingButtonData5;
+            value = buildingButtonData5;
 
         }
 
-        return a;
+        return value;
 
     }
 
-    private static void Write(global::UnitUpgrade a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::UnitUpgrade value, global::ProtoBuf.ProtoWriter writer)
 
     {
 
-        if (a.GetType() != (object)typeof(global::UnitUpgrade)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnitUpgrade), a.GetType());
+        if (value.GetType() != (object)typeof(global::UnitUpgrade)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnitUpgrade), value.GetType());
 
 
 
-        int num = a.academylevel;
+        int num = value.academylevel;
 
         if (num != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         }
 
-        global::UnitKind kind = a.kind;
+        global::UnitKind kind = value.kind;
 
         if (kind != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 
             switch ((int)kind) {
 
             case 0:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 
                 break;
 
             case 1:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 
                 break;
 
             case 2:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 
                 break;
 
             case 3:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 
                 break;
 
             case 4:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 
                 break;
 
             case 5:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 
                 break;
 
             case 6:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 
                 break;
 
             case 7:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 
                 break;
 
             case 8:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 
                 break;
 
             default:
 
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, kind);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, kind);
 
                 break;
 
@@ -761,19 +761,19 @@ public sealed partial class DataSerializer : TypeModel {
 
         }
 
-        int num2 = a.unitlevel;
+        int num2 = value.unitlevel;
 
         if (num2 != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
         }
 
     }
 
-    private static global::UnitUpgrade Read(global::UnitUpgrade a, global::ProtoBuf.ProtoReader b)
+    private static global::UnitUpgrade Read(global::UnitUpgrade value, global::ProtoBuf.ProtoReader reader)
 
     {
 
@@ -781,7 +781,7 @@ public sealed partial class DataSerializer : TypeModel {
 
         int num;
 
-        while ((num = b.ReadFieldHeader()) > 0) {
+        while ((num = reader.ReadFieldHeader()) > 0) {
 
             int num2;
 
@@ -791,49 +791,49 @@ public sealed partial class DataSerializer : TypeModel {
 
                     if (num != 3) {
 
-                        if (a == null) {
+                        if (value == null) {
 
                             global::UnitUpgrade unitUpgrade = new global::UnitUpgrade();
 
-                            global::ProtoBuf.ProtoReader.NoteObject(unitUpgrade, b);
+                            global::ProtoBuf.ProtoReader.NoteObject(unitUpgrade, reader);
 
-                            a = unitUpgrade;
+                            value = unitUpgrade;
 
                         }
 
-                        b.SkipField();
+                        reader.SkipField();
 
                     } else {
 
-                        if (a == null) {
+                        if (value == null) {
 
                             global::UnitUpgrade unitUpgrade2 = new global::UnitUpgrade();
 
-                            global::ProtoBuf.ProtoReader.NoteObject(unitUpgrade2, b);
+                            global::ProtoBuf.ProtoReader.NoteObject(unitUpgrade2, reader);
 
-                            a = unitUpgrade2;
+                            value = unitUpgrade2;
 
                         }
 
-                        num2 = b.ReadInt32();
+                        num2 = reader.ReadInt32();
 
-                        a.unitlevel = num2;
+                        value.unitlevel = num2;
 
                     }
 
                 } else {
 
-                    if (a == null) {
+                    if (value == null) {
 
                         global::UnitUpgrade unitUpgrade3 = new global::UnitUpgrade();
 
-                        global::ProtoBuf.ProtoReader.NoteObject(unitUpgrade3, b);
+                        global::ProtoBuf.ProtoReader.NoteObject(unitUpgrade3, reader);
 
-                        a = unitUpgrade3;
+                        value = unitUpgrade3;
 
                     }
 
-                    num2 = b.ReadInt32();
+                    num2 = reader.ReadInt32();
 
                     switch (num2) {
 
@@ -893,7 +893,7 @@ public sealed partial class DataSerializer : TypeModel {
 
                     default:
 
-                        b.ThrowEnumException(typeof(global::UnitKind), num2);
+                        reader.ThrowEnumException(typeof(global::UnitKind), num2);
 
                         break;
 
@@ -901,117 +901,117 @@ public sealed partial class DataSerializer : TypeModel {
 
                     global::UnitKind unitKind2 = unitKind;
 
-                    a.kind = unitKind2;
+                    value.kind = unitKind2;
 
                 }
 
             } else {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::UnitUpgrade unitUpgrade4 = new global::UnitUpgrade();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(unitUpgrade4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(unitUpgrade4, reader);
 
-                    a = unitUpgrade4;
+                    value = unitUpgrade4;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
-                a.academylevel = num2;
+                value.academylevel = num2;
 
             }
 
         }
 
-        if (a == null) {
+        if (value == null) {
 
             global::UnitUpgrade unitUpgrade5 = new global::UnitUpgrade();
 
-            global::ProtoBuf.ProtoReader.NoteObject(unitUpgrade5, b);
+            global::ProtoBuf.ProtoReader.NoteObject(unitUpgrade5, reader);
 
-            a = unitUpgrade5;
+            value = unitUpgrade5;
 
         }
 
-        return a;
+        return value;
 
     }
 
-    private static void Write(global::UnitProduction a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::UnitProduction value, global::ProtoBuf.ProtoWriter writer)
 
     {
 
-        if (a.GetType() != (object)typeof(global::UnitProduction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnitProduction), a.GetType());
+        if (value.GetType() != (object)typeof(global::UnitProduction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnitProduction), value.GetType());
 
 
 
-        global::UnitKind kind = a.kind;
+        global::UnitKind kind = value.kind;
 
         if (kind != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 
             switch ((int)kind) {
 
             case 0:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 
                 break;
 
             case 1:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 
                 break;
 
             case 2:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 
                 break;
 
             case 3:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 
                 break;
 
             case 4:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 
                 break;
 
             case 5:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 
                 break;
 
             case 6:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 
                 break;
 
             case 7:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 
                 break;
 
             case 8:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 
                 break;
 
             default:
 
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, kind);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, kind);
 
                 break;
 
@@ -1019,19 +1019,19 @@ public sealed partial class DataSerializer : TypeModel {
 
         }
 
-        int num = a.barrackLevel;
+        int num = value.barrackLevel;
 
         if (num != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         }
 
     }
 
-    private static global::UnitProduction Read(global::UnitProduction a, global::ProtoBuf.ProtoReader b)
+    private static global::UnitProduction Read(global::UnitProduction value, global::ProtoBuf.ProtoReader reader)
 
     {
 
@@ -1039,7 +1039,7 @@ public sealed partial class DataSerializer : TypeModel {
 
         int num;
 
-        while ((num = b.ReadFieldHeader()) > 0) {
+        while ((num = reader.ReadFieldHeader()) > 0) {
 
             int num2;
 
@@ -1047,49 +1047,49 @@ public sealed partial class DataSerializer : TypeModel {
 
                 if (num != 2) {
 
-                    if (a == null) {
+                    if (value == null) {
 
                         global::UnitProduction unitProduction = new global::UnitProduction();
 
-                        global::ProtoBuf.ProtoReader.NoteObject(unitProduction, b);
+                        global::ProtoBuf.ProtoReader.NoteObject(unitProduction, reader);
 
-                        a = unitProduction;
+                        value = unitProduction;
 
                     }
 
-                    b.SkipField();
+                    reader.SkipField();
 
                 } else {
 
-                    if (a == null) {
+                    if (value == null) {
 
                         global::UnitProduction unitProduction2 = new global::UnitProduction();
 
-                        global::ProtoBuf.ProtoReader.NoteObject(unitProduction2, b);
+                        global::ProtoBuf.ProtoReader.NoteObject(unitProduction2, reader);
 
-                        a = unitProduction2;
+                        value = unitProduction2;
 
                     }
 
-                    num2 = b.ReadInt32();
+                    num2 = reader.ReadInt32();
 
-                    a.barrackLevel = num2;
+                    value.barrackLevel = num2;
 
                 }
 
             } else {
 
-                if (a == null) {
+                if (value == null) {
 
                     global::UnitProduction unitProduction3 = new global::UnitProduction();
 
-                    global::ProtoBuf.ProtoReader.NoteObject(unitProduction3, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(unitProduction3, reader);
 
-                    a = unitProduction3;
+                    value = unitProduction3;
 
                 }
 
-                num2 = b.ReadInt32();
+                num2 = reader.ReadInt32();
 
                 switch (num2) {
 
@@ -1149,7 +1149,7 @@ public sealed partial class DataSerializer : TypeModel {
 
                 default:
 
-                    b.ThrowEnumException(typeof(global::UnitKind), num2);
+                    reader.ThrowEnumException(typeof(global::UnitKind), num2);
 
                     break;
 
@@ -1157,79 +1157,79 @@ public sealed partial class DataSerializer : TypeModel {
 
                 global::UnitKind unitKind2 = unitKind;
 
-                a.kind = unitKind2;
+                value.kind = unitKind2;
 
             }
 
         }
 
-        if (a == null) {
+        if (value == null) {
 
             global::UnitProduction unitProduction4 = new global::UnitProduction();
 
-            global::ProtoBuf.ProtoReader.NoteObject(unitProduction4, b);
+            global::ProtoBuf.ProtoReader.NoteObject(unitProduction4, reader);
 
-            a = unitProduction4;
+            value = unitProduction4;
 
         }
 
-        return a;
+        return value;
 
     }
 
-    private static void Write(global::AcademyUpgrade a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::AcademyUpgrade value, global::ProtoBuf.ProtoWriter writer)
 
     {
 
-        if (a.GetType() != (object)typeof(global::AcademyUpgrade)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcademyUpgrade), a.GetType());
+        if (value.GetType() != (object)typeof(global::AcademyUpgrade)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcademyUpgrade), value.GetType());
 
 
 
-        int num = a.code;
+        int num = value.code;
 
         if (num != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         }
 
-        global::UpgradeType type = a.type;
+        global::UpgradeType type = value.type;
 
         if (type != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 
             switch ((int)type) {
 
             case 0:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 
                 break;
 
             case 1:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 
                 break;
 
             case 2:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 
                 break;
 
             case 3:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 
                 break;
 
             default:
 
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, type);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
 
                 break;
 
@@ -1237,59 +1237,59 @@ public sealed partial class DataSerializer : TypeModel {
 
         }
 
-        global::UpgradeSubType subtype = a.subtype;
+        global::UpgradeSubType subtype = value.subtype;
 
         if (subtype != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 
             switch ((int)subtype) {
 
             case 0:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 
                 break;
 
             case 1:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 
                 break;
 
             case 2:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 
                 break;
 
             case 3:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 
                 break;
 
             case 4:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 
                 break;
 
             case 5:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 
                 break;
 
             case 6:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 
                 break;
 
             default:
 
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, subtype);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, subtype);
 
                 break;
 
@@ -1297,81 +1297,81 @@ public sealed partial class DataSerializer : TypeModel {
 
         }
 
-        int townhall = a.townhall;
+        int townhall = value.townhall;
 
         if (townhall != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(townhall, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(townhall, writer);
 
         }
 
-        global::BriviDex.Models.ResourceType costtype = a.costtype;
+        global::BriviDex.Models.ResourceType costtype = value.costtype;
 
         if (costtype != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 
             switch ((int)costtype) {
 
             case 0:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 
                 break;
 
             case 1:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 
                 break;
 
             case 2:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 
                 break;
 
             case 3:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 
                 break;
 
             case 4:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 
                 break;
 
             case 5:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 
                 break;
 
             case 6:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 
                 break;
 
             case 7:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 
                 break;
 
             case 8:
 
-                global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 
                 break;
 
             default:
 
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, costtype);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, costtype);
 
                 break;
 
@@ -1379,33 +1379,33 @@ public sealed partial class DataSerializer : TypeModel {
 
         }
 
-        int cost = a.cost;
+        int cost = value.cost;
 
         if (cost != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(cost, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(cost, writer);
 
         }
 
-        int trainingtime = a.trainingtime;
+        int trainingtime = value.trainingtime;
 
         if (trainingtime != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(trainingtime, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(trainingtime, writer);
 
         }
 
-        int uppercent = a.uppercent;
+        int uppercent = value.uppercent;
 
         if (uppercent != 0) {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 
-            global::ProtoBuf.ProtoWriter.WriteInt32(uppercent, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(uppercent, writer);
 
         }
 
